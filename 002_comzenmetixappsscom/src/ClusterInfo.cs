@@ -1,0 +1,192 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.zenmetix.apps.scom;
+
+using devmgr.trace;
+using devmgr.versioned.symbol;
+using java.lang;
+using java.util;
+using javax.swing;
+
+namespace com.zenmetix.apps.scom
+{
+	/// <summary>
+	/// Host group wrapper. It holds the group's host children and the mappings whose client is this
+	/// group.
+	/// </summary>
+	[Implements(new string[] { "com.zenmetix.apps.scom.TopologyElement", "com.zenmetix.apps.scom.ManagementObjectVersion" })]
+	[Serializable]
+	public class ClusterInfo : Cluster, ManagementObjectVersion, TopologyElement
+	{
+		private TopologyElement[] m_Children;
+
+		private ManagementObjectReference m_Ref;
+
+		private List m_ChildList;
+
+		private LunMappingInfo[] m_Mappings;
+
+		[HideFromJava]
+		protected ClusterInfo(SerializationInfo info, StreamingContext ctx)
+			: base(info, ctx)
+		{
+		}
+
+		// The array is built on the first call and then cached. Hosts added after that call do not
+		// appear in it.
+		public virtual TopologyElement[] getChildren()
+		{
+			if (m_Children == null)
+			{
+				m_Children = (TopologyElement[])m_ChildList.toArray(new TopologyElement[m_ChildList.size()]);
+			}
+			return m_Children;
+		}
+
+		public virtual LunMappingInfo[] getMappings(StorageArrayInfo saInfo)
+		{
+			// The result is cached per instance, and saInfo is not read. Two passes are made: one
+			// counts the matches and one copies them, so the result array is sized exactly.
+			LunMappingInfo[] array = new LunMappingInfo[255];
+			if (m_Mappings == null)
+			{
+				int num = 0;
+				for (int i = 0; i < array.Length; i++)
+				{
+					// Matches by object identity, not by comparing references.
+					if (array[i].getTopologyElement() == this)
+					{
+						num++;
+					}
+				}
+				m_Mappings = new LunMappingInfo[num];
+				num = 0;
+				for (int i = 0; i < array.Length; i++)
+				{
+					if (array[i].getTopologyElement() == this)
+					{
+						m_Mappings[num] = array[i];
+						num++;
+					}
+				}
+			}
+			return m_Mappings;
+		}
+
+		public virtual bool isRoot()
+		{
+			return false;
+		}
+
+		[System.Obsolete]
+		public virtual TopologyElement getChild(StorageArrayInfo array, int childIndex)
+		{
+			return getChildren()[childIndex];
+		}
+
+		[System.Obsolete]
+		public virtual int getChildCount(StorageArrayInfo array)
+		{
+			return getChildren().Length;
+		}
+
+		public virtual bool isLeaf()
+		{
+			bool result = false;
+			return result;
+		}
+
+		// True when any mapping with an access volume has a client whose reference equals this
+		// group's reference.
+		public virtual bool hasUTMMapping(StorageArrayInfo saInfo)
+		{
+			LunMappingInfo[] array = new LunMappingInfo[255];
+			for (int i = 0; i < array.Length; i++)
+			{
+				if (array[i].getAccessVolumeInfo() != null && array[i].getTopologyElement() != null && array[i].getTopologyElement().getReference()
+					.equals(getReference()))
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		public virtual bool hasVolumeMapping(StorageArrayInfo saInfo, AbstractVolRef volume)
+		{
+			int num = 0;
+			LunMappingInfo[] mappings = getMappings(saInfo);
+			int num2 = 0;
+			// Stops at the first match. Unknown mapping types are traced and then skipped, not
+			// treated as a match.
+			while (num2 < mappings.Length && num == 0)
+			{
+				switch (mappings[num2].getMappingType())
+				{
+				case 0:
+					num = mappings[num2].getGhostVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					break;
+				case 1:
+					num = mappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					break;
+				case 2:
+					num = mappings[num2].getAccessVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					break;
+				case 3:
+					num = mappings[num2].getSnapshotVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					break;
+				default:
+					if (Trace.isTracing(79))
+					{
+						Trace.println(79, "ClusterInfo.hasVolumeMapping does not recognize mapping type " + mappings[num2].getMappingType());
+					}
+					break;
+				}
+				num2++;
+			}
+			return num != 0;
+		}
+
+		public virtual string getClusterLabel()
+		{
+			return UnicodeTranslator.getString(getLabel().getValue());
+		}
+
+		public ClusterInfo(Cluster cluster)
+			: base(cluster)
+		{
+			m_Children = null;
+			m_Ref = new ManagementObjectReference(((SYMbolRef)cluster.getClusterRef()).getRefToken());
+			m_ChildList = new ArrayList();
+		}
+
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+
+		public virtual int getType()
+		{
+			return 0;
+		}
+
+		// Children must be added before the first getChildren call, because that call caches the
+		// array.
+		internal virtual void addChild(HostInfo child)
+		{
+			m_ChildList.add(child);
+		}
+
+		public virtual void swizzleReferences(ObjectGraph objectGraph)
+		{
+		}
+
+		public override string toString()
+		{
+			return new StringBuilder().append("Host Group ").append(getClusterLabel())
+				.toString();
+		}
+	}
+}

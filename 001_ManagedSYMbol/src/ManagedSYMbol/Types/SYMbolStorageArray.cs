@@ -63,19 +63,19 @@ namespace ManagedSYMbol.Types
             // Needs-attention has priority over fixing, and fixing has priority over optimal.
             if (need_attn)
             {
-                system.StatusCode = DiskSystemStatus.NeedsAttention.GetHashCode();
-                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.NeedsAttention);
+                system.StatusCode = DiskSystemStatus.NEEDS_ATTENTION.GetHashCode();
+                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.NEEDS_ATTENTION);
             }
             else if (fixing)
             {
-                system.StatusCode = DiskSystemStatus.FixingStatus.GetHashCode();
-                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.FixingStatus);
+                system.StatusCode = DiskSystemStatus.REPAIRING.GetHashCode();
+                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.REPAIRING);
 
             }
             else
             {
-                system.StatusCode = DiskSystemStatus.OptimalStatus.GetHashCode();
-                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.OptimalStatus);
+                system.StatusCode = DiskSystemStatus.OPTIMAL.GetHashCode();
+                system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.OPTIMAL);
             }
             return system;
         }

@@ -1,0 +1,23 @@
+using System.Diagnostics;
+using Logger.TraceFile;
+
+namespace Logger.EventLog
+{
+    /// <summary>
+    /// Event log entries of the ManagedSYMbol library.
+    /// </summary>
+    public class PoSHSupport
+    {
+        private const string SOURCE = "PoSHSupport";
+
+        public void LogInformation(string category, TraceStatus status, string message)
+        {
+            EventLogWriter.Write(SOURCE, EventLogEntryType.Information, category, status, message);
+        }
+
+        public void LogError(string category, TraceStatus status, string message)
+        {
+            EventLogWriter.Write(SOURCE, EventLogEntryType.Error, category, status, message);
+        }
+    }
+}

@@ -2,6 +2,7 @@ using System;
 using com.zenmetix.util;
 using devmgr.versioned.symbol;
 using java.text;
+using Convert = System.Convert;
 
 namespace com.zenmetix.apps.scom
 {
@@ -222,7 +223,7 @@ namespace com.zenmetix.apps.scom
                 // Only slots 1 and 2 are given a physical location string. Any other slot is
                 // reported as unknown.
                 if (esmInfos[i].getPhysicalLocation().getSlot() == 1 || esmInfos[i].getPhysicalLocation().getSlot() == 2)
-                    insert(new EsmInfo(esmInfos[i]).getPhysicalLocationString(), m_Normal, 0, true);
+                    insert(esmInfos[i].getPhysicalLocationString(), m_Normal, 0, true);
                 else
                     insert("ESM location unknown ", m_Normal, 0, true);
                 insert("Version label", m_Bold, 3, false);
@@ -232,7 +233,7 @@ namespace com.zenmetix.apps.scom
                 if (failureId == 120)
                 {
                     if (esmInfos[i].getFactoryDefaultsData().getIsSupported())
-                        insert(new EsmInfo(esmInfos[i]).getFactoryDefaultsVersionString(), m_Normal, 0, true);
+                        insert(esmInfos[i].getFactoryDefaultsVersionString(), m_Normal, 0, true);
                     else
                         insert("not applicable", m_Normal, 0, true);
                 }

@@ -1,17 +1,5 @@
-using ibm.tuc.com.zenmetix.@base.messages;
-using ibm.tuc.com.zenmetix.common.resources;
-using ibm.tuc.com.zenmetix.common.ui.swing;
-using ibm.tuc.com.zenmetix.@base;
-using ibm.tuc.com.zenmetix.@internal.environment;
-using ibm.tuc.@internal;
 using ikvm.@internal;
 using devmgr.versioned;
-using devmgr.versioned.asyncmgr;
-using devmgr.versioned.client;
-using devmgr.versioned.device;
-using devmgr.versioned.diagmgr;
-using devmgr.versioned.portal;
-using devmgr.versioned.rpc;
 using devmgr.versioned.symbol;
 using java.lang;
 using java.text;
@@ -24,7 +12,7 @@ namespace com.zenmetix.apps.scom
 		{
 			// The same variable holds the target and then the source. Both are cast to
 			// VolumeInterface for their display labels.
-			ObjectInfo objectInfo = volumeCopyInfo.getTargetObjectInfo();
+			object objectInfo = volumeCopyInfo.getTargetObjectInfo();
 			insert("Target volume - ", m_Bold, 1, false);
 			insert(((VolumeInterface)objectInfo).getDisplayLabel(), m_Normal, 0, true);
 			objectInfo = volumeCopyInfo.getSourceObjectInfo();
@@ -91,9 +79,9 @@ namespace com.zenmetix.apps.scom
 			insert(interfaceSpeedString, m_Normal, 0, false);
 		}
 
-		private void buildUnreadableSectorInfo(int lba, bool showTroubleshootingInfo)
+		private void buildUnreadableSectorInfo(int lba, bool flag)
 		{
-			if (showTroubleshootingInfo)
+			if (flag)
 			{
 				// Writes the logical block address in bold through MessageFormat.
 				insert(MessageFormat.format("Unread sector at: {0}", new object[]
@@ -204,9 +192,8 @@ namespace com.zenmetix.apps.scom
 			insert("Location - ", m_Bold, 1, false);
 			object[] args = new object[2];
 			args[0] = getControllerTrayAndIDString(cRef);
-			// The controller is wrapped in a new ControllerInfo built from its Controller to find
-			// the top enclosure with a location.
-			EnclosureInfo topParentWithLocation = JALUtil.getTopParentWithLocation(new ControllerInfo((Controller)controllerInfoFor));
+			// The top enclosure with a location is found from the controller's own info.
+			EnclosureInfo topParentWithLocation = JALUtil.getTopParentWithLocation(controllerInfoFor);
 			// With a named enclosure the location uses the enclosure format. MessageFormat uses
 			// only {0}, so the second argument does not appear.
 			if (topParentWithLocation.getName() != null)
@@ -275,7 +262,7 @@ namespace com.zenmetix.apps.scom
 				insert("Status: {0}", m_Bold, 1, false);
 				insert(controllerStatusString, m_Normal, 0, true);
 				insert("Location - ", m_Bold, 1, false);
-				EnclosureInfo topParentWithLocation = JALUtil.getTopParentWithLocation(new ControllerInfo((Controller)controllerInfoFor));
+				EnclosureInfo topParentWithLocation = JALUtil.getTopParentWithLocation(controllerInfoFor);
 				if (topParentWithLocation.getName() != null)
 				{
 					object[] args = new object[]
@@ -461,9 +448,9 @@ namespace com.zenmetix.apps.scom
 			}
 			insert(String.valueOf(m_OneArgument[0]), m_Normal, 0, true);
 			insert("Location - ", m_Bold, 1, false);
-			// Types outside this test resolve the tray through the support CRU's physical
-			// location.
-			if (failureType == 90 || failureType == 86 || failureType == 86 || failureType == 97)
+			// Interconnect CRU types (87, 89) are found by the same lookup; type 88 and others
+			// resolve the tray through the support CRU's physical location.
+			if (failureType == 90 || failureType == 86 || failureType == 87 || failureType == 89 || failureType == 97)
 			{
 				string trayStringForRef = getTrayStringForRef(componentRef, 1);
 				insert(trayStringForRef, m_Normal, 0, true);

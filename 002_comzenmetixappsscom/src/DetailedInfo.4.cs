@@ -5,24 +5,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using CGraphics = java.awt.Graphics;
-using Dimension = java.awt.Dimension;
-using GridLayout = java.awt.GridLayout;
-using CColor = java.awt.Color;
-using Insets = java.awt.Insets;
-using BorderLayout = java.awt.BorderLayout;
-using LookAndFeel = javax.swing.LookAndFeel;
-using JButton = javax.swing.JButton;
-using JFrame = javax.swing.JFrame;
-using JLabel = javax.swing.JLabel;
-using JPanel = javax.swing.JPanel;
-using JTable = javax.swing.JTable;
-using JTextPane = javax.swing.JTextPane;
-using SwingUtilities = javax.swing.SwingUtilities;
-using DefaultTableModel = javax.swing.table.DefaultTableModel;
-using SimpleAttributeSet = javax.swing.text.SimpleAttributeSet;
-using StyleConstants = javax.swing.text.StyleConstants;
-using Utilities = javax.swing.text.Utilities;
 using ArrayList = java.util.ArrayList;
 using HashMap = java.util.HashMap;
 using devmgr.versioned.symbol;
@@ -251,7 +233,7 @@ private void  buildFeatureNotCompliant()
             return;
         }
 
-        ControllerInfo controllerInfo = new ControllerInfo((Controller)ctrlInfo);
+        ControllerInfo controllerInfo = ctrlInfo;
 
         CacheBackupDeviceInfo[] backupDevices = this.m_StorageArrayInfo.getCacheBackupDevicesForController(controllerInfo);
         // A null device array and an empty one have the same effect: cache stays null and both
@@ -301,7 +283,7 @@ private void  buildFeatureNotCompliant()
         insert(text, m_Normal, 0, true);
         insert("Ready to remove: ", m_Bold, 1, false);
         insert((!ctrlInfo.getRtrAttributes().getRtrAttributeData().getReadyToRemove()) ? "No" : "Yes", m_Normal, 0, true, true);
-        insert("No", m_Bold, 1, false);
+        insert("RTR indicator on: ", m_Bold, 1, false);
         insert((!ctrlInfo.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator()) ? "No" : "Yes", m_Normal, 0, true);
     }
 
@@ -432,7 +414,7 @@ private void  buildFeatureNotCompliant()
             string serialNumber = contrInfo.getSerialNumber();
             // The shared one-element argument array is overwritten for each controller.
             this.m_OneArgument[0] = contrInfo.getControllerSlotName();
-            string componentLabel = java.text.MessageFormat.format("Detailed Information Error (component not found)  ", (object[])this.m_OneArgument);
+            string componentLabel = java.text.MessageFormat.format("Controller in slot: {0}", (object[])this.m_OneArgument);
             insert(componentLabel, m_Normal, 0, true);
             string controllerStatusString = this.getControllerStatusString(contrInfo);
             insert("Status: {0}", m_Bold, 1, false);
@@ -534,7 +516,7 @@ private void  buildFeatureNotCompliant()
                 insert(java.text.MessageFormat.format("ESM position - {0} ", (object[])objectArray1), m_Bold, 2, true);
                 insert("Interface speed - {0} ", m_Bold, 3, false);
                 int speed = ((EsmInfo)(object)esmOnDrChannels.@get(j)).getMaxSpeed().getValue();
-                insert(this.getInterfaceSpeedString((int)speed), m_Normal, 0, true);
+                insert(getInterfaceSpeedString((int)speed), m_Normal, 0, true);
                 insert("Switch or hub interface: ", m_Bold, 3, false);
                 insert(this.isSwitchOrHub((Esm)(object)esmOnDrChannels.@get(j)), m_Normal, 0, true);
             }

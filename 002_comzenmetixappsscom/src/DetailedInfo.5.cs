@@ -177,7 +177,7 @@ namespace com.zenmetix.apps.scom
       string str1 = "";
       // The comparator sets the listing order, and TreeSet keeps only one entry for refs it ranks
       // as equal, so a volume is never listed twice.
-      TreeSet treeSet = new TreeSet((Comparator) new DetailedInfo.VolumeComparator(this, (DetailedInfo.a) null));
+      TreeSet treeSet = new TreeSet((Comparator) new DetailedInfo.VolumeComparator(this));
       devmgr.versioned.symbol.VolumeRef[] volumeRef = volList.getVolumeRef();
       foreach (devmgr.versioned.symbol.VolumeRef volumeRef1 in volumeRef)
         treeSet.add(this.m_StorageArrayInfo.getVolumeInfoFor(volumeRef1));
@@ -406,7 +406,7 @@ namespace com.zenmetix.apps.scom
               object[] args1 = new object[1];
               GbicInfo gbicInfoFor = this.m_StorageArrayInfo.getGbicInfoFor(componentRef);
               args1[0] = JALUtil.getTopParentWithLocation(gbicInfoFor).getPositionName();
-              this.insert(MessageFormat.format("UPS location: ", args1), this.m_Normal, 1, true);
+              this.insert(MessageFormat.format("GBIC location: ", args1), this.m_Normal, 1, true);
               string statusString = gbicInfoFor.getStatusString();
               this.insert("Status: {0}", this.m_Bold, 1, false);
               this.insert(statusString, this.m_Normal, 1, true);

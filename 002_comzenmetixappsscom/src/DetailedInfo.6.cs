@@ -20,9 +20,9 @@ namespace com.zenmetix.apps.scom
 				args = new object[2];
 				insert("Location - ", m_Bold, 1, false);
 				args[0] = java.lang.Integer.valueOf(m_StorageArrayInfo.getTrayInfoFor(esmInfo.getPhysicalLocation().getTrayRef()).getTrayId());
-				if (JALUtil.getTopParentWithLocation(new EsmInfo(esmInfo).getParent()) != null)
+				if (JALUtil.getTopParentWithLocation(esmInfo).getParent() != null)
 				{
-					args[1] = JALUtil.getTopParentWithLocation(new EsmInfo(esmInfo)).getParent().getName();
+					args[1] = JALUtil.getTopParentWithLocation(esmInfo).getParent().getName();
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				else
@@ -30,7 +30,7 @@ namespace com.zenmetix.apps.scom
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				insert("Component requiring service ", m_Bold, 1, false);
-				name = new EsmInfo(esmInfo).getName();
+				name = esmInfo.getName();
 				insert(name, m_Normal, 0, true);
 				return;
 			}
@@ -40,9 +40,9 @@ namespace com.zenmetix.apps.scom
 				args = new object[2];
 				insert("Location - ", m_Bold, 1, false);
 				args[0] = java.lang.Integer.valueOf(m_StorageArrayInfo.getTrayInfoFor(fanInfo.getPhysicalLocation().getTrayRef()).getTrayId());
-				if (JALUtil.getTopParentWithLocation(new FanInfo(fanInfo)).getParent() != null)
+				if (JALUtil.getTopParentWithLocation(fanInfo).getParent() != null)
 				{
-					args[1] = JALUtil.getTopParentWithLocation(new FanInfo(fanInfo)).getParent().getName();
+					args[1] = JALUtil.getTopParentWithLocation(fanInfo).getParent().getName();
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				else
@@ -50,7 +50,7 @@ namespace com.zenmetix.apps.scom
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				insert("Component requiring service ", m_Bold, 1, false);
-				name = new FanInfo(fanInfo).getName();
+				name = fanInfo.getName();
 				insert(name, m_Normal, 0, true);
 				return;
 			}
@@ -62,9 +62,9 @@ namespace com.zenmetix.apps.scom
 				// a tray id, and falls back to "NoLocationSet" when the sensor has no located
 				// parent.
 				string enclosureName;
-				if (JALUtil.getTopParentWithLocation(new ThermalSensorInfo(thermalSensorInfo)).getParent() != null)
+				if (JALUtil.getTopParentWithLocation(thermalSensorInfo).getParent() != null)
 				{
-					enclosureName = JALUtil.getTopParentWithLocation(new ThermalSensorInfo(thermalSensorInfo)).getParent().getName();
+					enclosureName = JALUtil.getTopParentWithLocation(thermalSensorInfo).getParent().getName();
 				}
 				else
 				{
@@ -72,9 +72,9 @@ namespace com.zenmetix.apps.scom
 				}
 				insert("Location - ", m_Bold, 1, false);
 				args[0] = enclosureName;
-				if (JALUtil.getTopParentWithLocation(new ThermalSensorInfo(thermalSensorInfo)).getParent() != null)
+				if (JALUtil.getTopParentWithLocation(thermalSensorInfo).getParent() != null)
 				{
-					args[1] = JALUtil.getTopParentWithLocation(new ThermalSensorInfo(thermalSensorInfo)).getParent().getName();
+					args[1] = JALUtil.getTopParentWithLocation(thermalSensorInfo).getParent().getName();
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				else
@@ -82,7 +82,7 @@ namespace com.zenmetix.apps.scom
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				insert("Component requiring service ", m_Bold, 1, false);
-				name = new ThermalSensorInfo(thermalSensorInfo).getName();
+				name = thermalSensorInfo.getName();
 				insert(name, m_Normal, 0, true);
 				return;
 			}
@@ -91,9 +91,9 @@ namespace com.zenmetix.apps.scom
 			{
 				args = new object[2];
 				args[0] = java.lang.Integer.valueOf(m_StorageArrayInfo.getTrayInfoFor(powerSupplyInfo.getPhysicalLocation().getTrayRef()).getTrayId());
-				if (JALUtil.getTopParentWithLocation(new PowerSupplyInfo(powerSupplyInfo).getParent()) != null)
+				if (JALUtil.getTopParentWithLocation(powerSupplyInfo).getParent() != null)
 				{
-					args[1] = JALUtil.getTopParentWithLocation(new PowerSupplyInfo(powerSupplyInfo)).getParent().getName();
+					args[1] = JALUtil.getTopParentWithLocation(powerSupplyInfo).getParent().getName();
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				else
@@ -101,7 +101,7 @@ namespace com.zenmetix.apps.scom
 					insert(java.text.MessageFormat.format("Drive enclosure id: {0}", args), m_Normal, 0, true);
 				}
 				insert("Component requiring service ", m_Bold, 1, false);
-				name = new PowerSupplyInfo(powerSupplyInfo).getName();
+				name = powerSupplyInfo.getName();
 				insert(name, m_Normal, 0, true);
 				return;
 			}
@@ -192,7 +192,7 @@ namespace com.zenmetix.apps.scom
 				insert(interfaceType, m_Normal, 0, true);
 				insert("Component requiring service ", m_Bold, 0, false);
 				args = new object[1];
-				args[0] = new HostBoardInfo(hostBoardInfo).getPositionName();
+				args[0] = hostBoardInfo.getPositionName();
 				// Type 3 is also listed as Fibre above, but here it is labelled as a host board
 				// switch rather than a host IO card.
 				if (hostBoardInfo.getType().getValue() == 3)

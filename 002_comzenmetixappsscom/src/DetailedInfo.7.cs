@@ -1,9 +1,6 @@
 using System;
 using DTO = devmgr.versioned.symbol;
-using com.zenmetix.storage.sanSurfer.support;
 using java.lang;
-using com.zenmetix.apps.scom.support;
-using com.zenmetix.storage.sanSurfer.access;
 
 namespace com.zenmetix.apps.scom {
 	
@@ -476,9 +473,8 @@ namespace com.zenmetix.apps.scom {
 						}
 						else
 						{
-							// The pattern has no placeholder, so only ", " is appended for the
-							// second and later channels, not their ids.
-							retVal += java.text.MessageFormat.format(", ", new System.Object[] { Integer.valueOf(channelId)});
+							// Second and later channels are appended after ", ".
+							retVal += java.text.MessageFormat.format(", {0}", new System.Object[] { Integer.toString(channelId)});
 						}
 					}
 				}
@@ -893,9 +889,9 @@ namespace com.zenmetix.apps.scom {
 			{
 				
 				case DTO.ComponentType.ESM_int: 
-					// This casts null and dereferences it, so an ESM parent throws at this point.
-					oneArgument[0] = Integer.valueOf(((EsmInfo) null).getLocationInfo().getTrayInfo().getTrayId());
-					oneArgument[1] = ((EsmInfo) null).getPositionName();
+					EsmInfo esmInfo = m_StorageArrayInfo.getEsmInfoFor(portInfo.getPortParent().getEsmRef());
+					oneArgument[0] = Integer.valueOf(esmInfo.getLocationInfo().getTrayInfo().getTrayId());
+					oneArgument[1] = esmInfo.getPositionName();
 					oneArgument[2] = portInfo.getPortName();
 					insert(java.text.MessageFormat.format("ESM Port: {0} ", oneArgument), m_Normal, 0, true);
 					break;

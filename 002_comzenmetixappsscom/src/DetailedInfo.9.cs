@@ -17,6 +17,9 @@ namespace com.zenmetix.apps.scom
 		{
 			m_Bundle = bundle;
 			m_StorageArrayInfo = new StorageArrayInfo(bundle);
+			// The broker learns this array, so that a later text can name it as a mirror's peer.
+			m_ServiceBroker = ServiceBroker.getInstance();
+			m_ServiceBroker.addDevice(new devmgr.shared.DeviceCoupler(m_StorageArrayInfo.getWorldWideName(), m_StorageArrayInfo.getUserAssignedLabel()));
 			
 			// The numeric failure type drives the switch below and is also passed to the shared
 			// builders, so one builder can vary its text per id.
@@ -316,9 +319,8 @@ namespace com.zenmetix.apps.scom
 				this.buildDeviceLimitsInfo(i, failureEntry.getDriveTrayExpansionFeature());
 				break;
 			case 110:
-				// No feature object exists for id 110, so null is passed, and
-				// buildDeviceLimitsInfo has to accept it.
-				this.buildDeviceLimitsInfo(i, null);
+				// Id 110 reads the same drive tray expansion feature as 109 for its limit.
+				this.buildDeviceLimitsInfo(i, failureEntry.getDriveTrayExpansionFeature());
 				break;
 			case 111:
 				this.buildSasMiswireInfo(failureEntry.getMiswiredSasPort());

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
+using com.zenmetix.util;
 using devmgr.versioned.symbol;
 using java.text;
 
@@ -115,13 +116,13 @@ namespace com.zenmetix.apps.scom
 		/// <param name="st"> - the String to insert </param>
 		/// <param name="s"> - the style for the String to insert </param>
 		/// <param name="in"> - the number of indentations for this insertion </param>
-		/// <param name="nl"> - boolean that indicates whether a new line is to be inserted </param>
+		/// <param name="flag"> - boolean that indicates whether a new line is to be inserted </param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal virtual void insert(string st, string s, int @in, bool nl)
+		internal virtual void insert(string st, string s, int @in, bool flag)
 		{
 			// Only the text, indent and newline flags are passed on, so the style argument has no
 			// effect on the output at this level.
-			buildDetailedInfoString(st, @in, nl);
+			buildDetailedInfoString(st, @in, flag);
 		}
 
 
@@ -584,11 +585,11 @@ namespace com.zenmetix.apps.scom
 		/// Builds detailed information related to a controller failure
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void buildControllerInfo(ControllerRef controllerRef, bool isRTRsupported)
+		private void buildControllerInfo(ControllerRef controllerRef, bool flag)
 		{
 		    // When RTR is not supported, both the ready-to-remove line and the indicator line are
 		    // omitted.
-		    int isReady = (isRTRsupported ? 1 : 0);
+		    int isReady = (flag ? 1 : 0);
 			ControllerInfo controllerInfo = m_StorageArrayInfo.getControllerInfoFor(controllerRef);
 
 			if (controllerInfo == null)
@@ -615,9 +616,7 @@ namespace com.zenmetix.apps.scom
 			insert("Location - ", m_Bold, INDENT_ONE, NO_NEWLINE);
 			object[] location = new object[2];
 			location[0] = getControllerTrayAndIDString(controllerRef);
-			// The lookup runs on a new ControllerInfo built from the found one, not on the found
-			// object itself.
-			if (JALUtil.getTopParentWithLocation(new ControllerInfo(controllerInfo)).getName() != null)
+			if (JALUtil.getTopParentWithLocation(controllerInfo).getName() != null)
 			{
 				location[1] = tmpLoc;
 				insert(MessageFormat.format("Enclosure id {0} ", location), m_Normal, NO_INDENT, ADD_NEWLINE);
@@ -628,7 +627,7 @@ namespace com.zenmetix.apps.scom
 			}
 			insert(MessageFormat.format("Replacement part number: {0} ", controllerInfo.getOemPartNumber()), m_Bold, INDENT_ONE, ADD_NEWLINE);
 
-			insert(MessageFormat.format("Board id: {0}", controllerInfo.getBoardID()), m_Bold, INDENT_ONE, NO_NEWLINE);
+			insert("Board id: ", m_Bold, INDENT_ONE, NO_NEWLINE);
 			insert(controllerInfo.getBoardID(), m_Normal, NO_INDENT, ADD_NEWLINE);
 			if (controllerInfo.getSubmodelSupported())
 			{

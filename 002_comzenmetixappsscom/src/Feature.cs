@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using ikvm.@internal;
 
-using Runtime = IKVM.Runtime.Runtime;
 
 namespace com.zenmetix.apps.scom{
 	/// <summary>
@@ -300,7 +299,7 @@ namespace com.zenmetix.apps.scom{
 					return m_StorageArrayInfo.getMirrorProxyVolumeInfos().Length;
 				case 7:
 					{
-						devmgr.versioned.symbol.TrayInfo[] array = m_StorageArrayInfo.getTrayInfos();
+						TrayInfo[] array = m_StorageArrayInfo.getTrayInfos();
 						for (int i = 0; i < array.Length; i++)
 						{
 							// Only trays with drive slots and no controller slots count, which are

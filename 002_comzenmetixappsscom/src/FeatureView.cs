@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using ikvm.@internal;
 
-using Runtime = IKVM.Runtime.Runtime;
 
 namespace com.zenmetix.apps.scom
 {

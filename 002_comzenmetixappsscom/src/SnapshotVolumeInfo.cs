@@ -3,7 +3,6 @@ using devmgr.versioned.symbol;
 using java.lang;
 using java.text;
 using java.util;
-using java.io;
 
 namespace com.zenmetix.apps.scom
 {

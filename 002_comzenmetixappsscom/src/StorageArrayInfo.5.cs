@@ -583,5 +583,21 @@ namespace com.zenmetix.apps.scom
         {
             return this.getRequestedDriveInfosInVolGroup(volumeGroupRef, this.m_VirtualDriveInfo);
         }
+
+        /// <summary>
+        /// A partition is a host group or host that LUN mappings point to. Each counts once,
+        /// however many mappings point to it; default-group mappings point to none and add nothing.
+        /// </summary>
+        public virtual int getDefinedPartitionCount()
+        {
+            HashMap partitions = new HashMap();
+            for (int index = 0; index < this.m_LunMappingInfo.Length; ++index)
+            {
+                TopologyElement client = this.m_LunMappingInfo[index].getTopologyElement();
+                if (client != null)
+                    partitions.put((object)client, (object)client);
+            }
+            return partitions.size();
+        }
     }
 }

@@ -4,6 +4,7 @@ using com.zenmetix.apps.scom;
 using Logger.EventLog;
 using Logger.TraceFile;
 using devmgr.versioned.symbol;
+using Convert = System.Convert;
 
 namespace ManagedSYMbol.Types
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using devmgr.versioned.symbol;
+using Convert = System.Convert;
 
 namespace ManagedSYMbol.Utility
 {

@@ -6,7 +6,6 @@ using devmgr.versioned.symbol;
 using ManagedSYMbol.Types;
 using StorageTypeLibrary.Client;
 using StorageTypeLibrary.Type;
-using java.rmi;
 using java.net;
 using PowerShellLibrary.Client.Exceptions;
 using ManagedSYMbol.Utility;

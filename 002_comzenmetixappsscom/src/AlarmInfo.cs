@@ -1,0 +1,64 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	
+	
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion", "com.zenmetix.apps.scom.ComponentWithLocation"})]
+	[Serializable()]
+	public class AlarmInfo : devmgr.versioned.symbol.Alarm, ManagementObjectVersion, ComponentWithLocation
+	{
+		private LocationInfo m_LocationInfo;
+		
+		private ManagementObjectReference m_Ref;
+		
+		public AlarmInfo(devmgr.versioned.symbol.Alarm alarm) : base(alarm)
+		{
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) alarm.getAlarmRef()).getRefToken());
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+			if (m_LocationInfo == null)
+			{
+				m_LocationInfo = new LocationInfo(getPhysicalLocation());
+				m_LocationInfo.swizzleReferences(objectGraph);
+			}
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public virtual LocationInfo getLocationInfo()
+		{
+			return m_LocationInfo;
+		}
+		
+		public virtual ComponentWithLocation getParent()
+		{
+			return m_LocationInfo.getParentLocationComponent();
+		}
+		
+		public virtual string getName()
+		{
+			return Resource.ALARM_NAME;
+		}
+		
+		public virtual string getPositionName()
+		{
+			return JALUtil.getPositionName(this, "ALARM_LOCATION");
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("AlarmInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected AlarmInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

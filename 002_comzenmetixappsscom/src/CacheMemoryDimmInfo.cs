@@ -1,0 +1,37 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	
+	
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion"})]
+	[Serializable()]
+	public class CacheMemoryDimmInfo : devmgr.versioned.symbol.CacheMemoryDimm, ManagementObjectVersion
+	{
+		private ManagementObjectReference m_Ref;
+		
+		public CacheMemoryDimmInfo(devmgr.versioned.symbol.CacheMemoryDimm cacheMemoryDimm) : base(cacheMemoryDimm)
+		{
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) cacheMemoryDimm.getCacheMemoryDimmRef()).getRefToken());
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("CacheMemoryDimmInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected CacheMemoryDimmInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

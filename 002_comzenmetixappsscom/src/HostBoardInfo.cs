@@ -1,0 +1,112 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	
+	
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion", "com.zenmetix.apps.scom.ComponentWithLocation"})]
+	[Serializable()]
+	public class HostBoardInfo : devmgr.versioned.symbol.HostBoard, ManagementObjectVersion, ComponentWithLocation
+	{
+		private ControllerInfo m_ParentControllerInfo;
+		
+		private LocationInfo m_LocationInfo;
+		
+		private ManagementObjectReference m_Ref;
+		
+		public HostBoardInfo(devmgr.versioned.symbol.HostBoard hostBoard) : base(hostBoard)
+		{
+			m_ParentControllerInfo = null;
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) hostBoard.getHostBoardRef()).getRefToken());
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+			if (m_LocationInfo == null)
+			{
+				m_LocationInfo = new LocationInfo(getPhysicalLocation());
+				m_LocationInfo.swizzleReferences(objectGraph);
+			}
+			if (m_ParentControllerInfo == null && getParentController() != null)
+			{
+				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getParentController()).getRefToken()));
+				if (m_ParentControllerInfo != null)
+				{
+					m_ParentControllerInfo.swizzleReferences(objectGraph);
+				}
+			}
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public virtual LocationInfo getLocationInfo()
+		{
+			return m_LocationInfo;
+		}
+		
+		public virtual ComponentWithLocation getParent()
+		{
+			return m_LocationInfo.getParentLocationComponent();
+		}
+		
+		public virtual string getName()
+		{
+			return Resource.HOSTBOARD_NAME;
+		}
+		
+		public virtual string getPositionName()
+		{
+			return JALUtil.getPositionName(this, "HOST_BOARD_LOCATION");
+		}
+		
+		public virtual string getStatusString()
+		{
+			switch (getStatus().getValue())
+			{
+				
+				case 1:  
+					return "Optimal ";
+				
+				case 2:  
+					return "Failed ";
+				
+				case 3:  
+					return "Removed ";
+				
+				case 4:  
+					return Resource.UNKNOWN;
+				
+				case 5:  
+					return Resource.HOSTBOARD_NOT_PRESENT;
+				
+				case 6:  
+					return Resource.HOSTBOARD_DIAGNOSTIC_IN_PROGRESS;
+				
+				default:  
+					return "Not Available";
+				
+			}
+		}
+		
+		/// <summary>
+		/// The slot of the controller that holds the board.
+		/// </summary>
+		public virtual int getHostBoardControllerSlot()
+		{
+			return m_ParentControllerInfo.getLocationInfo().getSlot();
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("HostBoardInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected HostBoardInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

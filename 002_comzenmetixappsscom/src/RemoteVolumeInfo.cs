@@ -1,0 +1,43 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	/// <summary>
+	/// Wraps a remote volume, the peer of a local mirror on another array; it is kept in the graph under its own reference.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion"})]
+	[Serializable()]
+	public class RemoteVolumeInfo : devmgr.versioned.symbol.RemoteVolume, ManagementObjectVersion
+	{
+		private ManagementObjectReference m_Ref;
+		
+		public RemoteVolumeInfo(devmgr.versioned.symbol.RemoteVolume remoteVolume) : base(remoteVolume)
+		{
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) remoteVolume.getRemoteVolRef()).getRefToken());
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public virtual bool isRoot()
+		{
+			return false;
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("RemoteVolumeInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected RemoteVolumeInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	
+	
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion"})]
+	[Serializable()]
+	public class SasExpanderInfo : devmgr.versioned.symbol.SasExpander, ManagementObjectVersion
+	{
+		private ManagementObjectReference m_Ref;
+		
+		public SasExpanderInfo(devmgr.versioned.symbol.SasExpander sasExpander) : base(sasExpander)
+		{
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) sasExpander.getExpanderRef()).getRefToken());
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("SasExpanderInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected SasExpanderInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+
+namespace com.zenmetix.apps.scom
+{
+	
+	
+	[global::IKVM.Attributes.Implements(new string[] {"com.zenmetix.apps.scom.ManagementObjectVersion", "com.zenmetix.apps.scom.ComponentWithLocation"})]
+	[Serializable()]
+	public class SfpInfo : devmgr.versioned.symbol.Sfp, ManagementObjectVersion, ComponentWithLocation
+	{
+		private LocationInfo m_LocationInfo;
+		
+		private ManagementObjectReference m_Ref;
+		
+		public SfpInfo(devmgr.versioned.symbol.Sfp sfp) : base(sfp)
+		{
+			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) sfp.getSfpRef()).getRefToken());
+		}
+		
+		public virtual void  swizzleReferences(ObjectGraph objectGraph)
+		{
+			if (m_LocationInfo == null)
+			{
+				m_LocationInfo = new LocationInfo(getPhysicalLocation());
+				m_LocationInfo.swizzleReferences(objectGraph);
+			}
+		}
+		
+		public virtual ManagementObjectReference getReference()
+		{
+			return m_Ref;
+		}
+		
+		public virtual LocationInfo getLocationInfo()
+		{
+			return m_LocationInfo;
+		}
+		
+		public virtual ComponentWithLocation getParent()
+		{
+			return m_LocationInfo.getParentLocationComponent();
+		}
+		
+		public virtual string getName()
+		{
+			return Resource.SFP_NAME;
+		}
+		
+		public virtual string getPositionName()
+		{
+			return JALUtil.getPositionName(this, "SFP_LOCATION");
+		}
+		
+		public virtual string getStatusString()
+		{
+			switch (getStatus().getValue())
+			{
+				
+				case 1:  
+					return "Optimal ";
+				
+				case 2:  
+					return "Failed ";
+				
+				case 3:  
+					return "Removed ";
+				
+				case 4:  
+					return Resource.UNKNOWN;
+				
+				default:  
+					return "Not Available";
+				
+			}
+		}
+		
+		public override string toString()
+		{
+			return new java.lang.StringBuilder().append("SfpInfo | ").append((object) m_Ref).toString();
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected SfpInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
+		{
+		}
+	}
+}

@@ -1,0 +1,199 @@
+using System.Text;
+using com.zenmetix.apps.scom;
+using devmgr.versioned.symbol;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// DetailedInfo's builders, one family each, on a small array made here: "Alpha", tray 85 with
+    /// controllers A and B, and whatever each test adds.
+    /// </summary>
+    public class DetailedInfoTests
+    {
+        static T Ref<T>(int n) where T : SYMbolRef, new() { return new T { refToken = new byte[] { 7, 0, 0, (byte)n } }; }
+        static UserAssignedLabel Label(string s) { return new UserAssignedLabel { value = Encoding.BigEndianUnicode.GetBytes(s) }; }
+        static Location At(int slot) { return new Location { trayRef = Ref<TrayRef>(1), slot = slot, locationPosition = slot }; }
+        static RTRAttributes Rtr(bool ready) { return new RTRAttributes { rtrAttributeData = new RTRAttributeData { readyToRemove = ready, hasReadyToRemoveIndicator = ready } }; }
+
+        static Controller Ctl(int n, int slot, int status)
+        {
+            return new Controller { controllerRef = Ref<ControllerRef>(n), status = new ControllerStatus(status), physicalLocation = At(slot),
+                rtrAttributes = Rtr(false), serialNumber = "SN" + n, boardID = "2882", oemPartNumber = "P" + n, manufacturer = "VENDOR",
+                hostInterfaces = new IOInterfaceTypeData[0], driveInterfaces = new IOInterfaceTypeData[0], netInterfaces = new NetInterfaceTypeData[0] };
+        }
+
+        static Volume Vol(int n, string label)
+        {
+            return new Volume { volumeRef = Ref<VolumeRef>(n), label = Label(label), volumeGroupRef = Ref<VolumeGroupRef>(30), raidLevel = new RAIDLevel(5),
+                status = new VolumeStatus(1), cache = new VolumeCache(), perms = new VolumePerms(), action = new VolumeAction(0), mediaScan = new VolumeMediaScanParams(),
+                currentManager = Ref<ControllerRef>(2), preferredManager = Ref<ControllerRef>(2), worldWideName = new byte[] { 6, (byte)n }, capacity = 1L << 30 };
+        }
+
+        static Drive Disk(int n, int slot, int status)
+        {
+            return new Drive { driveRef = Ref<DriveRef>(n), status = new DriveStatus(status), physicalLocation = At(slot), serialNumber = "D" + n,
+                currentVolumeGroupRef = Ref<VolumeGroupRef>(30), sparedForDriveRef = Ref<DriveRef>(0), rtrAttributes = Rtr(status == 2),
+                driveMediaType = new devmgr.versioned.symbol.DriveMediaType(1), worldWideName = new byte[] { 5, (byte)n }, bypassSource = new ObjectReference[0] };
+        }
+
+        static ObjectBundle Bundle(string name = "Alpha", byte wwn = 1)
+        {
+            return new ObjectBundle
+            {
+                sa = new StorageArray
+                {
+                    saData = new SAData { storageArrayLabel = Label(name), saId = new SAIdentifier { worldWideName = new byte[] { 0x60, 0xA9, wwn } }, arrayAttributes = new int[0] },
+                    featureParameters = new FeatureParams { maxVolCopys = 4, maxMirrors = 8, smartBatteryTechnology = true },
+                    accessVolume = new AccessVolume { accessVolumeRef = Ref<AbstractVolRef>(99) }, driveChannels = new DriveChannel[0],
+                },
+                controller = new[] { Ctl(2, 1, 1), Ctl(3, 2, 2) },
+                tray = new[] { new Tray { trayRef = Ref<TrayRef>(1), trayId = 85, type = new TrayType(TrayType.EXPANSION_xH_A_int), physicalLocation = new Location { trayRef = Ref<TrayRef>(1) } } },
+                drive = new[] { Disk(40, 3, 2), Disk(41, 4, 1) },
+                volume = new[] { Vol(50, "Src"), Vol(51, "Repo") },
+                volumeGroup = new[] { new VolumeGroup { volumeGroupRef = Ref<VolumeGroupRef>(30), label = Label("Data1"), raidLevel = new RAIDLevel(5), state = new VolumeGroupState(2) } },
+                freeExtent = new FreeExtent[0], dveVol = new DVEVolume[0],
+                componentBundle = new ComponentBundle(), storagePoolBundle = new StoragePoolBundle(), highLevelVolBundle = new HLVolumeBundle(),
+                ghostVolBundle = new GhostVolBundle(), consistencyGroupBundle = new ConsistencyGroupBundle(),
+            };
+        }
+
+        static FailureTypeEntry Failure(int type) { return new FailureTypeEntry { recFailureType = new RecFailureType(type) }; }
+
+        /// <summary>Runs buildInfo and checks what every text shares: the id and the array's name first.</summary>
+        static string Text(ObjectBundle bundle, FailureTypeEntry entry)
+        {
+            DetailedInfo info = new DetailedInfo();
+            info.buildInfo(entry, bundle);
+            Assert.Equal(entry.recFailureType.value, info.getFailureId());
+            string text = info.getDetailedInfoString();
+            System.Console.WriteLine(text);
+            Assert.StartsWith("Storage Subsystem - " + UnicodeTranslatorName(bundle), text);
+            return text;
+        }
+
+        static string UnicodeTranslatorName(ObjectBundle b) { return Encoding.BigEndianUnicode.GetString(b.sa.saData.storageArrayLabel.value); }
+
+        [Fact]
+        public void UnknownFailureNamesItsType()
+        {
+            string text = Text(Bundle(), Failure(9999));
+            Assert.Contains("Failure type: 9999", text);
+        }
+
+        [Fact]
+        public void ComponentFailureNamesFanStatusAndEnclosure()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.fan = new[] { new Fan { fanRef = Ref<ComponentRef>(20), status = new FanStatus(2), physicalLocation = At(2), rtrAttributes = Rtr(true) } };
+            FailureTypeEntry e = Failure(1);
+            e.fanFail = Ref<ComponentRef>(20);
+            string text = Text(b, e);
+            Assert.Contains("Drive enclosure id: 85", text);
+        }
+
+        [Fact]
+        public void PowerSupplyFailure()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.powerSupply = new[] { new PowerSupply { powerSupplyRef = Ref<ComponentRef>(21), status = new PowerSupplyStatus(2), physicalLocation = At(1), rtrAttributes = Rtr(true) } };
+            FailureTypeEntry e = Failure(2);
+            e.powerSupplyFail = Ref<ComponentRef>(21);
+            string text = Text(b, e);
+        }
+
+        [Fact]
+        public void BatteryFailure()
+        {
+            ObjectBundle b = Bundle();
+            Location inController = At(1);
+            inController.locationParent = new ObjectReference { refType = new ObjectReferenceType(1), controllerRef = Ref<ControllerRef>(2) };
+            b.componentBundle.battery = new[] { new Battery { batteryRef = Ref<ComponentRef>(22), parentControllerRef = Ref<ControllerRef>(2), status = new BatteryStatus(2), physicalLocation = inController, rtrAttributes = Rtr(false) } };
+            FailureTypeEntry e = Failure(6);
+            e.batteryFail = Ref<ComponentRef>(22);
+            string text = Text(b, e);
+        }
+
+        [Fact]
+        public void ControllerFailure()
+        {
+            FailureTypeEntry e = Failure(28);
+            e.offlineCtl = Ref<ControllerRef>(3);
+            string text = Text(Bundle(), e);
+            Assert.Contains("SN3", text);
+        }
+
+        [Fact]
+        public void VolumeGroupFailure()
+        {
+            FailureTypeEntry e = Failure(13);
+            e.volDegraded = Ref<VolumeGroupRef>(30);
+            string text = Text(Bundle(), e);
+            Assert.Contains("Data1", text);
+        }
+
+        [Fact]
+        public void DriveFailure()
+        {
+            FailureTypeEntry e = Failure(23);
+            e.driveFail = Ref<DriveRef>(40);
+            string text = Text(Bundle(), e);
+        }
+
+        [Fact]
+        public void TrayFailure()
+        {
+            FailureTypeEntry e = Failure(35);
+            e.trayIDMismatch = Ref<TrayRef>(1);
+            string text = Text(Bundle(), e);
+            Assert.Contains("Enclosure Label - Drive enclosure id: 85", text);
+        }
+
+        [Fact]
+        public void ChannelFailure()
+        {
+            ObjectBundle b = Bundle();
+            b.sa.driveChannels = new[] { new DriveChannel { channel = 2, degradingController = Ref<ControllerRef>(3) } };
+            FailureTypeEntry e = Failure(81);
+            e.channelFailedFailure = new ChannelFailedFailure { failedChannels = new[] { 2 } };
+            string text = Text(b, e);
+        }
+
+        [Fact]
+        public void MirrorAndRemoteVolume()
+        {
+            Text(Bundle("Beta", 2), Failure(9999));
+            ObjectBundle b = Bundle();
+            b.highLevelVolBundle.mirrorVol = new[] { new MirrorProxyVolume { mirrorRef = Ref<MirrorProxyRef>(60), baseVolume = Ref<VolumeRef>(50), remoteVolRef = Ref<RemoteVolRef>(61), localRole = new MirrorProxyRole(MirrorProxyRole.rvmPRIMARY), syncPriority = 2, peerSyncPriority = 2 } };
+            b.highLevelVolBundle.remoteVol = new[] { new RemoteVolume { remoteVolRef = Ref<RemoteVolRef>(61), label = Label("Dst"), remoteSAID = new byte[] { 0x60, 0xA9, 2 } } };
+            FailureTypeEntry e = Failure(53);
+            e.mirrorUnsynchronized = new MirrorUnsynchronized { mirrorVolume = Ref<MirrorProxyRef>(60) };
+            string text = Text(b, e);
+            e = Failure(54);
+            e.remoteVolNoLUN = new RemoteVolNoLUN { remoteVolume = Ref<RemoteVolRef>(61) };
+            text = Text(b, e);
+            e = Failure(51);
+            e.dualMirrorPrimary = new DualMirrorPrimary { mirrorVolume = Ref<MirrorProxyRef>(60) };
+            text = Text(b, e);
+        }
+
+        [Fact]
+        public void SnapshotAndRepository()
+        {
+            ObjectBundle b = Bundle();
+            b.highLevelVolBundle.snapshotVol = new[] { new SnapshotVolume { snapshotRef = Ref<SnapshotRef>(70), baseVolume = Ref<VolumeRef>(50), repositoryVolume = Ref<VolumeRef>(51), label = Label("Snap1"), perms = new VolumePerms(), status = new SnapshotVolumeStatus(1), currentManager = Ref<ControllerRef>(2), repFullPolicy = new RepositoryFullPolicy(1) } };
+            FailureTypeEntry e = Failure(44);
+            e.snapFail = new SnapshotFailure { snapshotVolume = Ref<SnapshotRef>(70), repositoryVolume = Ref<VolumeRef>(51) };
+            string text = Text(b, e);
+        }
+
+        [Fact]
+        public void FeatureCompliance()
+        {
+            FailureTypeEntry e = Failure(70);
+            e.volcopyFeature = new FeatureState { isEnabled = false, isCompliant = false };
+            string text = Text(Bundle(), e);
+            Assert.Contains("Maximum volume copies allowed - 4", text);
+        }
+    }
+}

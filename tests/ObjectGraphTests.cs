@@ -19,10 +19,12 @@ public class ObjectGraphTests
             currentVolumeGroupRef = group, sparedForDriveRef = new DriveRef() };
     }
 
-    static StorageArrayInfo Build(params Drive[] drives)
+    static StorageArrayInfo Build(params Drive[] drives) { return Build(b => { }, drives); }
+
+    static StorageArrayInfo Build(System.Action<ObjectBundle> more, params Drive[] drives)
     {
         TrayRef tray = Ref<TrayRef>(1);
-        return new StorageArrayInfo(new ObjectBundle
+        ObjectBundle bundle = new ObjectBundle
         {
             sa = new StorageArray { accessVolume = new AccessVolume { accessVolumeRef = Ref<AbstractVolRef>(30) } },
             controller = new Controller[0],
@@ -39,7 +41,9 @@ public class ObjectGraphTests
             highLevelVolBundle = new HLVolumeBundle(),
             ghostVolBundle = new GhostVolBundle(),
             consistencyGroupBundle = new ConsistencyGroupBundle(),
-        });
+        };
+        more(bundle);
+        return new StorageArrayInfo(bundle);
     }
 
     [Fact]
@@ -77,5 +81,26 @@ public class ObjectGraphTests
         Assert.Equal(new[] { sa.getDriveInfoFor(Ref<DriveRef>(11)) }, sa.getRemovedDriveInfos());
         Assert.Equal(new[] { sa.getDriveInfoFor(Ref<DriveRef>(13)) }, sa.getVirtualDriveInfos());
         Assert.NotNull(sa.getDriveInfoFor(Ref<DriveRef>(12)));
+    }
+
+    [Fact]
+    public void AGroupsMetadataVolumesTakeTheirPlacesByControllerSlot()
+    {
+        StorageArrayInfo sa = Build(b =>
+        {
+            b.controller = new[] { new Controller { controllerRef = Ref<ControllerRef>(40), physicalLocation = At(Ref<TrayRef>(1), 1, null), hostInterfaces = new IOInterfaceTypeData[0] },
+                                   new Controller { controllerRef = Ref<ControllerRef>(41), physicalLocation = At(Ref<TrayRef>(1), 2, null), hostInterfaces = new IOInterfaceTypeData[0] } };
+            b.volume = new[] { Vol(20, 40), Vol(21, 41), Vol(22, 40), Vol(23, 41) };
+            b.highLevelVolBundle.metadataVol = new[] { new MetadataVolume { metadataVolRef = Ref<MetadataVolRef>(50), associatedVolume = Ref<VolumeRef>(21) },
+                                                       new MetadataVolume { metadataVolRef = Ref<MetadataVolRef>(51), associatedVolume = Ref<VolumeRef>(22) } };
+        });
+
+        Assert.Equal(new byte[] { 20, 22, 21, 23 }, System.Array.ConvertAll(sa.getVolumeInfosInVolGroup(Ref<VolumeGroupRef>(5)), v => v.getReference().getRawRef()[3]));
+    }
+
+    static Volume Vol(byte id, byte controller)
+    {
+        return new Volume { volumeRef = Ref<VolumeRef>(id), label = new UserAssignedLabel { value = new byte[0] }, volumeGroupRef = Ref<VolumeGroupRef>(5),
+            currentManager = Ref<ControllerRef>(controller), preferredManager = Ref<ControllerRef>(controller) };
     }
 }

@@ -428,9 +428,9 @@ namespace com.zenmetix.apps.scom
 			}
 			}
 			insert("Status: ", m_Bold, 1, false);
-			// The status chosen here stays in m_OneArgument and is what the "Component status"
-			// lines below print. Anything that reassigns m_OneArgument before those lines changes
-			// that text. Failure types not listed keep whatever m_OneArgument held before.
+			// The status chosen here is what the "Component status" lines below print; it is kept
+			// aside because the location lookups reuse m_OneArgument. Failure types not listed
+			// keep whatever m_OneArgument held before.
 			switch (failureType)
 			{
 			case 89:
@@ -447,6 +447,7 @@ namespace com.zenmetix.apps.scom
 				break;
 			}
 			insert(String.valueOf(m_OneArgument[0]), m_Normal, 0, true);
+			object componentStatus = m_OneArgument[0];
 			insert("Location - ", m_Bold, 1, false);
 			// Interconnect CRU types (87, 89) are found by the same lookup; type 88 and others
 			// resolve the tray through the support CRU's physical location.
@@ -473,6 +474,7 @@ namespace com.zenmetix.apps.scom
 				insert("RTR indicator on: ", m_Bold, 1, false);
 				insert(getXBBRTRIndicator(componentRef, failureType), m_Normal, 0, true);
 			}
+			m_OneArgument[0] = componentStatus;
 			switch (failureType)
 			{
 			case 90:

@@ -89,7 +89,7 @@ namespace com.zenmetix.apps.scom
 				insert( "Secondary array - ", m_Bold, 0, false );
 				remoteSAID = m_MirrorProxyInfo.getRemoteSAID();
 				if (remoteSAID != null) {
-					insert(java.text.MessageFormat.format("Unable to contact remote enclosure for RVM connectivity: {0}", new Object[] { remoteSAID }), m_Normal, 0, true);
+					insert(java.text.MessageFormat.format("Unable to contact remote enclosure for RVM connectivity: {0}", new Object[] { com.zenmetix.util.Util.getHexString(remoteSAID) }), m_Normal, 0, true);
 				} else {
 					insert( "Cannot contact the array.", m_Normal, 0, true );
 				}
@@ -102,7 +102,7 @@ namespace com.zenmetix.apps.scom
 				insert( "Primary array - ", m_Bold, 0, false );
 				remoteSAID = m_MirrorProxyInfo.getRemoteSAID();
 				if (remoteSAID != null) {
-					insert(java.text.MessageFormat.format("Unable to contact remote enclosure for RVM connectivity: {0}", new Object[] { remoteSAID }), m_Normal, 0, true);
+					insert(java.text.MessageFormat.format("Unable to contact remote enclosure for RVM connectivity: {0}", new Object[] { com.zenmetix.util.Util.getHexString(remoteSAID) }), m_Normal, 0, true);
 				} else {
 					insert( "Cannot contact the array.", m_Normal, 0, true );
 				}

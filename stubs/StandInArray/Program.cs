@@ -36,8 +36,6 @@ namespace StandInArray
                 foreach (IPAddress address in addresses)
                 {
                     TcpListener listener = new TcpListener(address, SYMbolWireProtocol.PORT);
-                    // Lets a restarted stand-in bind again while old connections linger in TIME_WAIT.
-                    listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                     listener.Start();
                     ServedArray served = array;
                     Start(() => Accept(listener, served));
@@ -50,7 +48,7 @@ namespace StandInArray
             }
 
             UdpClient discovery = new UdpClient();
-            // Several stand-in processes may each hear the broadcasts.
+            // Several stand-in processes (each serving other addresses) may each hear the broadcasts.
             discovery.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             discovery.Client.Bind(new IPEndPoint(IPAddress.Any, SYMbolWireProtocol.PORT));
             Start(() => AnswerDiscovery(discovery));

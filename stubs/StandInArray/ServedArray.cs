@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using devmgr.versioned.symbol;
 
 namespace StandInArray
@@ -24,6 +25,61 @@ namespace StandInArray
             {
                 Data = (ArrayData)SYMbolWireProtocol.serializer(typeof(ArrayData)).Deserialize(reader);
             }
+            Complete(Data, new Stack<Type>());
+        }
+
+        // A data file may leave elements out. An array sends no nulls (its XDR form has none), so a
+        // left-out structure, array, string or opaque is taken as an empty one (a left-out number is 0).
+        // A structure that would contain itself is left out.
+        static void Complete(object value, Stack<Type> path)
+        {
+            Type type = value.GetType();
+            if (type.IsArray)
+            {
+                if (type.GetElementType().IsPrimitive || type.GetElementType() == typeof(string))
+                {
+                    return;
+                }
+                foreach (object element in (Array)value)
+                {
+                    if (element != null)
+                    {
+                        Complete(element, path);
+                    }
+                }
+                return;
+            }
+            path.Push(type);
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                Type fieldType = field.FieldType;
+                if (fieldType.IsPrimitive || fieldType.IsEnum)
+                {
+                    continue;
+                }
+                object fieldValue = field.GetValue(value);
+                if (fieldValue == null)
+                {
+                    if (fieldType == typeof(string))
+                    {
+                        fieldValue = "";
+                    }
+                    else if (fieldType.IsArray)
+                    {
+                        fieldValue = Array.CreateInstance(fieldType.GetElementType(), 0);
+                    }
+                    else if (!fieldType.IsAbstract && fieldType.GetConstructor(Type.EmptyTypes) != null && !path.Contains(fieldType))
+                    {
+                        fieldValue = Activator.CreateInstance(fieldType);
+                    }
+                    field.SetValue(value, fieldValue);
+                }
+                if (fieldValue != null && fieldType != typeof(string))
+                {
+                    Complete(fieldValue, path);
+                }
+            }
+            path.Pop();
         }
 
         // The array label (UTF-16 big-endian, as the client library reads it).

@@ -1,7 +1,7 @@
 // Stand-in for the SYMbol API client library: the class devmgr.versioned.jrpc.RPCClientBroadcast
 // (an RPC call sent as one UDP datagram to the broadcast address, gathering the replies).
 // The broadcast goes to the address in the environment variable SYMBOL_BROADCAST_ADDRESS
-// (the limited broadcast address 255.255.255.255 when it is not set).
+// (this machine's loopback broadcast address 127.255.255.255 when it is not set).
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -40,7 +40,7 @@ namespace devmgr.versioned.jrpc
         public virtual void broadcast(int procedure, XDRType argument, XDRType result, RPCBroadcastReplyHandler handler)
         {
             string address = Environment.GetEnvironmentVariable("SYMBOL_BROADCAST_ADDRESS");
-            IPAddress target = string.IsNullOrEmpty(address) ? IPAddress.Broadcast : IPAddress.Parse(address);
+            IPAddress target = string.IsNullOrEmpty(address) ? IPAddress.Parse("127.255.255.255") : IPAddress.Parse(address);
             int callXid = ++xid;
             byte[] call = RPCDatagram.encodeCall(callXid, program, version, procedure, argument);
             socket.Send(call, call.Length, new IPEndPoint(target, port));

@@ -11,12 +11,11 @@ namespace devmgr.versioned.symbol
     {
         private TcpClient connection;
         private Stream stream;
-        private bool flag;
 
         // Connects to the controller at address and port; java.net.ConnectException when that fails.
+        // The stand-in has no use for the flag.
         public SYMbolAPIClientV1(java.net.InetAddress address, int port, bool flag)
         {
-            this.flag = flag;
             connection = new TcpClient(AddressFamily.InterNetwork);
             try
             {

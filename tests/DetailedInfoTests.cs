@@ -67,18 +67,20 @@ namespace Tests
             info.buildInfo(entry, bundle);
             Assert.Equal(entry.recFailureType.value, info.getFailureId());
             string text = info.getDetailedInfoString();
-            System.Console.WriteLine(text);
-            Assert.StartsWith("Storage Subsystem - " + UnicodeTranslatorName(bundle), text);
+            Assert.StartsWith("Storage Subsystem - " + Encoding.BigEndianUnicode.GetString(bundle.sa.saData.storageArrayLabel.value), text);
             return text;
         }
 
-        static string UnicodeTranslatorName(ObjectBundle b) { return Encoding.BigEndianUnicode.GetString(b.sa.saData.storageArrayLabel.value); }
+        static void Names(string text, params string[] parts)
+        {
+            foreach (string part in parts)
+                Assert.Contains(part, text);
+        }
 
         [Fact]
         public void UnknownFailureNamesItsType()
         {
-            string text = Text(Bundle(), Failure(9999));
-            Assert.Contains("Failure type: 9999", text);
+            Names(Text(Bundle(), Failure(9999)), "Failure type: 9999");
         }
 
         [Fact]
@@ -88,8 +90,7 @@ namespace Tests
             b.componentBundle.fan = new[] { new Fan { fanRef = Ref<ComponentRef>(20), status = new FanStatus(2), physicalLocation = At(2), rtrAttributes = Rtr(true) } };
             FailureTypeEntry e = Failure(1);
             e.fanFail = Ref<ComponentRef>(20);
-            string text = Text(b, e);
-            Assert.Contains("Drive enclosure id: 85", text);
+            Names(Text(b, e), "fan: 2", "Failed", "Location - Drive enclosure id: 85", "Component requiring service Fan", "Ready to remove: Yes");
         }
 
         [Fact]
@@ -99,7 +100,7 @@ namespace Tests
             b.componentBundle.powerSupply = new[] { new PowerSupply { powerSupplyRef = Ref<ComponentRef>(21), status = new PowerSupplyStatus(2), physicalLocation = At(1), rtrAttributes = Rtr(true) } };
             FailureTypeEntry e = Failure(2);
             e.powerSupplyFail = Ref<ComponentRef>(21);
-            string text = Text(b, e);
+            Names(Text(b, e), "Power supply location: 1", "Status: Failed", "Power supply canister (left)", "Ready to remove: Yes");
         }
 
         [Fact]
@@ -111,7 +112,7 @@ namespace Tests
             b.componentBundle.battery = new[] { new Battery { batteryRef = Ref<ComponentRef>(22), parentControllerRef = Ref<ControllerRef>(2), status = new BatteryStatus(2), physicalLocation = inController, rtrAttributes = Rtr(false) } };
             FailureTypeEntry e = Failure(6);
             e.batteryFail = Ref<ComponentRef>(22);
-            string text = Text(b, e);
+            Names(Text(b, e), "Battery - Location (slot): A", "Status: 2", "Controller at slot: ( A )", "Smart Battery - Yes", "Ready to remove: No");
         }
 
         [Fact]
@@ -119,8 +120,7 @@ namespace Tests
         {
             FailureTypeEntry e = Failure(28);
             e.offlineCtl = Ref<ControllerRef>(3);
-            string text = Text(Bundle(), e);
-            Assert.Contains("SN3", text);
+            Names(Text(Bundle(), e), "Controller in slot: B", "Status: Failed", "Enclosure id Drive enclosure id: 85", "Board id: 2882" + System.Environment.NewLine, "Serial number - SN3");
         }
 
         [Fact]
@@ -128,8 +128,7 @@ namespace Tests
         {
             FailureTypeEntry e = Failure(13);
             e.volDegraded = Ref<VolumeGroupRef>(30);
-            string text = Text(Bundle(), e);
-            Assert.Contains("Data1", text);
+            Names(Text(Bundle(), e), "Detail - Data1", "Status: degraded", "Failed drive(s): 3");
         }
 
         [Fact]
@@ -137,7 +136,7 @@ namespace Tests
         {
             FailureTypeEntry e = Failure(23);
             e.driveFail = Ref<DriveRef>(40);
-            string text = Text(Bundle(), e);
+            Names(Text(Bundle(), e), "Status: Failed", "Location - Drive enclosure id: 85", "Drive at: 3", "Ready to remove: Yes");
         }
 
         [Fact]
@@ -145,8 +144,7 @@ namespace Tests
         {
             FailureTypeEntry e = Failure(35);
             e.trayIDMismatch = Ref<TrayRef>(1);
-            string text = Text(Bundle(), e);
-            Assert.Contains("Enclosure Label - Drive enclosure id: 85", text);
+            Names(Text(Bundle(), e), "Enclosure Label - Drive enclosure id: 85");
         }
 
         [Fact]
@@ -156,7 +154,7 @@ namespace Tests
             b.sa.driveChannels = new[] { new DriveChannel { channel = 2, degradingController = Ref<ControllerRef>(3) } };
             FailureTypeEntry e = Failure(81);
             e.channelFailedFailure = new ChannelFailedFailure { failedChannels = new[] { 2 } };
-            string text = Text(b, e);
+            Names(Text(b, e), "Controller in slot: B", "Failed", "Serial number - SN3");
         }
 
         [Fact]
@@ -168,13 +166,14 @@ namespace Tests
             b.highLevelVolBundle.remoteVol = new[] { new RemoteVolume { remoteVolRef = Ref<RemoteVolRef>(61), label = Label("Dst"), remoteSAID = new byte[] { 0x60, 0xA9, 2 } } };
             FailureTypeEntry e = Failure(53);
             e.mirrorUnsynchronized = new MirrorUnsynchronized { mirrorVolume = Ref<MirrorProxyRef>(60) };
-            string text = Text(b, e);
+            Names(Text(b, e), "Primary array - Alpha", "Logical Disk - Src", "synchronization priority", "Secondary array - ", "60A902", "Logical Disk - Dst");
             e = Failure(54);
             e.remoteVolNoLUN = new RemoteVolNoLUN { remoteVolume = Ref<RemoteVolRef>(61) };
-            text = Text(b, e);
+            Names(Text(b, e), "Primary array - Alpha", "Logical Disk - Src", "Logical Disk - Dst");
+            // The peer array "Beta" was described above, so the broker names it.
             e = Failure(51);
             e.dualMirrorPrimary = new DualMirrorPrimary { mirrorVolume = Ref<MirrorProxyRef>(60) };
-            text = Text(b, e);
+            Names(Text(b, e), "Logical Disk - Src", "Beta", "Logical Disk - Dst");
         }
 
         [Fact]
@@ -184,7 +183,7 @@ namespace Tests
             b.highLevelVolBundle.snapshotVol = new[] { new SnapshotVolume { snapshotRef = Ref<SnapshotRef>(70), baseVolume = Ref<VolumeRef>(50), repositoryVolume = Ref<VolumeRef>(51), label = Label("Snap1"), perms = new VolumePerms(), status = new SnapshotVolumeStatus(1), currentManager = Ref<ControllerRef>(2), repFullPolicy = new RepositoryFullPolicy(1) } };
             FailureTypeEntry e = Failure(44);
             e.snapFail = new SnapshotFailure { snapshotVolume = Ref<SnapshotRef>(70), repositoryVolume = Ref<VolumeRef>(51) };
-            string text = Text(b, e);
+            Names(Text(b, e), "Array - Data1", "Flashcopy - Snap1", "Base logical drive - Src", "Repository label - Repo");
         }
 
         [Fact]
@@ -192,8 +191,14 @@ namespace Tests
         {
             FailureTypeEntry e = Failure(70);
             e.volcopyFeature = new FeatureState { isEnabled = false, isCompliant = false };
-            string text = Text(Bundle(), e);
-            Assert.Contains("Maximum volume copies allowed - 4", text);
+            Names(Text(Bundle(), e), "Feature state: disabled", "Maximum volume copies allowed - 4", "Volume copies used - 0");
+            // The gold key lists the array's key-enabled features by their capability.
+            ObjectBundle b = Bundle();
+            b.sa.featureBundle = new FeatureBundle { name = "Pack1", bundledFeatures = new[] { new BundledFeature { featureId = new FeatureId(5), featureAttribute = new[] { new FeatureAttribute { featureAttrId = new FeatureAttrId(3), keyEnabled = true } } } } };
+            b.sa.featureState = new[] { new FeatureState { featureId = new FeatureId(5), capability = new Capability(24), isEnabled = true, isCompliant = true, isWithinLimits = true } };
+            e = Failure(93);
+            e.goldkeyFeature = new FeatureState { isEnabled = true };
+            Names(Text(b, e), "Feature state: enabled", "Gold Key dependent features: ", "Logical Disk copy capability");
         }
     }
 }

@@ -654,7 +654,7 @@ namespace ArrayDiscoveryGUI
         {
             // Pressing Enter while focus is inside the manual-add group triggers the manual add
             // instead of closing the dialog.
-            Form.ActiveForm.AcceptButton = manualAddBtn;
+            this.AcceptButton = manualAddBtn;
         }
 
         /// <summary>
@@ -665,7 +665,7 @@ namespace ArrayDiscoveryGUI
         private void manualAddGroup_Leave(object sender, EventArgs e)
         {
             // Restores the default set in InitializeComponent once focus leaves the group.
-            Form.ActiveForm.AcceptButton = dialogOKBtn;
+            this.AcceptButton = dialogOKBtn;
         }
 
     }

@@ -16,6 +16,9 @@ using System.Collections.Generic;
 
 namespace ArrayDiscoveryGUI.Discovery
 {
+    // The class, not the library's namespace ManagedSYMbol (which the global namespace would find first)
+    using ManagedSYMbol = PowerShellLibrary.Client.ManagedSYMbol;
+
     /// <summary>
     /// Collects controller addresses from broadcast replies, then keeps each disk system reachable
     /// under every controller address it reports.

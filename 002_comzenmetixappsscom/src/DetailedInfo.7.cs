@@ -474,7 +474,7 @@ namespace com.zenmetix.apps.scom {
 						else
 						{
 							// Second and later channels are appended after ", ".
-							retVal += java.text.MessageFormat.format(", {0}", new System.Object[] { Integer.toString(channelId)});
+							retVal += java.text.MessageFormat.format(", {0}", new System.Object[] { Integer.valueOf(channelId)});
 						}
 					}
 				}

@@ -50,15 +50,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return JALUtil.getPositionName(this, "ALARM_LOCATION");
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("AlarmInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected AlarmInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

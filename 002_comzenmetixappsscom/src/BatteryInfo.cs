@@ -140,15 +140,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return isControllerSpecific() ? Resource.BATTERY_IN_CONTROLLER : Resource.BATTERY_PACK;
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("BatteryInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected BatteryInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

@@ -36,15 +36,5 @@ namespace com.zenmetix.apps.scom
 			}
 			return java.lang.Integer.toString(getPortNumber());
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("ChannelPortInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected ChannelPortInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

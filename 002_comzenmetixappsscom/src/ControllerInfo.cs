@@ -82,8 +82,7 @@ namespace com.zenmetix.apps.scom
 		}
 		
 		/// <summary>
-		/// Two controller infos are equal when they stand for the same controller, so a copy made
-		/// with new ControllerInfo(controllerInfo) equals the one in the graph.
+		/// Two controller infos are equal when they stand for the same controller.
 		/// </summary>
 		public override bool equals(object obj)
 		{
@@ -97,16 +96,6 @@ namespace com.zenmetix.apps.scom
 		public override int hashCode()
 		{
 			return m_Ref.hashCode();
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("ControllerInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected ControllerInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
 		}
 	}
 }

@@ -98,15 +98,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return m_ParentControllerInfo.getLocationInfo().getSlot();
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("HostBoardInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected HostBoardInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

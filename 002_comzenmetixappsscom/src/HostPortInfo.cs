@@ -28,11 +28,6 @@ namespace com.zenmetix.apps.scom
 			return m_Ref;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		/// <summary>
 		/// The host is resolved only once, so this is added to its children only once.
 		/// </summary>
@@ -52,16 +47,6 @@ namespace com.zenmetix.apps.scom
 						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** HostPortInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad hostRef ").append(devmgr.trace.Trace.bytesToString(m_HostRef.getRawRef())).toString());
 				}
 			}
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("HostPortInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected HostPortInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
 		}
 	}
 }

@@ -47,22 +47,7 @@ namespace com.zenmetix.apps.scom
 			return m_Ref;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
-		{
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("IscsiInterfaceInfo | ").append((object) m_Ref).append(" | channel port ").append(m_ChannelPortNumber).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected IscsiInterfaceInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
 		{
 		}
 	}

@@ -28,11 +28,6 @@ namespace com.zenmetix.apps.scom
 			return m_Ref;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
 		{
 			if (m_AssociatedVolumeInfo == null && !(m_AssociatedVolumeRef.isNull()))
@@ -63,16 +58,6 @@ namespace com.zenmetix.apps.scom
 		public virtual int getPreferredManagerSlot()
 		{
 			return ((VolumeInfo) m_AssociatedVolumeInfo).getPreferredManagerInfo().getLocationInfo().getSlot();
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("MetadataVolumeInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected MetadataVolumeInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
 		}
 	}
 }

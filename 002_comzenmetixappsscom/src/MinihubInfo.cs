@@ -50,15 +50,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return JALUtil.getPositionName(this, "MINIHUB_LOCATION");
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("MinihubInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected MinihubInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

@@ -21,22 +21,7 @@ namespace com.zenmetix.apps.scom
 			return m_Ref;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
-		{
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("MirrorConsistencyGroupInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected MirrorConsistencyGroupInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
 		{
 		}
 	}

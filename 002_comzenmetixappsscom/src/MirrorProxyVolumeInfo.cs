@@ -34,11 +34,6 @@ namespace com.zenmetix.apps.scom
 			return m_Ref;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		/// <summary>
 		/// Resolves the base volume, which then carries the mirror role matching the local role,
 		/// and the remote volume.
@@ -147,16 +142,6 @@ namespace com.zenmetix.apps.scom
 					return Resource.MIRROR_SYNCHRONIZATION_UNKNOWN;
 				
 			}
-		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("MirrorProxyVolumeInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected MirrorProxyVolumeInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
 		}
 	}
 }

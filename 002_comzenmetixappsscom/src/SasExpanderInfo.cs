@@ -23,15 +23,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return m_Ref;
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("SasExpanderInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected SasExpanderInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

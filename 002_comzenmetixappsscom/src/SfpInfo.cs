@@ -73,15 +73,5 @@ namespace com.zenmetix.apps.scom
 				
 			}
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("SfpInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected SfpInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

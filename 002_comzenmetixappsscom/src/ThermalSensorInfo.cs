@@ -90,15 +90,5 @@ namespace com.zenmetix.apps.scom
 			}
 			return Resource.UNKNOWN;
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("ThermalSensorInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected ThermalSensorInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

@@ -66,15 +66,5 @@ namespace com.zenmetix.apps.scom
 		{
 			return java.lang.Integer.toString(getTrayId());
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("TrayInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected TrayInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

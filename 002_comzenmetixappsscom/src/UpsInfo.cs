@@ -79,15 +79,5 @@ namespace com.zenmetix.apps.scom
 				
 			}
 		}
-		
-		public override string toString()
-		{
-			return new java.lang.StringBuilder().append("UpsInfo | ").append((object) m_Ref).toString();
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected UpsInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 	}
 }

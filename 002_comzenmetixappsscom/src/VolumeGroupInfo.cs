@@ -29,11 +29,6 @@ namespace com.zenmetix.apps.scom
 			return m_Reference;
 		}
 		
-		public virtual bool isRoot()
-		{
-			return false;
-		}
-		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
 		{
 		}
@@ -87,10 +82,6 @@ namespace com.zenmetix.apps.scom
 			return getSequenceNum() - otherVolumeGroup.getSequenceNum();
 		}
 		
-		[global::IKVM.Attributes.HideFromJava]
-		protected VolumeGroupInfo(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext i) : base(b, i)
-		{
-		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)]
 		public virtual int compareTo(object x0)

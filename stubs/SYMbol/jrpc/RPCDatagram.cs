@@ -10,7 +10,6 @@ namespace devmgr.versioned.jrpc
     public static class RPCDatagram
     {
         public const int SUCCESS = 0;
-        public const int PROG_UNAVAIL = 1;
 
         public static void writeInt(Stream stream, int value)
         {

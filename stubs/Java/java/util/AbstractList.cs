@@ -94,52 +94,6 @@ namespace java.util
             return new Itr(this);
         }
 
-        public override bool equals(object o)
-        {
-            if (o == this)
-            {
-                return true;
-            }
-            AbstractList other = o as AbstractList;
-            if (other == null || other.items.Count != items.Count)
-            {
-                return false;
-            }
-            for (int i = 0; i < items.Count; i++)
-            {
-                if (!(items[i] == null ? other.items[i] == null : items[i].Equals(other.items[i])))
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
-
-        public override int hashCode()
-        {
-            int hashCode = 1;
-            foreach (object e in items)
-            {
-                hashCode = 31 * hashCode + (e == null ? 0 : e.GetHashCode());
-            }
-            return hashCode;
-        }
-
-        // "[a, b, c]", as Java writes a collection.
-        public override string toString()
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder("[");
-            for (int i = 0; i < items.Count; i++)
-            {
-                if (i > 0)
-                {
-                    sb.Append(", ");
-                }
-                sb.Append(items[i] == this ? "(this Collection)" : java.lang.String.valueOf(items[i]));
-            }
-            return sb.Append(']').ToString();
-        }
-
         internal virtual void checkIndex(int index, int limit)
         {
             if (index < 0 || index >= limit)

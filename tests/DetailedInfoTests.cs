@@ -9,7 +9,7 @@ namespace Tests
     /// DetailedInfo's builders, one family each, on a small array made here: "Alpha", tray 85 with
     /// controllers A and B, and whatever each test adds.
     /// </summary>
-    public class DetailedInfoTests
+    public partial class DetailedInfoTests
     {
         static T Ref<T>(int n) where T : SYMbolRef, new() { return new T { refToken = new byte[] { 7, 0, 0, (byte)n } }; }
         static UserAssignedLabel Label(string s) { return new UserAssignedLabel { value = Encoding.BigEndianUnicode.GetBytes(s) }; }

@@ -44,6 +44,7 @@ public class StorageTypeLibraryTests : IDisposable
         Assert.Equal(new[] { "127.0.0.13", "127.0.0.12" }, read.GetIPList());
         Assert.Equal("600A0B", read.WWN.Replace(" ", ""));
         Assert.Equal(2463, read.Port);
+        Assert.Equal(cred.Password, read.Password);
 
         string asked = null;
         ArrayCredentialPersistence.RemovePersistance(cred, p => { asked = p; return false; });
@@ -88,6 +89,12 @@ public class StorageTypeLibraryTests : IDisposable
         log.AddFailureEntry(entry);
         Assert.Equal(count, log.getMaintenanceEntries().Count);
         Assert.Same(entry, log.GetEntry(23));
+
+        // Another entry with the same id replaces the first.
+        MaintenanceLogEntry replacing = new MaintenanceLogEntry(23, "again", "array1", true);
+        log.AddFailureEntry(replacing);
+        Assert.Equal(count, log.getMaintenanceEntries().Count);
+        Assert.Same(replacing, log.GetEntry(23));
 
         log.AddFailureEntry(new MaintenanceLogEntry(11, "new", "array1", true));
         Assert.Equal(count + 1, log.getMaintenanceEntries().Count);

@@ -123,7 +123,7 @@ namespace ArrayDiscoveryGUI
         private void DiscoverPersistedArrays(object param)
         {
             log("Grabbing persisted arrays");
-            List<ArrayInfo> arrays = null;
+            List<ArrayInfo> arrays = new List<ArrayInfo>();
             try
             {
                 arrays = arrayInterface.getPersistedArrays();
@@ -134,7 +134,7 @@ namespace ArrayDiscoveryGUI
                 logger.LogError("Persisting credential", Logger.TraceFile.TraceStatus.FAILURE, msg );
                 log(msg);
 
-                // return right away for an error
+                // return right away for an error, with no arrays
                 this.Invoke(this.persistedDataDiscoveryCompleted, arrays);
 
                 return;
@@ -401,6 +401,9 @@ namespace ArrayDiscoveryGUI
 
                 logger.LogError("Auto discovery", Logger.TraceFile.TraceStatus.FAILURE, msg );
                 log(msg);
+
+                // Closes the wait form and shows the error on the GUI thread.
+                this.Invoke(new MethodInvoker(delegate { autoDiscWaitForm.Close(); errorUnknown(e); }));
             }
         }
 

@@ -98,7 +98,7 @@ namespace StorageTypeLibrary.Credential
         /// <param name="ctxt"></param>
         public ArrayCredential(SerializationInfo info, StreamingContext ctxt)
         {
-            Password = (string)info.GetValue("Password", typeof(string));
+            _EncryptedPassword = (string)info.GetValue("Password", typeof(string));
             Port = (int)info.GetValue("Port", typeof(int));
             User = (string)info.GetValue("User", typeof(string));
             IP1 = (string)info.GetValue("IP1", typeof(string));

@@ -223,9 +223,10 @@ namespace StorageTypeLibrary.Type
         public void AddFailureEntry(MaintenanceLogEntry entry)
         {
             //Make sure it doesn't already exist. Replace the contents if it does.
-            if (MaintenanceLogEntries.Contains(entry))
+            MaintenanceLogEntry existing = MaintenanceLogEntries.Find(x => x.FailureId == entry.FailureId);
+            if (existing != null)
             {
-                MaintenanceLogEntries.Remove(entry);
+                MaintenanceLogEntries.Remove(existing);
             }
             MaintenanceLogEntries.Add(entry);
         }
@@ -286,7 +287,7 @@ namespace StorageTypeLibrary.Type
         {
             FailureId = failureId;
             FailureDescription = desc;
-            FailurePresent = false;
+            FailurePresent = present;
         }
     }
 }

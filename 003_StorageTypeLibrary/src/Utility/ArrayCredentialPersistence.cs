@@ -29,10 +29,11 @@ namespace StorageTypeLibrary.Utility
 
             try
             {
-                Stream stream = File.Open(path, FileMode.Create);
-                BinaryFormatter formatter = new BinaryFormatter();
-                formatter.Serialize(stream, cred);
-                stream.Close();
+                using (Stream stream = File.Open(path, FileMode.Create))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Serialize(stream, cred);
+                }
             }
             catch (Exception ex)
             {
@@ -47,12 +48,13 @@ namespace StorageTypeLibrary.Utility
             {
                 try
                 {
-                    Stream stream = File.Open(path, FileMode.Open);
-                    BinaryFormatter formatter = new BinaryFormatter();
-                    formatter.Binder = new CredentialOnlyBinder();
-                    ArrayCredential cred = (ArrayCredential)formatter.Deserialize(stream);
-                    stream.Close();
-                    return cred;
+                    using (Stream stream = File.Open(path, FileMode.Open))
+                    {
+                        BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new CredentialOnlyBinder();
+                        ArrayCredential cred = (ArrayCredential)formatter.Deserialize(stream);
+                        return cred;
+                    }
                 }
                 catch (Exception ex)
                 {

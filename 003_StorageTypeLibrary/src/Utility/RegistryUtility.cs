@@ -14,7 +14,8 @@ namespace StorageTypeLibrary.Utility
         /// </summary>
         public static string GetConnectionDirectory(string key, string valueName, string defaultReturn)
         {
-            string foo = (string)Microsoft.Win32.Registry.GetValue(key, valueName, defaultReturn);
+            // GetValue gives null, not the default, when the key itself is missing.
+            string foo = (string)Microsoft.Win32.Registry.GetValue(key, valueName, defaultReturn) ?? defaultReturn;
             return string.Format("{0}\\", foo);
         }
     }

@@ -110,6 +110,8 @@ namespace ArrayDiscoveryGUI.Discovery
 		     * */	
 		    	bool noWaitOnDiscoverAll = false;
 		    	broadcaster = new RPCClientBroadcast (0x53594D42, 1, PORT);
+		    	try
+		    	{
 		    	broadcaster.setTimeout (3);
 		    	// Both broadcasts report to this object, so a controller can reply twice.
 		    	broadcaster.broadcast (0, arg, arg, this);
@@ -127,7 +129,11 @@ namespace ArrayDiscoveryGUI.Discovery
 		    		}
 		    	}
 			cleanUp();
-		    	broadcaster.close();
+		    	}
+		    	finally
+		    	{
+		    		broadcaster.close();
+		    	}
 
 		    	// Filtering starts only after the broadcaster is closed, so no reply can change
 		    	// the list during iteration.

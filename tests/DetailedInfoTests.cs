@@ -9,7 +9,7 @@ namespace Tests
     /// DetailedInfo's builders, one family each, on a small array made here: "Alpha", tray 85 with
     /// controllers A and B, and whatever each test adds.
     /// </summary>
-    public partial class DetailedInfoTests
+    public class DetailedInfoTests
     {
         static T Ref<T>(int n) where T : SYMbolRef, new() { return new T { refToken = new byte[] { 7, 0, 0, (byte)n } }; }
         static UserAssignedLabel Label(string s) { return new UserAssignedLabel { value = Encoding.BigEndianUnicode.GetBytes(s) }; }
@@ -35,6 +35,12 @@ namespace Tests
             return new Drive { driveRef = Ref<DriveRef>(n), status = new DriveStatus(status), physicalLocation = At(slot), serialNumber = "D" + n,
                 currentVolumeGroupRef = Ref<VolumeGroupRef>(30), sparedForDriveRef = Ref<DriveRef>(0), rtrAttributes = Rtr(status == 2),
                 driveMediaType = new devmgr.versioned.symbol.DriveMediaType(1), worldWideName = new byte[] { 5, (byte)n }, bypassSource = new ObjectReference[0] };
+        }
+
+        static Esm EsmAt(int n, int slot)
+        {
+            return new Esm { esmRef = Ref<ComponentRef>(n), status = new EsmStatus(1), physicalLocation = At(slot), rtrAttributes = Rtr(false),
+                esmInterfaceAttributes = new EsmInterfaceAttributes { ioInterfaceType = new IOInterfaceType(4) }, factoryDefaultsData = new EsmFactoryDefaultsData() };
         }
 
         static ObjectBundle Bundle(string name = "Alpha", byte wwn = 1)
@@ -100,7 +106,7 @@ namespace Tests
             b.componentBundle.powerSupply = new[] { new PowerSupply { powerSupplyRef = Ref<ComponentRef>(21), status = new PowerSupplyStatus(2), physicalLocation = At(1), rtrAttributes = Rtr(true) } };
             FailureTypeEntry e = Failure(2);
             e.powerSupplyFail = Ref<ComponentRef>(21);
-            Names(Text(b, e), "Power supply location: 1", "Status: Failed", "Power supply canister (left)", "Ready to remove: Yes");
+            Names(Text(b, e), "Power supply location: 1", "Status: Failed", "Location - Component Location Info: Drive Enclosure 85", "Power supply canister (left)", "Ready to remove: Yes");
         }
 
         [Fact]
@@ -199,6 +205,149 @@ namespace Tests
             e = Failure(93);
             e.goldkeyFeature = new FeatureState { isEnabled = true };
             Names(Text(b, e), "Feature state: enabled", "Gold Key dependent features: ", "Logical Disk copy capability");
+        }
+
+        [Fact]
+        public void RepositoryAndFlashcopyNotFound()
+        {
+            FailureTypeEntry e = Failure(43);
+            e.repositoryFull = new FullRepository { repositoryVolume = Ref<LegacyVolRef>(77), fullPolicy = new RepositoryFullPolicy(1) };
+            Names(Text(Bundle(), e), "ERROR - Geting volume type.", "Full Repository Policy: Fail flashcopy writes.");
+            e = Failure(44);
+            e.snapFail = new SnapshotFailure { snapshotVolume = Ref<SnapshotRef>(70), repositoryVolume = Ref<VolumeRef>(51) };
+            Names(Text(Bundle(), e), "unable to find base logical disk information.", "Repository label - Repo");
+        }
+
+        [Fact]
+        public void CommonFeatureStateIsOneLine()
+        {
+            FailureTypeEntry e = Failure(78);
+            e.mixeddrivetypesFeature = new FeatureState { isEnabled = true, isCompliant = false };
+            string text = Text(Bundle(), e);
+            Names(text, "Feature state: unlicenced");
+            Assert.DoesNotContain("unknown", text);
+            e.mixeddrivetypesFeature = new FeatureState { isEnabled = false, isCompliant = true, isWithinLimits = true };
+            text = Text(Bundle(), e);
+            Assert.Equal(text.IndexOf("disabled"), text.LastIndexOf("disabled"));
+        }
+
+        [Fact]
+        public void RemovedSupportCruNamesItsEnclosure()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.supportCRU = new[] { new SupportCRU { supportCRURef = Ref<SupportCRURef>(26), status = new SupportCRUStatus(2), physicalLocation = At(1), rtrAttributes = Rtr(true) } };
+            FailureTypeEntry e = Failure(88);
+            e.supportCruRemoved = Ref<ComponentRef>(26);
+            Names(Text(b, e), "Status: Removed", "Location - Drive enclosure id: 85");
+            e.supportCruRemoved = Ref<ComponentRef>(27);
+            Names(Text(b, e), "Location - ERROR - Unable to obtain component information.");
+        }
+
+        [Fact]
+        public void CacheBackupDeviceOfUnknownController()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.cacheBackupDevice = new[] { new CacheBackupDevice { cacheBackupDeviceRef = Ref<ComponentRef>(24), backupDeviceStatus = new CacheBackupDeviceStatus(1), parentController = Ref<ControllerRef>(9) } };
+            FailureTypeEntry e = Failure(251);
+            e.failedCacheBackupDevice = Ref<ComponentRef>(24);
+            string text = Text(b, e);
+            Names(text, "Location label - Slot: Unknown controller location");
+            Assert.DoesNotContain("{0}", text);
+        }
+
+        [Fact]
+        public void EsmMiswiresNameChannelAndDestination()
+        {
+            FailureTypeEntry e = Failure(335);
+            e.mixedDriveEnclosureMiswire = new[] { new MiswiredDriveChannelList { driveChannels = new[] { 3, 4 } } };
+            Names(Text(Bundle(), e), "ESMs connected to drive channel: 3", "ESMs connected to drive channel: 4");
+            ObjectBundle b = Bundle();
+            b.componentBundle.esm = new[] { EsmAt(25, 1) };
+            e = Failure(365);
+            e.fibreTrunkIncompatibleEsm = Ref<ComponentRef>(25);
+            Names(Text(b, e), "incompatible ESM ESM destination - enclosure 85, position 1");
+        }
+
+        [Fact]
+        public void SecurityKeyInconsistentNamesEachController()
+        {
+            string text = Text(Bundle(), Failure(333));
+            Names(text, "Component Reporting ProblemController in slot: A", "Component Reporting ProblemController in slot: B", "Serial number - SN3");
+            Assert.DoesNotContain("component not found", text);
+            Assert.DoesNotContain("{0}", text);
+        }
+    
+
+        [Fact]
+        public void ProtectionInfoMismatchNamesTrayAndSlot()
+        {
+            ObjectBundle b = Bundle();
+            b.drive[0].protectionInformationCapabilities = new ProtectionInformationCapabilities { protectionType = new ProtectionType(1) };
+            FailureTypeEntry e = Failure(392);
+            e.driveIncompatiblePItype = Ref<DriveRef>(40);
+            Names(Text(b, e), "Protection information type: 1", "PI drive location: tray 85 slot 3");
+            // In a tray with drawers the drawer is named too.
+            b.tray[0].numDrawers = 1;
+            b.componentBundle.drawer = new[] { new Drawer { drawerRef = Ref<ComponentRef>(24), physicalLocation = At(2) } };
+            b.drive[0].physicalLocation.locationParent = new ObjectReference { refType = new ObjectReferenceType(3), symbolRef = Ref<ComponentRef>(24) };
+            Names(Text(b, e), "PI drive location: tray 85 drawer 2 slot 3");
+        }
+
+        [Fact]
+        public void EsmAndPowerSupplyLocation()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.esm = new[] { EsmAt(23, 1) };
+            b.componentBundle.powerSupply = new[] { new PowerSupply { powerSupplyRef = Ref<ComponentRef>(21), status = new PowerSupplyStatus(2), physicalLocation = At(1), rtrAttributes = Rtr(true) } };
+            FailureTypeEntry e = Failure(4);
+            e.esmFail = Ref<ComponentRef>(23);
+            Names(Text(b, e), "Location - Drive enclosure id: 85", "Component requiring service ESM", "Ready to remove: No");
+            e = Failure(59);
+            e.powerSupplyStatUnknown = Ref<ComponentRef>(21);
+            Names(Text(b, e), "Drive enclosure id: 85", "Component requiring service ");
+        }
+
+        [Fact]
+        public void FibreTrunkCablingNamesEsmAndControllerPorts()
+        {
+            ObjectBundle b = Bundle();
+            b.componentBundle.esm = new[] { EsmAt(23, 1) };
+            b.sa.channelPortLocations = new[]
+            {
+                new ChannelPort { portRef = Ref<ChannelPortRef>(80), channel = 1, portNumber = 1, portParent = new ChannelPortParent { type = new ComponentType(ComponentType.ESM_int), esmRef = Ref<ComponentRef>(23) } },
+                new ChannelPort { portRef = Ref<ChannelPortRef>(81), channel = 2, portNumber = 2, portParent = new ChannelPortParent { type = new ComponentType(ComponentType.CONTROLLER_int), controllerRef = Ref<ControllerRef>(2) } },
+            };
+            ChannelPortPair[] pairs = { new ChannelPortPair { port1 = Ref<ChannelPortRef>(80), port2 = Ref<ChannelPortRef>(81) } };
+            FailureTypeEntry e = Failure(364);
+            e.fibreTrunkMiswire = new FibreTrunkMiswire { connectedPorts = pairs, requiredPorts = pairs };
+            Names(Text(b, e), "ESM Port: 85 - ", "Controller Slot A - Port Channel 2");
+        }
+
+        [Fact]
+        public void ChannelMiswireListsEveryChannel()
+        {
+            ObjectBundle b = Bundle();
+            b.controller[0].driveInterfaces = new[]
+            {
+                new IOInterfaceTypeData { interfaceType = new IOInterfaceType(IOInterfaceType.FIBRE_int), fibre = new FibreInterface { chanMiswire = true, channel = 1 } },
+                new IOInterfaceTypeData { interfaceType = new IOInterfaceType(IOInterfaceType.FIBRE_int), fibre = new FibreInterface { chanMiswire = true, channel = 3 } },
+            };
+            FailureTypeEntry e = Failure(38);
+            e.chanMiswire = Ref<ControllerRef>(2);
+            Names(Text(b, e), "Drive channel - 1, 3");
+        }
+
+        [Fact]
+        public void SasPortWithUnknownChannelPort()
+        {
+            SasPort port = new SasPort { channelPortRef = Ref<ChannelPortRef>(90), miswireType = new SasPortMiswireType(SasPortMiswireType.rsmMISWIREDPORT),
+                parent = new SasPortProviderDevice { type = new SasPortProviderType(SasPortProviderType.rprtCONTROLLER), controller = Ref<ControllerRef>(2) } };
+            FailureTypeEntry e = Failure(112);
+            e.degradedSasPort = port;
+            Names(Text(Bundle(), e), "SAS Port Error: ", "Unknown miswire error");
+            e = Failure(111);
+            e.miswiredSasPort = port;
+            Names(Text(Bundle(), e), "Miswired SAS port - ", "Unknown miswire error");
         }
     }
 }

@@ -15,13 +15,9 @@ namespace com.zenmetix.apps.scom
 		private VolumeRole m_VolumeRole;
 		private ManagementObjectReference m_Ref;
 		private ComparableUserLabel m_ComparableUserLabel;
-		/// <summary>
-		/// These three fields are static, so every instance shares them and each new
-		/// AccessVolumeInfo replaces the values all earlier instances return.
-		/// </summary>
-		private static devmgr.versioned.symbol.RAIDLevel m_RAIDLevel;
-		private static VolumeGroupInfo m_VolumeGroupInfo;
-		private static devmgr.versioned.symbol.VolumePerms m_VolumePerms;
+		private devmgr.versioned.symbol.RAIDLevel m_RAIDLevel;
+		private VolumeGroupInfo m_VolumeGroupInfo;
+		private devmgr.versioned.symbol.VolumePerms m_VolumePerms;
 		
 		virtual public System.String getDisplayLabel()
 		{

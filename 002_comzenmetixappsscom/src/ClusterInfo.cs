@@ -47,9 +47,10 @@ namespace com.zenmetix.apps.scom
 
 		public virtual LunMappingInfo[] getMappings(StorageArrayInfo saInfo)
 		{
-			// The result is cached per instance, and saInfo is not read. Two passes are made: one
-			// counts the matches and one copies them, so the result array is sized exactly.
-			LunMappingInfo[] array = new LunMappingInfo[255];
+			// The result is cached per instance, so only the first call's saInfo counts. Two passes
+			// are made: one counts the matches and one copies them, so the result array is sized
+			// exactly.
+			LunMappingInfo[] array = saInfo.getLunMappingInfos();
 			if (m_Mappings == null)
 			{
 				int num = 0;
@@ -102,7 +103,7 @@ namespace com.zenmetix.apps.scom
 		// group's reference.
 		public virtual bool hasUTMMapping(StorageArrayInfo saInfo)
 		{
-			LunMappingInfo[] array = new LunMappingInfo[255];
+			LunMappingInfo[] array = saInfo.getLunMappingInfos();
 			for (int i = 0; i < array.Length; i++)
 			{
 				if (array[i].getAccessVolumeInfo() != null && array[i].getTopologyElement() != null && array[i].getTopologyElement().getReference()
@@ -129,7 +130,7 @@ namespace com.zenmetix.apps.scom
 					num = mappings[num2].getGhostVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
 					break;
 				case 1:
-					num = mappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = mappings[num2].getVolumeInfo() != null && mappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
 					break;
 				case 2:
 					num = mappings[num2].getAccessVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;

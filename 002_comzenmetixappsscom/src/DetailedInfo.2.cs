@@ -157,7 +157,7 @@ namespace com.zenmetix.apps.scom
 				insert(str, m_Normal, 0, true);
 			}
 
-			insert("Status: {0}", m_Bold, 2, false);
+			insert("Status: ", m_Bold, 2, false);
 			insert(str3, m_Normal, 0, true);
 		}
         private void buildLostDriveRedundancyInfo(DriveLostRedundancyFailure drf, int failureId)
@@ -211,7 +211,7 @@ namespace com.zenmetix.apps.scom
                 return;
             }
 
-            insert("Enclosure Label - {0}", m_Bold, 1, false);
+            insert("Enclosure Label - ", m_Bold, 1, false);
             insert(buildTrayString(trayInfo), m_Normal, 0, true);
 
             EsmInfo[] esmInfos = m_StorageArrayInfo.getEsmInfos();
@@ -264,7 +264,7 @@ namespace com.zenmetix.apps.scom
                 return;
             }
 
-            insert("Enclosure Label - {0}", m_Bold, 1, false);
+            insert("Enclosure Label - ", m_Bold, 1, false);
             insert(buildTrayString(trayInfo), m_Normal, 0, true);
 
             // Tray type 3 shows the controller slot names for slots 1 and 2 instead of a drive
@@ -308,9 +308,9 @@ namespace com.zenmetix.apps.scom
         {
             VolumeInterface volInfo = (VolumeInterface)m_StorageArrayInfo.getVolumeInfoFor(repoRef);
 
-            // Only volume type 0 gets the labelled output. Any other type writes the error line
-            // without a line break.
-            if (volInfo.getVolumeType() == 0)
+            // Only volume type 0 gets the labelled output. A volume not found, or any other type,
+            // writes the error line without a line break.
+            if (volInfo != null && volInfo.getVolumeType() == 0)
             {
                 // Role 7 writes the "Missing tag" label and a WWN heading. The display label
                 // written after this branch then fills the WWN value. Other volumes get their
@@ -346,11 +346,12 @@ namespace com.zenmetix.apps.scom
 			string str = null;
 			SnapshotVolumeInfo snapshotVolumeInfo = m_StorageArrayInfo.getSnapshotVolumeInfoFor(snfl.getSnapshotVolume());
 			VolumeInterface volInfo = null;
-			volInfo = (VolumeInterface)snapshotVolumeInfo.getBaseVolumeInfo();
+			if (snapshotVolumeInfo != null)
+				volInfo = (VolumeInterface)snapshotVolumeInfo.getBaseVolumeInfo();
 
-			// The snapshot and repository halves are handled independently. A missing or
-			// non-zero-type base volume writes the error line, but the repository block below
-			// still runs.
+			// The snapshot and repository halves are handled independently. A missing snapshot, or
+			// a missing or non-zero-type base volume, writes the error line, but the repository
+			// block below still runs.
 			if (volInfo != null && volInfo.getVolumeType() == 0)
 			{
 				// Role 7 volumes have no array line here, which matches buildRepositoryInfo, where
@@ -493,7 +494,7 @@ namespace com.zenmetix.apps.scom
             string str = driveInfo.getPositionName();
 
             insert(MessageFormat.format("Drive at: {0} ", new object[] { str }), m_Normal, 0, true);
-            insert("Status: {0}", m_Bold, 1, false);
+            insert("Status: ", m_Bold, 1, false);
             insert(getDriveStatusString(driveInfo), m_Normal, 0, true);
             insert("Location - ", m_Bold, 1, false);
             insert(getTrayStringForRef(driveRef, 2), m_Normal, 0, false);

@@ -134,9 +134,10 @@ namespace com.zenmetix.apps.scom
 					}
 				}
 				// Cuts the trailing ", " left by the last drive entry for this channel. It edits
-				// the accumulated text directly, not through insert, and relies on that text
-				// ending with the separator.
-				m_DetailedInfoString = m_DetailedInfoString.Substring(0, m_DetailedInfoString.Length - 2);
+				// the accumulated text directly, not through insert, and only when that text ends
+				// with the separator, i.e. when a drive entry was written.
+				if (m_DetailedInfoString.EndsWith(", ", System.StringComparison.Ordinal))
+					m_DetailedInfoString = m_DetailedInfoString.Substring(0, m_DetailedInfoString.Length - 2);
 				// The last drive entry was written without a line break, so the platform line
 				// separator ends the channel's line here.
 				m_DetailedInfoString = new StringBuilder().append(m_DetailedInfoString).append(java.lang.System.getProperty("line.separator")).ToString();
@@ -161,12 +162,6 @@ namespace com.zenmetix.apps.scom
 			{
 				insert("Feature status unknown.", m_Normal, 0, true);
 			}
-			if (!((PremiumFeature)featureState).getIsEnabled())
-			{
-				insert("disabled", m_Normal, 0, true);
-				return;
-			}
-			insert("Feature status unknown.", m_Normal, 0, true);
 		}
 
 		private void buildDiagnosticInfo(ControllerRef cRef)
@@ -449,9 +444,9 @@ namespace com.zenmetix.apps.scom
 			insert(String.valueOf(m_OneArgument[0]), m_Normal, 0, true);
 			object componentStatus = m_OneArgument[0];
 			insert("Location - ", m_Bold, 1, false);
-			// Interconnect CRU types (87, 89) are found by the same lookup; type 88 and others
-			// resolve the tray through the support CRU's physical location.
-			if (failureType == 90 || failureType == 86 || failureType == 87 || failureType == 89 || failureType == 97)
+			// Every XBB type (86 to 90, 97) finds its tray through the same lookup; others resolve
+			// the tray through the support CRU's physical location.
+			if (failureType == 90 || failureType == 86 || failureType == 87 || failureType == 88 || failureType == 89 || failureType == 97)
 			{
 				string trayStringForRef = getTrayStringForRef(componentRef, 1);
 				insert(trayStringForRef, m_Normal, 0, true);
@@ -499,7 +494,7 @@ namespace com.zenmetix.apps.scom
 									{
 										continue;
 									}
-									insert("Subcomponent affected: {0}", m_Bold, 1, false);
+									insert("Subcomponent affected: ", m_Bold, 1, false);
 									string xBBComponentLabel = getXBBComponentLabel(supportCruFail);
 									insert(xBBComponentLabel, m_Normal, 0, false);
 									insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
@@ -520,7 +515,7 @@ namespace com.zenmetix.apps.scom
 									{
 										continue;
 									}
-									insert("Subcomponent affected: {0}", m_Bold, 1, false);
+									insert("Subcomponent affected: ", m_Bold, 1, false);
 									string xBBComponentLabel2 = getXBBComponentLabel(supportCruFail2);
 									insert(xBBComponentLabel2, m_Normal, 0, false);
 									insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
@@ -531,7 +526,7 @@ namespace com.zenmetix.apps.scom
 				}
 				else if (storageArrayInfo.getSupportCRUInfoFor(componentRef) == null)
 				{
-					insert("Subcomponent affected: {0}", m_Bold, 1, false);
+					insert("Subcomponent affected: ", m_Bold, 1, false);
 					string xBBComponentLabel3 = getXBBComponentLabel(componentRef);
 					insert(xBBComponentLabel3, m_Normal, 0, false);
 					insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
@@ -564,7 +559,7 @@ namespace com.zenmetix.apps.scom
 								{
 									continue;
 								}
-								insert("Subcomponent affected: {0}", m_Bold, 1, false);
+								insert("Subcomponent affected: ", m_Bold, 1, false);
 								string xBBComponentLabel4 = getXBBComponentLabel(supportCRURef);
 								insert(xBBComponentLabel4, m_Normal, 0, false);
 								insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
@@ -593,7 +588,7 @@ namespace com.zenmetix.apps.scom
 								{
 									continue;
 								}
-								insert("Subcomponent affected: {0}", m_Bold, 1, false);
+								insert("Subcomponent affected: ", m_Bold, 1, false);
 								string xBBComponentLabel5 = getXBBComponentLabel(supportCRURef2);
 								insert(xBBComponentLabel5, m_Normal, 0, false);
 								insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
@@ -603,7 +598,7 @@ namespace com.zenmetix.apps.scom
 				}
 				else if (storageArrayInfo.getSupportCRUInfoFor(componentRef) == null)
 				{
-					insert("Subcomponent affected: {0}", m_Bold, 1, false);
+					insert("Subcomponent affected: ", m_Bold, 1, false);
 					string xBBComponentLabel6 = getXBBComponentLabel(componentRef);
 					insert(xBBComponentLabel6, m_Normal, 0, false);
 					insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);

@@ -197,7 +197,7 @@ private void  buildFeatureNotCompliant()
         }
 
         insert(java.lang.String.instancehelper_concat("Component Reporting Problem: ", java.lang.String.valueOf((object)cache.getDeviceConnectorString())), m_Bold,0, true);
-        insert("Status: {0}", m_Bold, 1, false);
+        insert("Status: ", m_Bold, 1, false);
         insert(java.lang.String.valueOf(cache.getBackupDeviceStatus().getValue()), m_Normal, 0, true);
         ControllerInfo contInfo = this.m_StorageArrayInfo.getControllerInfoFor(cache.getParentController());
         
@@ -210,8 +210,12 @@ private void  buildFeatureNotCompliant()
             slotName = "Unknown controller location";
 
         insert("Location label - ", m_Bold, 1, false);
-        insert(java.text.MessageFormat.format("Enclosure: {0}", ((object[])(new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) } ))), m_Bold, 0, true);
+        if (contInfo != null)
+            insert(java.text.MessageFormat.format("Enclosure: {0}", ((object[])(new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) } ))), m_Bold, 0, true);
         insert(java.text.MessageFormat.format("Slot: {0}", (object[])(new object[] { slotName } )), m_Normal, 0, true);
+        // Without controller info there is no enclosure and no removal state to show.
+        if (contInfo == null)
+            return;
         insert("Removal allowed: ", m_Bold, 1, false);
         insert((!contInfo.getRtrAttributes().getRtrAttributeData().getReadyToRemove()) ? "No" : "Yes", m_Normal, 0, true, true);
         insert("Service LED on: ", m_Bold, 1, false);
@@ -321,7 +325,7 @@ private void  buildFeatureNotCompliant()
         
         int location = this.m_StorageArrayInfo.getControllerInfoFor(contInfo.getControllerRef()).getLocationInfo().getLocationPosition();
 
-        insert(java.text.MessageFormat.format("Controller in slot: ", (object[])(new object[] { new java.lang.Integer(location) } )), m_Normal, 0, true);
+        insert(java.text.MessageFormat.format("Controller in slot: {0}", (object[])(new object[] { new java.lang.Integer(location) } )), m_Normal, 0, true);
         insert("Controller status: ", m_Bold, 1, false);
         string controllerStatusString = this.getControllerStatusString(contInfo);
         insert(controllerStatusString, m_Normal, 0, true);
@@ -417,7 +421,7 @@ private void  buildFeatureNotCompliant()
             string componentLabel = java.text.MessageFormat.format("Controller in slot: {0}", (object[])this.m_OneArgument);
             insert(componentLabel, m_Normal, 0, true);
             string controllerStatusString = this.getControllerStatusString(contrInfo);
-            insert("Status: {0}", m_Bold, 1, false);
+            insert("Status: ", m_Bold, 1, false);
             insert(controllerStatusString, m_Normal, 0, true);
             insert("Location - ", m_Bold, 1, false);
             object[] objectArray2 = new object[] { this.getControllerTrayAndIDString(contrInfo.getControllerRef()), null };
@@ -430,7 +434,7 @@ private void  buildFeatureNotCompliant()
             else
                 insert(this.getControllerTrayAndIDString(contrInfo.getControllerRef()), m_Normal, 0, true);
 
-            insert("Board id: {0}", m_Bold, 1, false);
+            insert("Board id: ", m_Bold, 1, false);
             insert(contrInfo.getBoardID(), m_Normal, 0, true);
 
             // The submodel line appears only for controllers that report submodel support.
@@ -493,7 +497,7 @@ private void  buildFeatureNotCompliant()
 
         for (int i = 0; i < drChannels.size(); i++)
         {
-            insert(java.text.MessageFormat.format("ESMs connected to drive channel: ", (object[])(new object[] { java.lang.Integer.toString(((java.lang.Integer)(object)drChannels.@get(i)).intValue()) } )), m_Bold, 0, true);
+            insert(java.text.MessageFormat.format("ESMs connected to drive channel: {0}", (object[])(new object[] { java.lang.Integer.toString(((java.lang.Integer)(object)drChannels.@get(i)).intValue()) } )), m_Bold, 0, true);
 
             ArrayList esmOnDrChannels = new ArrayList();
             for (int j = 0; j < esmInfos.Length; j++)
@@ -514,7 +518,7 @@ private void  buildFeatureNotCompliant()
                 int tray = this.m_StorageArrayInfo.getTrayInfoFor(((EsmInfo)(object)esmOnDrChannels.@get(j)).getPhysicalLocation().getTrayRef()).getTrayId();
                 object[] objectArray1 = new object[] { positionName, new java.lang.Integer(tray) };
                 insert(java.text.MessageFormat.format("ESM position - {0} ", (object[])objectArray1), m_Bold, 2, true);
-                insert("Interface speed - {0} ", m_Bold, 3, false);
+                insert("Interface speed - ", m_Bold, 3, false);
                 int speed = ((EsmInfo)(object)esmOnDrChannels.@get(j)).getMaxSpeed().getValue();
                 insert(getInterfaceSpeedString((int)speed), m_Normal, 0, true);
                 insert("Switch or hub interface: ", m_Bold, 3, false);
@@ -546,7 +550,7 @@ private void  buildFeatureNotCompliant()
         object obj1 = new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(esmInfoFor.getPhysicalLocation().getTrayRef()).getTrayId());
         object[] args = new object[] { obj1, esmInfoFor.getPositionName() };
         insert("incompatible ESM ", m_Bold, 2, false);
-        insert(java.text.MessageFormat.format("ESM destination", args), m_Normal, 0, true);
+        insert(java.text.MessageFormat.format("ESM destination - enclosure {0}, position {1}", args), m_Normal, 0, true);
     }
 
     /// <summary>

@@ -246,7 +246,7 @@ namespace com.zenmetix.apps.scom
           {
             this.m_ThreeArguments[0] = Integer.toString(driveInfoFor.getDrawerLocation());
             this.insert("Drive ", this.m_Bold, 1, false);
-            this.insert(MessageFormat.format("PI_DRIVE_LOCATION_DRAWER", this.m_ThreeArguments), this.m_Normal, 0, true);
+            this.insert(MessageFormat.format("PI drive location: tray {1} drawer {0} slot {2}", this.m_ThreeArguments), this.m_Normal, 0, true);
           }
           else
           {
@@ -254,7 +254,7 @@ namespace com.zenmetix.apps.scom
             // reach the format.
             this.m_ThreeArguments[0] = "";
             this.insert("Drive ", this.m_Bold, 1, false);
-            this.insert(MessageFormat.format("PI drive location: {0}", this.m_ThreeArguments), this.m_Normal, 0, true);
+            this.insert(MessageFormat.format("PI drive location: tray {1} slot {2}", this.m_ThreeArguments), this.m_Normal, 0, true);
           }
         }
       }
@@ -406,9 +406,9 @@ namespace com.zenmetix.apps.scom
               object[] args1 = new object[1];
               GbicInfo gbicInfoFor = this.m_StorageArrayInfo.getGbicInfoFor(componentRef);
               args1[0] = JALUtil.getTopParentWithLocation(gbicInfoFor).getPositionName();
-              this.insert(MessageFormat.format("GBIC location: ", args1), this.m_Normal, 1, true);
+              this.insert(MessageFormat.format("GBIC location: {0}", args1), this.m_Normal, 1, true);
               string statusString = gbicInfoFor.getStatusString();
-              this.insert("Status: {0}", this.m_Bold, 1, false);
+              this.insert("Status: ", this.m_Bold, 1, false);
               this.insert(statusString, this.m_Normal, 1, true);
             }
             else if (this.m_StorageArrayInfo.getSfpInfoFor(componentRef) != null)

@@ -90,6 +90,7 @@ namespace com.zenmetix.apps.scom
 			if (powerSupplyInfo != null)
 			{
 				args = new object[2];
+				insert("Location - ", m_Bold, 1, false);
 				args[0] = java.lang.Integer.valueOf(m_StorageArrayInfo.getTrayInfoFor(powerSupplyInfo.getPhysicalLocation().getTrayRef()).getTrayId());
 				if (JALUtil.getTopParentWithLocation(powerSupplyInfo).getParent() != null)
 				{

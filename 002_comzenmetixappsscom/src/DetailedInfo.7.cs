@@ -22,9 +22,9 @@ namespace com.zenmetix.apps.scom {
 			System.String drawerString = "Not Available";
 			System.String positionString = "Not Available";
 			
-			// The tray is looked up through the physical location before the null test below, so a
-			// drive without a physical location would fail here rather than reach that test.
-			TrayInfo tray = m_StorageArrayInfo.getTrayInfoFor(driveInfo.getPhysicalLocation().getTrayRef());
+			// A drive without a physical location has no tray to look up; it goes on to the null
+			// test below.
+			TrayInfo tray = (driveInfo.getPhysicalLocation() == null) ? null : m_StorageArrayInfo.getTrayInfoFor(driveInfo.getPhysicalLocation().getTrayRef());
 			if (tray != null)
 			{
 				tray.getLocationInfo().getLocationPosition();
@@ -261,10 +261,9 @@ namespace com.zenmetix.apps.scom {
 					else
 					{
 						m_OneArgument[0] = volName;
-						// The pattern has no placeholder, so each further name adds only ", " and
-						// the name itself is not written; m_StandardList accumulates across calls
-						// since it is never reset here.
-						m_StandardList += java.text.MessageFormat.format(", ", m_OneArgument);
+						// Each further name is appended after ", "; m_StandardList accumulates
+						// across calls since it is never reset here.
+						m_StandardList += java.text.MessageFormat.format(", {0}", m_OneArgument);
 					}
 				}
 			}
@@ -893,7 +892,7 @@ namespace com.zenmetix.apps.scom {
 					oneArgument[0] = Integer.valueOf(esmInfo.getLocationInfo().getTrayInfo().getTrayId());
 					oneArgument[1] = esmInfo.getPositionName();
 					oneArgument[2] = portInfo.getPortName();
-					insert(java.text.MessageFormat.format("ESM Port: {0} ", oneArgument), m_Normal, 0, true);
+					insert(java.text.MessageFormat.format("ESM Port: {0} - {1} - {2} ", oneArgument), m_Normal, 0, true);
 					break;
 				
 				
@@ -901,9 +900,7 @@ namespace com.zenmetix.apps.scom {
 					oneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(portInfo.getPortParent().getControllerRef()).getControllerSlotName();
 					oneArgument[1] = Integer.valueOf(portInfo.getChannel());
 					oneArgument[2] = "Port Name";
-					// The pattern has no placeholders, so only the literal text is written and the
-					// arguments are unused.
-					insert(java.text.MessageFormat.format("Port Name", oneArgument), m_Normal, 0, true);
+					insert(java.text.MessageFormat.format("Controller Slot {0} - Port Channel {1}", oneArgument), m_Normal, 0, true);
 					break;
 				
 				

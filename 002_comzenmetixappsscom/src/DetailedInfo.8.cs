@@ -40,7 +40,7 @@ namespace com.zenmetix.apps.scom
 				insert( "Logical Disk - ", m_Bold, 1, false );
 				insert( ((VolumeInfo)baseVolume).getUserAssignedLabel(), m_Normal, 0, true );
 		
-				insert( "Storage Subsystem - {0}", m_Bold, 0, false );
+				insert( "Storage Subsystem - ", m_Bold, 0, false );
 
 				byte[] said = m_MirrorProxyInfo.getRemoteSAID();
 				// Both a missing SAID and a SAID that no known device matches produce the same
@@ -174,8 +174,8 @@ namespace com.zenmetix.apps.scom
 				    // Host-side versus drive-side is decided differently by controller type: for
 				    // type 111 the port's miswire type decides, for any other type the channel
 				    // type decides.
-				    if ((controllerType == 111 && sasPort.getMiswireType().getValue() == SasPortMiswireType.rsmMISWIREDPORT) ||
-					    (controllerType != 111 && channelPortInfo.getChannelType().getValue() == ChannelPortType.rcptHOST)) {
+				    if (channelPortInfo != null && ((controllerType == 111 && sasPort.getMiswireType().getValue() == SasPortMiswireType.rsmMISWIREDPORT) ||
+					    (controllerType != 111 && channelPortInfo.getChannelType().getValue() == ChannelPortType.rcptHOST))) {
 					    // Appending "" makes the channel a string, so MessageFormat prints it
 					    // as-is instead of applying number formatting, which would render 1000 as
 					    // "1,000".
@@ -199,8 +199,9 @@ namespace com.zenmetix.apps.scom
 				    int parentType;
 				    // The expander's parent type picks the wording: an ESM parent gives an
 				    // enclosure location, a controller parent gives the controller's internal SAS
-				    // port.
-				    parentType = storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()).getParent().getExpanderParentType().getValue();
+				    // port. An expander the array info does not know has neither, so it gets the
+				    // unknown-miswire text.
+				    parentType = storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()) == null ? 0 : storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()).getParent().getExpanderParentType().getValue();
 				    if (parentType == ExpanderParentType.rpetESM) 
 					    {
 						    EsmInfo esm = storageArrayInfo.getEsmForExpanderRef(parentSasProvoder.getExpander());
@@ -219,10 +220,10 @@ namespace com.zenmetix.apps.scom
 						    if (parentType == ExpanderParentType.rpetMPCTRLR)
 						    // THIS IS FOR ERROR ON INTERNAL SAS Ports of the CONTROLLER
 						    {
-							    ControllerInfo parentController = storageArrayInfo.getControllerInfoFor(storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()).getParent().getParentController());
 							    SasExpanderInfo expander = storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander());
 								
 							    if (expander != null) {
+								    ControllerInfo parentController = storageArrayInfo.getControllerInfoFor(expander.getParent().getParentController());
 								    messageArgument[0] = parentController.getControllerSlotName();
 								    messageArgument[1] = "Internal SAS port";
 								    // An empty third argument makes the trailing placeholder

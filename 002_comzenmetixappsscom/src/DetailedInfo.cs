@@ -313,11 +313,11 @@ namespace com.zenmetix.apps.scom
 			if ((JALUtil.getTopParentWithLocation(powerSupplyInfo)).getName() != null)
 			{
 				loc[1] = (JALUtil.getTopParentWithLocation(powerSupplyInfo)).getName();
-				insert(MessageFormat.format("Component Location Info: ", loc), m_Normal, NO_INDENT, ADD_NEWLINE);
+				insert(MessageFormat.format("Component Location Info: {1} {0}", loc), m_Normal, NO_INDENT, ADD_NEWLINE);
 			}
 			else
 			{
-				insert(MessageFormat.format("Controller at slot: ", loc), m_Normal, NO_INDENT, ADD_NEWLINE);
+				insert(MessageFormat.format("Controller at slot: {0}", loc), m_Normal, NO_INDENT, ADD_NEWLINE);
 			}
 			insert("Component requiring service ", m_Bold, NO_INDENT, NO_NEWLINE);
 			insert(powerSupplyInfo.getPhysicalLocationString(), m_Normal, NO_INDENT, ADD_NEWLINE);
@@ -494,9 +494,8 @@ namespace com.zenmetix.apps.scom
 			// format volume information
 			java.util.TreeMap map = new java.util.TreeMap();
 			AbstractVolRef[] vRefs = nonPreferredInfo.getVolumes();
-			// Seeds the grouping with the first volume's group. The volume array must therefore
-			// hold at least one entry, and the first entry must resolve to a volume interface.
-			VolumeGroupInfo lastVolGroup = m_StorageArrayInfo.getVolumeInterfaceFor(vRefs[0]).getVolumeGroupInfo();
+			// The grouping is seeded with the group of the first volume that resolves.
+			VolumeGroupInfo lastVolGroup = null;
 			java.lang.StringBuffer names = new java.lang.StringBuffer();
 
 			for (int i = 0 ; i < vRefs.Length ; i++)
@@ -505,6 +504,10 @@ namespace com.zenmetix.apps.scom
 				if (vol == null)
 				{
 					continue;
+				}
+				if (lastVolGroup == null)
+				{
+					lastVolGroup = vol.getVolumeGroupInfo();
 				}
 
 				// Volume names collect in runs of consecutive volumes from the same group. When

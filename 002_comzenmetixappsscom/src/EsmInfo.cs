@@ -63,7 +63,7 @@ namespace com.zenmetix.apps.scom
 			}
 			// The port refs are only set for interface type 2, so for every other interface type
 			// m_ChannelPortInfo stays null.
-			if (m_ChannelPortInfo == null && m_ChannelPortRef != null && !m_DriveChannelPortRef.isNull())
+			if (m_ChannelPortInfo == null && m_ChannelPortRef != null && !m_ChannelPortRef.isNull())
 			{
 				m_ChannelPortInfo = (ChannelPortInfo)objectGraph.resolveReference(m_ChannelPortRef);
 			}

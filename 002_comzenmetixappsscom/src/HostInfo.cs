@@ -63,7 +63,7 @@ namespace com.zenmetix.apps.scom
 		public virtual LunMappingInfo[] getMappings(StorageArrayInfo saInfo)
 		{
 			int numMappingsTotal = 0;
-            LunMappingInfo[] tempAllMappings = new LunMappingInfo[255];
+            LunMappingInfo[] tempAllMappings = saInfo.getLunMappingInfos();
 			
 			if (m_Mappings == null)
 			{
@@ -101,7 +101,7 @@ namespace com.zenmetix.apps.scom
 		{
 			
 			int i = 0;
-			LunMappingInfo[] lunMappingInfo = new LunMappingInfo[255];
+			LunMappingInfo[] lunMappingInfo = saInfo.getLunMappingInfos();
 			
 			while (i < lunMappingInfo.Length)
 			{

@@ -90,7 +90,7 @@ namespace com.zenmetix.apps.scom
 		// pass copies them into an exactly sized array.
 		public static LunMappingInfo[] getDefaultMappings(StorageArrayInfo arrayInfo)
 		{
-			LunMappingInfo[] array = new LunMappingInfo[255];
+			LunMappingInfo[] array = arrayInfo.getLunMappingInfos();
 			int num = 0;
 			for (int i = 0; i < array.Length; i++)
 			{
@@ -126,7 +126,7 @@ namespace com.zenmetix.apps.scom
 					num = defaultMappings[num2].getGhostVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
 					break;
 				case 1:
-					num = defaultMappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = defaultMappings[num2].getVolumeInfo() != null && defaultMappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
 					break;
 				case 2:
 					num = defaultMappings[num2].getAccessVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
@@ -199,13 +199,16 @@ namespace com.zenmetix.apps.scom
 
 		public virtual void swizzleReferences(ObjectGraph objectGraph)
 		{
-			// Type and role are rebuilt on every call. Role 11 is always present, and role 7 is
-			// added only for ghost volumes.
-			m_VolumeType = new VolumeType();
-			m_VolumeRole = new VolumeRole();
-			m_VolumeRole.addRole(11);
-			// The volume is resolved only once. Later calls skip this block, but they still
-			// recreate the type and role, so the ghost role is not added again.
+			// Type and role are built on the first call and kept after it. Role 11 is always
+			// present, and role 7 is added only for ghost volumes.
+			if (m_VolumeType == null)
+			{
+				m_VolumeType = new VolumeType();
+				m_VolumeRole = new VolumeRole();
+				m_VolumeRole.addRole(11);
+			}
+			// The volume is resolved only once. Later calls skip this block and keep the type and
+			// role it set.
 			if (m_Volume == null && m_AccessVolume == null && m_Snapshot == null && m_Ghost == null)
 			{
 				ManagementObjectVersion val = objectGraph.resolveReference(m_VolumeRef);

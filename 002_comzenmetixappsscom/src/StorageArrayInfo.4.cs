@@ -467,6 +467,11 @@ namespace com.zenmetix.apps.scom
             return m_ClusterInfo;
         }
 
+        public virtual LunMappingInfo[] getLunMappingInfos()
+        {
+            return m_LunMappingInfo;
+        }
+
         public virtual HostInfo[] getHostInfos()
         {
             return m_HostInfo;

@@ -287,10 +287,18 @@ namespace com.zenmetix.apps.scom
 		public override void setLabel(devmgr.versioned.symbol.UserAssignedLabel ual)
 		{
 			base.setLabel(ual);
-			// The decoded label copy has to be refreshed here. Otherwise the display label and the
-			// numeric parse would go stale, and the numeric fields are not parsed again after
-			// construction.
+			// The decoded label copy and its numeric parse have to be refreshed here, as in the
+			// constructor. Otherwise the display label and the numeric fields would go stale.
 			m_UserAssignedLabel = devmgr.versioned.symbol.UnicodeTranslator.getString(ual.getValue());
+			m_IsNumeric = true;
+			try
+			{
+				m_NumericValue = new java.lang.Integer(m_UserAssignedLabel).intValue();
+			}
+			catch (java.lang.NumberFormatException)
+			{
+				m_IsNumeric = false;
+			}
 		}
 
 		internal void setRepositoryFullFlag(bool full)
@@ -487,8 +495,8 @@ namespace com.zenmetix.apps.scom
 				return false;
 			}
 			// Snapshot counts matter only when both volumes carry role 5. If that role is set but
-			// no snapshot was ever added, the snapshot array is still null.
-			if (m_VolumeRole.hasRole(5) && volumeInfo.m_VolumeRole.hasRole(5) && m_AssociatedSnapshots.Length != volumeInfo.m_AssociatedSnapshots.Length)
+			// no snapshot was ever added, the snapshot array is still null and counts as none.
+			if (m_VolumeRole.hasRole(5) && volumeInfo.m_VolumeRole.hasRole(5) && (m_AssociatedSnapshots == null ? 0 : m_AssociatedSnapshots.Length) != (volumeInfo.m_AssociatedSnapshots == null ? 0 : volumeInfo.m_AssociatedSnapshots.Length))
 			{
 				return false;
 			}
@@ -847,14 +855,9 @@ namespace com.zenmetix.apps.scom
 			if (o is VolumeInfo)
 			{
 				VolumeInfo volumeInfo = (VolumeInfo)o;
-				// This compares the two name arrays by reference, not by content. Two volumes give
-				// 0 only when they hand back the same array object, and every other case gives 1,
-				// so this order never sorts anything as smaller.
-				if (volumeInfo.getWorldWideName() == base.getWorldWideName())
-				{
-					return 0;
-				}
-				return 1;
+				// The world wide names are compared by content, as hex text: equal names give 0,
+				// and two different names order the same way whichever side is asked.
+				return java.lang.String.instancehelper_compareTo(getWorldWideNameStringWithoutColons(), volumeInfo.getWorldWideNameStringWithoutColons());
 			}
 			return 1;
 		}

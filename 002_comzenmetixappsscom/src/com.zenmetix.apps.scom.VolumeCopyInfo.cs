@@ -10,8 +10,8 @@ namespace com.zenmetix.apps.scom
 
         private global::com.zenmetix.apps.scom.ControllerInfo m_CurrentManagerInfo;
 
-        // Set by compareTo as a side effect. False until this instance has been compared at least
-        // once.
+        // Set by compareTo as a side effect, on both copies compared. False until this instance
+        // has been compared at least once.
         private global::System.Boolean m_IsNumeric;
 
         // Numeric value of the source display label, as parsed by the latest compareTo. Zero until
@@ -301,10 +301,10 @@ namespace com.zenmetix.apps.scom
                 target = (global::com.zenmetix.apps.scom.VolumeInterface)m_TargetObjectInfo;
                 // This reads the already resolved source, so the source step must run before the
                 // target step.
-                if (target.isBasicVolume() || ((global::com.zenmetix.apps.scom.VolumeInterface)m_SourceObjectInfo).isBasicGhostVolume())
+                if (target.isBasicVolume() || (m_SourceObjectInfo != null && ((global::com.zenmetix.apps.scom.VolumeInterface)m_SourceObjectInfo).isBasicGhostVolume()))
                 {
-                    // Role 4 is set when the target is a basic volume or the source is a basic
-                    // ghost volume.
+                    // Role 4 is set when the target is a basic volume or the source is a resolved
+                    // basic ghost volume.
                     target.setVolumeRole(4);
                 }
             }
@@ -344,9 +344,7 @@ namespace com.zenmetix.apps.scom
             other = (global::com.zenmetix.apps.scom.VolumeCopyInfo)@otherObject;
             label = ((global::com.zenmetix.apps.scom.VolumeInterface)getSourceObjectInfo()).getDisplayLabel();
             otherLabel = ((global::com.zenmetix.apps.scom.VolumeInterface)other.getSourceObjectInfo()).getDisplayLabel();
-            // This call rewrites the numeric state of this instance only. The other copy's flag
-            // and value come from its own latest compareTo, and are false and 0 if it was never
-            // compared.
+            // This call rewrites the numeric state of both copies from their current labels.
             m_IsNumeric = true;
             try
             {
@@ -357,6 +355,15 @@ namespace com.zenmetix.apps.scom
             catch (global::java.lang.NumberFormatException)
             {
                 m_IsNumeric = false;
+            }
+            other.m_IsNumeric = true;
+            try
+            {
+                other.m_NumericValue = global::java.lang.Integer.parseInt(otherLabel);
+            }
+            catch (global::java.lang.NumberFormatException)
+            {
+                other.m_IsNumeric = false;
             }
             if (other.isNumeric())
             {

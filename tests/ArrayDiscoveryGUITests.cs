@@ -122,7 +122,7 @@ public class ArrayDiscoveryGUITests : IClassFixture<GuiStandInArray>, IDisposabl
         Verified(GuiStandInArray.IP1).persist();
         ArrayInfo selected = Assert.Single(new ArrayInterface().getPersistedArrays());
 
-        selected.removePersistance();
+        selected.removePersistence();
         Assert.False(new ArrayInterface().persistedDiskSystemsExist());
     }
 }

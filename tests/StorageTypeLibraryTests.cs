@@ -47,10 +47,10 @@ public class StorageTypeLibraryTests : IDisposable
         Assert.Equal(cred.Password, read.Password);
 
         string asked = null;
-        ArrayCredentialPersistence.RemovePersistance(cred, p => { asked = p; return false; });
+        ArrayCredentialPersistence.RemovePersistence(cred, p => { asked = p; return false; });
         Assert.Equal(path, asked);
         Assert.True(File.Exists(path));
-        ArrayCredentialPersistence.RemovePersistance(cred, p => true);
+        ArrayCredentialPersistence.RemovePersistence(cred, p => true);
         Assert.Empty(ArrayCredentialPersistence.GetPersistedCredentialPaths());
     }
 
@@ -60,10 +60,10 @@ public class StorageTypeLibraryTests : IDisposable
         ArrayCredential cred = new ArrayCredential { WWN = "ABC" };
         string path = ArrayCredentialPersistence.createPersistencePath(cred);
         Assert.Equal(ExType.CREDENTIAL_FILE_NOT_EXISTS, ErrorOf(() => ArrayCredentialPersistence.RetrieveArrayCredential(path)));
-        Assert.Equal(ExType.CREDENTIAL_FILE_NOT_EXISTS, ErrorOf(() => ArrayCredentialPersistence.RemovePersistance(cred)));
+        Assert.Equal(ExType.CREDENTIAL_FILE_NOT_EXISTS, ErrorOf(() => ArrayCredentialPersistence.RemovePersistence(cred)));
 
         ArrayCredentialPersistence.PersistArrayCredential(cred);
-        ArrayCredentialPersistence.RemovePersistance(cred);
+        ArrayCredentialPersistence.RemovePersistence(cred);
         Assert.False(File.Exists(path));
     }
 

@@ -294,8 +294,8 @@ namespace ArrayDiscoveryGUI
                 {
                     try
                     {
-                        anArray.removePersistance();
-                        // Removed from the model only if removePersistance() did not throw, so a
+                        anArray.removePersistence();
+                        // Removed from the model only if removePersistence() did not throw, so a
                         // failed delete stays listed.
                         modelOfSelectedArrays.Remove(anArray.stringHash());
                     }

@@ -74,9 +74,9 @@ namespace ArrayDiscoveryGUI.control
         /// <summary>
         /// Deletes the array's credential file (the form has already asked for confirmation).
         /// </summary>
-        public void removePersistance()
+        public void removePersistence()
         {
-            ArrayCredentialPersistence.RemovePersistance(credential());
+            ArrayCredentialPersistence.RemovePersistence(credential());
         }
 
         // One key per array: its WWN

@@ -8,15 +8,15 @@ namespace StorageTypeLibrary.Type
         private string opStatus;
         private string tray;
         private string slot;
-        private string sa;
+        private string storageArray;
         private bool assigned;
         private string usableCapacity;
         private string totalCapacity;
 
         public string StorageArray
         {
-            get { return sa; }
-            set { sa = value; }
+            get { return storageArray; }
+            set { storageArray = value; }
         }
 
         public string SerialNumber

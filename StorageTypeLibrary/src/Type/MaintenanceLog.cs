@@ -258,8 +258,7 @@ namespace StorageTypeLibrary.Type
         /// <param name="id"></param>
         public MaintenanceLogEntry GetEntry(int id)
         {
-            MaintenanceLogEntry entry = MaintenanceLogEntries.Where(x => x.FailureId == id).First();
-            return entry;
+            return MaintenanceLogEntries.Where(x => x.FailureId == id).First();
         }
     }
 

@@ -6,10 +6,7 @@ namespace StorageTypeLibrary.Type
     {
         public static string GetStatusString(DiskSystemStatus status)
         {
-            DiskSystemStatus currentStatus;
-
-            currentStatus = status;
-            switch (currentStatus)
+            switch (status)
             {
                 case DiskSystemStatus.NEEDS_ATTENTION: return "Needs Attention";
                 case DiskSystemStatus.OPTIMAL: return "Optimal";

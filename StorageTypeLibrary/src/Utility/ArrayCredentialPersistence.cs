@@ -71,12 +71,12 @@ namespace StorageTypeLibrary.Utility
             }
         }
 
-        public static void RemovePersistance(ArrayCredential cred)
+        public static void RemovePersistence(ArrayCredential cred)
         {
-            RemovePersistance(cred, null);
+            RemovePersistence(cred, null);
         }
 
-        public static void RemovePersistance(ArrayCredential cred, Predicate<string> confirmationAction)
+        public static void RemovePersistence(ArrayCredential cred, Predicate<string> confirmationAction)
         {
             String path = createPersistencePath(cred);
             //An error if the credential does not exist...

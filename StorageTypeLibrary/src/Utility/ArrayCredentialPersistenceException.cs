@@ -31,17 +31,17 @@ namespace StorageTypeLibrary.Utility
             }
         }
 
-        public ArrayCredentialPersistenceException(ExceptionType exc,
+        public ArrayCredentialPersistenceException(ExceptionType type,
             String message, String path, Exception wrappedException) : base(message, wrappedException)
         {
-            _Type = exc;
+            _Type = type;
             _Path = path;
         }
 
-        public ArrayCredentialPersistenceException(ExceptionType exc,
+        public ArrayCredentialPersistenceException(ExceptionType type,
             String message, String path) : base(message)
         {
-            _Type = exc;
+            _Type = type;
             _Path = path;
         }
     }

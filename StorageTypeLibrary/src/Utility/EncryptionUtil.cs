@@ -43,7 +43,7 @@ namespace StorageTypeLibrary.Utility
             SymmetricAlgorithm mCSP = SymmetricAlgorithm.Create();
             MemoryStream memstream = new MemoryStream();
 
-            byte[] IV = Encoding.ASCII.GetBytes("REPLACE_IV_16CHR");
+            byte[] IV = Encoding.ASCII.GetBytes(INITIALIZATION_VECTOR);
             byte[] key = Encoding.ASCII.GetBytes(KEY);
             CryptoStream memEncrypt = new CryptoStream(memstream, mCSP.CreateEncryptor(key, IV), CryptoStreamMode.Write);
             memEncrypt.Write(s, 0, s.Length);

@@ -15,8 +15,8 @@ namespace StorageTypeLibrary.Utility
         public static string GetConnectionDirectory(string key, string valueName, string defaultReturn)
         {
             // GetValue gives null, not the default, when the key itself is missing.
-            string foo = (string)Microsoft.Win32.Registry.GetValue(key, valueName, defaultReturn) ?? defaultReturn;
-            return string.Format("{0}\\", foo);
+            string directory = (string)Microsoft.Win32.Registry.GetValue(key, valueName, defaultReturn) ?? defaultReturn;
+            return string.Format("{0}\\", directory);
         }
     }
 }

@@ -43,19 +43,19 @@ namespace ManagedSYMbol.Types
             switch (enumStatus)
             {
                 // The codes are those defined in SYMbolUtility. Unlisted values map to "Unknown".
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_BYPASSED:
+                case Utility.SYMbolUtility.DRIVE_STAT_BYPASSED:
                     return "Bypassed";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_FAILED:
+                case Utility.SYMbolUtility.DRIVE_STAT_FAILED:
                     return "Failed";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_INCOMPATIBLE:
+                case Utility.SYMbolUtility.DRIVE_STAT_INCOMPATIBLE:
                     return "Incompatible";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_OPTIMAL:
+                case Utility.SYMbolUtility.DRIVE_STAT_OPTIMAL:
                     return "Optimal";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_REMOVED:
+                case Utility.SYMbolUtility.DRIVE_STAT_REMOVED:
                     return "Removed";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_REPLACED:
+                case Utility.SYMbolUtility.DRIVE_STAT_REPLACED:
                     return "Replaced";
-                case (int)Utility.SYMbolUtility.DRIVE_STAT_UNRESPONSIVE:
+                case Utility.SYMbolUtility.DRIVE_STAT_UNRESPONSIVE:
                     return "Unresponsive";
                 default:
                     return "Unknown";
@@ -70,11 +70,11 @@ namespace ManagedSYMbol.Types
         {
             string tray = null;
             var matches = Utility.SYMbolUtility.SYMbolArrayToList(trays);
-            byte[] refDrive = ((SYMbolRef)drive.getPhysicalLocation().getTrayRef()).getRefToken();
+            byte[] refDrive = drive.getPhysicalLocation().getTrayRef().getRefToken();
 
             foreach (Tray match in matches)
             {
-                if (Utility.SYMbolUtility.Compare(((SYMbolRef)match.getTrayRef()).getRefToken(), refDrive))
+                if (Utility.SYMbolUtility.Compare(match.getTrayRef().getRefToken(), refDrive))
                 {
                     tray = Convert.ToString(match.getTrayId());
                 }

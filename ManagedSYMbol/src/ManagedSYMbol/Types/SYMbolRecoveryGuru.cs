@@ -38,7 +38,7 @@ namespace ManagedSYMbol.Types
 
                     // GetEntry is expected to return the entry for this id, so repeated ids add to
                     // the same entry.
-                    StorageTypeLibrary.Type.MaintenanceLogEntry new_sa_log_entry = sa_log.GetEntry(detail.getFailureId()) as StorageTypeLibrary.Type.MaintenanceLogEntry;
+                    StorageTypeLibrary.Type.MaintenanceLogEntry new_sa_log_entry = sa_log.GetEntry(detail.getFailureId());
                     new_sa_log_entry.FailurePresent = true;
                     // The newline goes in only between descriptions, never before the first one.
                     if (new_sa_log_entry.FailureDescription.Length > 0)
@@ -67,7 +67,7 @@ namespace ManagedSYMbol.Types
                     // instead of recording a placeholder.
                     if (-1 != detail.getFailureId())
                     {
-                        StorageTypeLibrary.Type.MaintenanceLogEntry new_sa_log_entry = sa_log.GetEntry(detail.getFailureId()) as StorageTypeLibrary.Type.MaintenanceLogEntry;
+                        StorageTypeLibrary.Type.MaintenanceLogEntry new_sa_log_entry = sa_log.GetEntry(detail.getFailureId());
                         // A per-entry failure overwrites any description already gathered for that
                         // id.
                         new_sa_log_entry.FailureDescription = "Unable to obtain failure descriptor";

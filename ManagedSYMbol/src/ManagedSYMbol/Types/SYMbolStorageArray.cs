@@ -49,8 +49,8 @@ namespace ManagedSYMbol.Types
             system.AvailableCapacity = SYMbolUtility.CapacityString(usableCapacity);
 
             string firmware = "";
-            systemName = sa.getSaData().getAppVersion();
-            foreach (byte fw in systemName)
+            byte[] appVersion = sa.getSaData().getAppVersion();
+            foreach (byte fw in appVersion)
             {
                 // Each version byte becomes at least two digits. Example: bytes 8, 20, 0 give
                 // "08.20.00".
@@ -63,18 +63,18 @@ namespace ManagedSYMbol.Types
             // Needs-attention has priority over fixing, and fixing has priority over optimal.
             if (need_attn)
             {
-                system.StatusCode = DiskSystemStatus.NEEDS_ATTENTION.GetHashCode();
+                system.StatusCode = (int)DiskSystemStatus.NEEDS_ATTENTION;
                 system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.NEEDS_ATTENTION);
             }
             else if (fixing)
             {
-                system.StatusCode = DiskSystemStatus.REPAIRING.GetHashCode();
+                system.StatusCode = (int)DiskSystemStatus.REPAIRING;
                 system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.REPAIRING);
 
             }
             else
             {
-                system.StatusCode = DiskSystemStatus.OPTIMAL.GetHashCode();
+                system.StatusCode = (int)DiskSystemStatus.OPTIMAL;
                 system.Status = SystemStatusUtil.GetStatusString(DiskSystemStatus.OPTIMAL);
             }
             return system;
@@ -96,7 +96,7 @@ namespace ManagedSYMbol.Types
                         string ip = "";
                         foreach (byte x in inter.getEthernet().getIpv4Address().getValue())
                         {
-                            ip += string.Format("{0}", x.ToString()) + ".";
+                            ip += x.ToString() + ".";
                         }
                         addresses.Add(ip.TrimEnd('.'));
                     }
@@ -114,28 +114,28 @@ namespace ManagedSYMbol.Types
             {
                 switch (controller.getStatus().getValue())
                 {
-                    case (int)SYMbolUtility.CONT_STAT_DEGRADED:
+                    case SYMbolUtility.CONT_STAT_DEGRADED:
                         status.Add("Degraded");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_FAILED:
+                    case SYMbolUtility.CONT_STAT_FAILED:
                         status.Add("Failed");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_OPTIMAL:
+                    case SYMbolUtility.CONT_STAT_OPTIMAL:
                         status.Add("Optimal");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_REMOVED:
+                    case SYMbolUtility.CONT_STAT_REMOVED:
                         status.Add("Removed");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_RPA_PAR_ERR:
+                    case SYMbolUtility.CONT_STAT_RPA_PAR_ERR:
                         status.Add("RPA memory parity error");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_SERVICE_MODE:
+                    case SYMbolUtility.CONT_STAT_SERVICE_MODE:
                         status.Add("Service mode");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_SUSPENDED:
+                    case SYMbolUtility.CONT_STAT_SUSPENDED:
                         status.Add("Suspended");
                         break;
-                    case (int)SYMbolUtility.CONT_STAT_UNKNOWN:
+                    case SYMbolUtility.CONT_STAT_UNKNOWN:
                     default:
                         status.Add("Unknown");
                         break;

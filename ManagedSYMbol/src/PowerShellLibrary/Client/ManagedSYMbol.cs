@@ -48,7 +48,7 @@ namespace PowerShellLibrary.Client
             // connection below still always uses 2463.
             if (Port != null)
             {
-                Int16 x = Int16.Parse(Port);
+                Int16.Parse(Port);
             }            
             java.net.InetAddress addr = InetAddress.getByAddress(FirstController.GetAddressBytes());
             try
@@ -239,7 +239,7 @@ namespace PowerShellLibrary.Client
 
                 if (list.Length >= 1 && Bundle != null)
                 {
-                    byte[] xml = FirstController.GetAddressBytes();
+                    byte[] firstAddress = FirstController.GetAddressBytes();
                     Controller[] controllers = Bundle.getController();
                     foreach (Controller controller in controllers)
                     {
@@ -247,7 +247,7 @@ namespace PowerShellLibrary.Client
                         foreach (NetInterfaceTypeData inter in interfaces)
                         {
                             byte[] ip = inter.getEthernet().getIpv4Address().getValue();
-                            if (SYMbolUtility.Compare(ip, xml))
+                            if (SYMbolUtility.Compare(ip, firstAddress))
                             {
                                 // Finding our own address ends the search on this controller's
                                 // remaining interfaces only. Other controllers are still searched.
@@ -290,21 +290,21 @@ namespace PowerShellLibrary.Client
         {
             SetAlternateManagementAddress();
 
-            return (SecondController != null && SecondController.ToString().Equals(secondIP)) ? true : false;
+            return SecondController != null && SecondController.ToString().Equals(secondIP);
         }
 
         static byte[] FromIPAddressString(string Address)
         {
-            var result = Address.Split('.');
-            if (result.Length != 4)
+            var octets = Address.Split('.');
+            if (octets.Length != 4)
             {
                 throw new Exception("bad IP address format");
             }
             byte[] Bytes = new byte[4];
-            for (int x = 0; x < result.Length; x++)
+            for (int x = 0; x < octets.Length; x++)
             {
                 // Each octet must parse as 0 to 255. Otherwise byte.Parse throws.
-                Bytes[x] = byte.Parse(result[x]);
+                Bytes[x] = byte.Parse(octets[x]);
             }
             return Bytes;
         }

@@ -28,7 +28,7 @@ namespace ArrayDiscoveryGUI
             this.autoDiscoveredStorageArrays = new System.Windows.Forms.CheckedListBox();
             this.autoDiscoverBtn = new System.Windows.Forms.Button();
             this.selectedStorageArraysGroup = new System.Windows.Forms.GroupBox();
-            this.rmveSlctdButton = new System.Windows.Forms.Button();
+            this.removeSelectedButton = new System.Windows.Forms.Button();
             this.selectedStorageArrays = new System.Windows.Forms.ListBox();
             this.brandingPanel = new System.Windows.Forms.Panel();
             this.BrandingLabel = new System.Windows.Forms.Label();
@@ -161,7 +161,7 @@ namespace ArrayDiscoveryGUI
             // 
             // selectedStorageArraysGroup
             // 
-            this.selectedStorageArraysGroup.Controls.Add(this.rmveSlctdButton);
+            this.selectedStorageArraysGroup.Controls.Add(this.removeSelectedButton);
             this.selectedStorageArraysGroup.Controls.Add(this.selectedStorageArrays);
             this.selectedStorageArraysGroup.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::ArrayDiscoveryGUI.Properties.Settings.Default, "selectedArraysPanel", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.selectedStorageArraysGroup.Location = new System.Drawing.Point(334, 3);
@@ -171,16 +171,16 @@ namespace ArrayDiscoveryGUI
             this.selectedStorageArraysGroup.TabStop = false;
             this.selectedStorageArraysGroup.Text = global::ArrayDiscoveryGUI.Properties.Settings.Default.selectedArraysPanel;
             // 
-            // rmveSlctdButton
+            // removeSelectedButton
             // 
-            this.rmveSlctdButton.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::ArrayDiscoveryGUI.Properties.Settings.Default, "removeSlctdButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.rmveSlctdButton.Location = new System.Drawing.Point(159, 461);
-            this.rmveSlctdButton.Name = "rmveSlctdButton";
-            this.rmveSlctdButton.Size = new System.Drawing.Size(116, 23);
-            this.rmveSlctdButton.TabIndex = 14;
-            this.rmveSlctdButton.Text = global::ArrayDiscoveryGUI.Properties.Settings.Default.removeSlctdButton;
-            this.rmveSlctdButton.UseVisualStyleBackColor = true;
-            this.rmveSlctdButton.Click += new System.EventHandler(this.rmveSlctdButton_Click);
+            this.removeSelectedButton.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::ArrayDiscoveryGUI.Properties.Settings.Default, "removeSlctdButton", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.removeSelectedButton.Location = new System.Drawing.Point(159, 461);
+            this.removeSelectedButton.Name = "removeSelectedButton";
+            this.removeSelectedButton.Size = new System.Drawing.Size(116, 23);
+            this.removeSelectedButton.TabIndex = 14;
+            this.removeSelectedButton.Text = global::ArrayDiscoveryGUI.Properties.Settings.Default.removeSlctdButton;
+            this.removeSelectedButton.UseVisualStyleBackColor = true;
+            this.removeSelectedButton.Click += new System.EventHandler(this.removeSelectedButton_Click);
             // 
             // selectedStorageArrays
             // 
@@ -305,6 +305,6 @@ namespace ArrayDiscoveryGUI
         private System.Windows.Forms.ListBox selectedStorageArrays;
         private System.Windows.Forms.Panel dialogCompletePanel;
         private System.Windows.Forms.Label dialogInfoLabel;
-        private System.Windows.Forms.Button rmveSlctdButton;
+        private System.Windows.Forms.Button removeSelectedButton;
     }
 }

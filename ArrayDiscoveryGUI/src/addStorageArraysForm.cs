@@ -72,7 +72,7 @@ namespace ArrayDiscoveryGUI
         private bool doVerifyOnLoad = false;
       
         // Wait Form that will give indication of auto discovery process 
-        private AutoDiscoveryWaitForm theautoDiscWaitForm;
+        private AutoDiscoveryWaitForm theAutoDiscWaitForm;
         /// <summary>
         /// The same wait form is reused for persisted, automatic and manual discovery. A form shown
         /// with ShowDialog is hidden, not disposed, by Close(), so it can be shown again.
@@ -81,11 +81,11 @@ namespace ArrayDiscoveryGUI
         {
             get
             {
-                if (theautoDiscWaitForm == null)
+                if (theAutoDiscWaitForm == null)
                 {
-                    theautoDiscWaitForm = new AutoDiscoveryWaitForm();
+                    theAutoDiscWaitForm = new AutoDiscoveryWaitForm();
                 }
-                return theautoDiscWaitForm;
+                return theAutoDiscWaitForm;
             }
         }
 
@@ -139,9 +139,9 @@ namespace ArrayDiscoveryGUI
 
                 return;
             }
-            string dummy = string.Format("Done finding arrays, found: {0}", arrays.Count);
-            logger.LogInformation("Discovering systems", Logger.TraceFile.TraceStatus.INITIATED, dummy ); // like "Done finding arrays, found: 2"
-            log(dummy);
+            string message = string.Format("Done finding arrays, found: {0}", arrays.Count);
+            logger.LogInformation("Discovering systems", Logger.TraceFile.TraceStatus.INITIATED, message ); // like "Done finding arrays, found: 2"
+            log(message);
 
             if( doVerifyOnLoad )
             {
@@ -155,9 +155,9 @@ namespace ArrayDiscoveryGUI
                     }
                     catch (Exception err)
                     {
-                        dummy = string.Format("An Array failed to verify: {0} because {1}", anArray, err.Message);
-                        logger.LogError("Verification", Logger.TraceFile.TraceStatus.FAILURE, dummy );
-                        log(dummy);
+                        message = string.Format("An Array failed to verify: {0} because {1}", anArray, err.Message);
+                        logger.LogError("Verification", Logger.TraceFile.TraceStatus.FAILURE, message );
+                        log(message);
                     }
                 }
             }
@@ -274,7 +274,7 @@ namespace ArrayDiscoveryGUI
             automaticAddButton.Enabled = (autoDiscoveredStorageArrays.Items.Count > 0);
             // After Items.Clear() nothing is selected, so the remove button is disabled until the
             // user selects again.
-            rmveSlctdButton.Enabled = (selectedStorageArrays.SelectedItems.Count > 0);
+            removeSelectedButton.Enabled = (selectedStorageArrays.SelectedItems.Count > 0);
         }
 
         // Remove any selected entry
@@ -514,13 +514,13 @@ namespace ArrayDiscoveryGUI
         {
             log("Manually adding an array");
 
-            IPAddress[] ip =  (IPAddress[])param;
-            ArrayInfo disksDiscovered = new ArrayInfo(ip);
+            IPAddress[] addresses =  (IPAddress[])param;
+            ArrayInfo diskDiscovered = new ArrayInfo(addresses);
             
             bool success = false;
             try
             {
-                success = disksDiscovered.verify();
+                success = diskDiscovered.verify();
             }
             catch (Exception e)
             {
@@ -536,7 +536,7 @@ namespace ArrayDiscoveryGUI
 
             // A false verify() result is reported the same way as an exception: a null array,
             // which ManualAddComplete treats as not found.
-            this.Invoke(this.manualAddProcessCompleted, new object[] { success ? disksDiscovered : null });
+            this.Invoke(this.manualAddProcessCompleted, new object[] { success ? diskDiscovered : null });
         }
 
         private void ManualAddComplete(ArrayInfo diskDiscovered)
@@ -618,11 +618,11 @@ namespace ArrayDiscoveryGUI
         // Clicked on a different item in "selected" list
         private void selectedStorageArrays_SelectedIndexChanged(object sender, EventArgs e)
         {
-            rmveSlctdButton.Enabled = (selectedStorageArrays.SelectedItems.Count > 0);
+            removeSelectedButton.Enabled = (selectedStorageArrays.SelectedItems.Count > 0);
         }
 
         // User wants to remove the selected entries
-        private void rmveSlctdButton_Click(object sender, EventArgs e)
+        private void removeSelectedButton_Click(object sender, EventArgs e)
         {
             removeSelectedArrays();
         }

@@ -62,10 +62,10 @@ namespace ArrayDiscoveryGUI.Discovery
 
             // Get calling method name
 
-            StackFrame sf = stackTrace.GetFrame(1);
-            System.Reflection.MethodBase sf2 = sf.GetMethod();
+            StackFrame frame = stackTrace.GetFrame(1);
+            System.Reflection.MethodBase method = frame.GetMethod();
 
-            String fullFormat = String.Format("{0}: {1}", sf2.Name, format);
+            String fullFormat = String.Format("{0}: {1}", method.Name, format);
             Console.WriteLine(fullFormat, args);
         }
 
@@ -193,8 +193,7 @@ namespace ArrayDiscoveryGUI.Discovery
 		{
 			try
 			{
-				DiskSystem tmpDS = cli.getStorageArray(VENDOR);
-				return tmpDS;
+				return cli.getStorageArray(VENDOR);
 			}
 			catch (Exception e)
 			{

@@ -15,15 +15,14 @@ namespace com.zenmetix.apps.scom
         protected internal virtual ComponentWithLocation[] getComponentsForParent(ComponentWithLocation parent, ComponentWithLocation[] components)
         {
             ArrayList allInLocation = new ArrayList();
-            int length = components.Length;
-            for (int index1 = 0; index1 < length; ++index1)
+            for (int index = 0; index < components.Length; ++index)
             {
-                ComponentWithLocation component = components[index1];
-                for (ComponentWithLocation parent1 = component.getParent(); parent1 != null; parent1 = parent1.getParent())
+                ComponentWithLocation component = components[index];
+                for (ComponentWithLocation ancestor = component.getParent(); ancestor != null; ancestor = ancestor.getParent())
                 {
-                    if (parent1.Equals(parent))
+                    if (ancestor.Equals(parent))
                     {
-                        ((List)allInLocation).add((object)component);
+                        allInLocation.add(component);
                         break;
                     }
                 }
@@ -31,7 +30,7 @@ namespace com.zenmetix.apps.scom
             // The result array takes the runtime element type of the incoming array, so callers
             // can cast it back to the specific subtype they passed in. No matches gives an empty
             // array of that type.
-            return (ComponentWithLocation[])((List)allInLocation).toArray((object[])java.lang.reflect.Array.newInstance(java.lang.Object.instancehelper_getClass((object)components).getComponentType(), ((List)allInLocation).size()));
+            return (ComponentWithLocation[])allInLocation.toArray((object[])java.lang.reflect.Array.newInstance(java.lang.Object.instancehelper_getClass(components).getComponentType(), allInLocation.size()));
         }
 
         /// <summary>
@@ -153,18 +152,17 @@ namespace com.zenmetix.apps.scom
         /// </summary>
         public virtual BatteryInfo[] getBatteryInfosAt(string location, bool isControllerLocation)
         {
-            bool flag = isControllerLocation;
-            ArrayList stringVector = new ArrayList();
+            ArrayList batteries = new ArrayList();
             for (int index = 0; index < this.m_BatteryInfos.Length; ++index)
             {
-                if ((!flag || this.m_BatteryInfos[index].isControllerSpecific()) && !(!flag && this.m_BatteryInfos[index].isControllerSpecific()) && java.lang.String.instancehelper_equals(location, (object)this.m_BatteryInfos[index].getLocationSlotName()))
+                if ((!isControllerLocation || this.m_BatteryInfos[index].isControllerSpecific()) && !(!isControllerLocation && this.m_BatteryInfos[index].isControllerSpecific()) && java.lang.String.instancehelper_equals(location, (object)this.m_BatteryInfos[index].getLocationSlotName()))
                 {
-                    stringVector.add((object)this.m_BatteryInfos[index]);
+                    batteries.add(this.m_BatteryInfos[index]);
                 }
             }
             // No matches gives an empty array, never null.
-            BatteryInfo[] batteryInfoArray = new BatteryInfo[stringVector.size()];
-            stringVector.toArray((object[])batteryInfoArray);
+            BatteryInfo[] batteryInfoArray = new BatteryInfo[batteries.size()];
+            batteries.toArray(batteryInfoArray);
             return batteryInfoArray;
         }
 
@@ -250,26 +248,26 @@ namespace com.zenmetix.apps.scom
         /// </summary>
         public virtual SasExpanderInfo[] getSasExpandersForEsm(ComponentRef esm)
         {
-            ManagementObjectReference managementObjectReference1 = new ManagementObjectReference(esm.getRefToken());
-            ArrayList stringVector = new ArrayList();
+            ManagementObjectReference esmReference = new ManagementObjectReference(esm.getRefToken());
+            ArrayList expanders = new ArrayList();
             SasExpanderInfo[] sasExpanderInfoArray =  null;
             for (int index = 0; index < this.m_SasExpanders.Length; ++index)
             {
                 SasExpanderParent parent = this.m_SasExpanders[index].getParent();
                 if (parent.getExpanderParentType().getValue() == 3)
                 {
-                    ManagementObjectReference managementObjectReference2 = new ManagementObjectReference(parent.getParentEsm().getRefToken());
-                    if (!managementObjectReference2.isNull() && managementObjectReference2.equals((object) managementObjectReference1))
-                        stringVector.add((object)this.m_SasExpanders[index]);
+                    ManagementObjectReference parentEsmReference = new ManagementObjectReference(parent.getParentEsm().getRefToken());
+                    if (!parentEsmReference.isNull() && parentEsmReference.equals(esmReference))
+                        expanders.add(this.m_SasExpanders[index]);
                 }
             }
-            int count = stringVector.size();
+            int count = expanders.size();
             // Unlike the tray lookups, this returns null rather than an empty array when no
             // expander matches, so callers must check for null.
             if (count > 0)
             {
                 sasExpanderInfoArray = new SasExpanderInfo[count];
-                stringVector.toArray((object[])sasExpanderInfoArray);
+                expanders.toArray(sasExpanderInfoArray);
             }
             return sasExpanderInfoArray;
         }
@@ -370,10 +368,10 @@ namespace com.zenmetix.apps.scom
                 if (this.m_InterconnectCRUInfos[index].getTray().getReference().equals((object)trayInfo.getReference()))
                     trayItccs.addElement((object)this.m_InterconnectCRUInfos[index]);
             }
-            InterconnectCRUInfo[] crUnfoArray = new InterconnectCRUInfo[trayItccs.size()];
-            trayItccs.copyInto((object[])crUnfoArray);
+            InterconnectCRUInfo[] cruInfoArray = new InterconnectCRUInfo[trayItccs.size()];
+            trayItccs.copyInto(cruInfoArray);
             trayItccs.removeAllElements();
-            return crUnfoArray;
+            return cruInfoArray;
         }
 
         public virtual SupportCRUInfo[] getSupportCRUInfosForTray(TrayInfo trayInfo)
@@ -384,10 +382,10 @@ namespace com.zenmetix.apps.scom
                 if (this.m_SupportCRUInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
                     traySupps.addElement((object)this.m_SupportCRUInfos[index]);
             }
-            SupportCRUInfo[] crUnfoArray = new SupportCRUInfo[traySupps.size()];
-            traySupps.copyInto((object[])crUnfoArray);
+            SupportCRUInfo[] cruInfoArray = new SupportCRUInfo[traySupps.size()];
+            traySupps.copyInto(cruInfoArray);
             traySupps.removeAllElements();
-            return crUnfoArray;
+            return cruInfoArray;
         }
 
         /// <summary>
@@ -474,10 +472,9 @@ namespace com.zenmetix.apps.scom
             TreeMap treeMap = new TreeMap();
             for (int index = 0; index < phyDriveTypes.Length; ++index)
             {
-                int num = phyDriveTypes[index].getValue();
-                Integer Integer = new Integer(num);
-                if (!treeMap.containsKey((object)Integer))
-                    treeMap.put((object)Integer, (object)phyDriveTypes[index]);
+                Integer driveTypeValue = new Integer(phyDriveTypes[index].getValue());
+                if (!treeMap.containsKey(driveTypeValue))
+                    treeMap.put(driveTypeValue, phyDriveTypes[index]);
             }
             return new ArrayList((Collection)treeMap.values());
         }
@@ -533,13 +530,13 @@ namespace com.zenmetix.apps.scom
             ArrayList removedDrives = new ArrayList();
             for (int index = 0; index < this.m_RemovedDriveInfo.Length; ++index)
             {
-                DriveInfo driveInfo1 = this.m_RemovedDriveInfo[index];
-                LocationInfo locationInfo = driveInfo1.getLocationInfo();
+                DriveInfo driveInfo = this.m_RemovedDriveInfo[index];
+                LocationInfo locationInfo = driveInfo.getLocationInfo();
                 if (locationInfo.getSlot() == slot)
                 {
                     TrayInfo trayInfo = locationInfo.getTrayInfo();
                     if (trayInfo.getTrayId() == tray)
-                        removedDrives.add((object)driveInfo1);
+                        removedDrives.add(driveInfo);
                 }
             }
             DriveInfo[] driveInfoArray = new DriveInfo[removedDrives.size()];

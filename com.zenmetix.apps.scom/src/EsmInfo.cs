@@ -79,7 +79,7 @@ namespace com.zenmetix.apps.scom
 			m_Ref = new ManagementObjectReference(((SYMbolRef)esm.getEsmRef()).getRefToken());
 			// Only interface type 2 carries host and ESM port refs. Type 4 and any other type
 			// leave both refs null.
-			if (getEsmInterfaceAttributes().getIoInterfaceType().getValue() == 2)
+			if (getEsmInterfaceAttributes().getIoInterfaceType().getValue() == IOInterfaceType.FIBRE_int)
 			{
 				m_ChannelPortRef = new ManagementObjectReference(((SYMbolRef)getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getPortRef()).getRefToken());
 				m_DriveChannelPortRef = new ManagementObjectReference(((SYMbolRef)getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getEsmPortRef()).getRefToken());
@@ -98,25 +98,25 @@ namespace com.zenmetix.apps.scom
 			// number stay null.
 			if (getFactoryDefaultsData().getIsSupported())
 			{
-				string text = getFactoryDefaultsData().getFactoryDefaultsVersion();
+				string versionText = getFactoryDefaultsData().getFactoryDefaultsVersion();
 				// The version text can end with a MIN_VER=n suffix. For example, "07.10 MIN_VER=3"
 				// gives the version "07.10" and the minimum "3".
-				int num = text.IndexOf(MIN_VER_KEYWORD, StringComparison.Ordinal);
-				if (num > -1)
+				int keywordIndex = versionText.IndexOf(MIN_VER_KEYWORD, StringComparison.Ordinal);
+				if (keywordIndex > -1)
 				{
-					// The num - 1 drops the one separator character just before the keyword. This
+					// The keywordIndex - 1 drops the one separator character just before the keyword. This
 					// means the keyword must not be at index 0.
-					m_FactoryDefaultsVersionString = text.Substring(0, num - 1);
+					m_FactoryDefaultsVersionString = versionText.Substring(0, keywordIndex - 1);
 					// The value is taken after the first "=" in the whole text, so the version
 					// part must not contain "=".
-					string text2 = text.Substring(text.IndexOf(EQUALS_SIGN, StringComparison.Ordinal) + 1);
+					string minimumText = versionText.Substring(versionText.IndexOf(EQUALS_SIGN, StringComparison.Ordinal) + 1);
 					try
 					{
 						// The parse only checks the value. The string form is what gets stored,
 						// and if the parse fails the minimum stays null while the version string
 						// is kept.
-						Integer.parseInt(text2);
-						m_MinimumCompatibleDefaultsMajorNumber = text2;
+						Integer.parseInt(minimumText);
+						m_MinimumCompatibleDefaultsMajorNumber = minimumText;
 					}
 					catch (NumberFormatException)
 					{
@@ -128,7 +128,7 @@ namespace com.zenmetix.apps.scom
 				}
 				else
 				{
-					m_FactoryDefaultsVersionString = text;
+					m_FactoryDefaultsVersionString = versionText;
 				}
 			}
 		}

@@ -116,11 +116,11 @@ namespace com.zenmetix.apps.scom
             // rawv is a Vector and therefore a Collection, so removing through its iterator is
             // allowed during iteration. Removing through the Vector directly would make the
             // iterator throw.
-            Iterator vdrive_iterator = ((Collection) rawv).iterator();
+            Iterator vdrive_iterator = rawv.iterator();
             while (vdrive_iterator.hasNext())
             {
                 DriveInfo driveInfo = (DriveInfo)vdrive_iterator.next();
-                if (driveInfo.getStatus().getValue() == 6)
+                if (driveInfo.getStatus().getValue() == DriveStatus.REMOVED_int)
                 {
                     vdrive_iterator.remove();
                     removedDrives.add(driveInfo);
@@ -384,7 +384,7 @@ namespace com.zenmetix.apps.scom
                                 // m_VirtualDriveList.
                                 if (componentWithLocation.getLocationInfo().getTrayInfo() == null)
                                 {
-                                    if (managementObjectVersion is DriveInfo && ((DriveInfo)managementObjectVersion).getStatus().getValue() == 6)
+                                    if (managementObjectVersion is DriveInfo && ((DriveInfo)managementObjectVersion).getStatus().getValue() == DriveStatus.REMOVED_int)
                                     {
                                         m_VirtualDriveList.add(managementObjectVersion);
                                     }
@@ -426,7 +426,7 @@ namespace com.zenmetix.apps.scom
             for (int i = 0; i < allDrives.Length; i++)
             {
                 VolumeGroupInfo volumeGroupInfo = allDrives[i].getVolumeGroupInfo();
-                if (volumeGroupInfo != null && volumeGroupInfo.getReference().equals((SYMbolRef)volGroupRef))
+                if (volumeGroupInfo != null && volumeGroupInfo.getReference().equals(volGroupRef))
                 {
                     drives.addElement(allDrives[i]);
                 }
@@ -449,7 +449,7 @@ namespace com.zenmetix.apps.scom
             for (int i = 0; i < m_MetadataVolumeInfo.Length; i++)
             {
                 VolumeInterface associatedVolumeInfo = m_MetadataVolumeInfo[i].getAssociatedVolumeInfo();
-                if (reference.equals((object)associatedVolumeInfo.getReference()))
+                if (reference.equals(associatedVolumeInfo.getReference()))
                 {
                     return m_MetadataVolumeInfo[i];
                 }
@@ -529,9 +529,8 @@ namespace com.zenmetix.apps.scom
             }
             for (int i = 0; i < hostInfos.Length; i++)
             {
-                string text = hostName;
                 string hostLabel = hostInfos[i].getHostLabel();
-                if (java.lang.String.instancehelper_equals(text, hostLabel))
+                if (java.lang.String.instancehelper_equals(hostName, hostLabel))
                 {
                     return hostInfos[i];
                 }
@@ -649,7 +648,7 @@ namespace com.zenmetix.apps.scom
         [Obsolete]
         public virtual bool isCapabilityEnabled(int capability)
         {
-            int enabled = 0;
+            bool enabled = false;
             Capability[] capabilities = getCapabilities();
             // The capability counts as enabled when it appears in the list at all. A duplicate
             // entry makes no difference.
@@ -657,11 +656,11 @@ namespace com.zenmetix.apps.scom
             {
                 if (capabilities[i].getValue() == capability)
                 {
-                    enabled = 1;
+                    enabled = true;
                     break;
                 }
             }
-            return enabled != 0;
+            return enabled;
         }
 
         [LineNumberTable(new byte[] { 179, 220, 141, 162 })]

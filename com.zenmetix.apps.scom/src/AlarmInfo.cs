@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public AlarmInfo(devmgr.versioned.symbol.Alarm alarm) : base(alarm)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) alarm.getAlarmRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(alarm.getAlarmRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -17,7 +17,7 @@ namespace com.zenmetix.apps.scom
 		public BatteryInfo(devmgr.versioned.symbol.Battery battery) : base(battery)
 		{
 			m_ParentControllerInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) battery.getBatteryRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(battery.getBatteryRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
@@ -29,7 +29,7 @@ namespace com.zenmetix.apps.scom
 			}
 			if (m_ParentControllerInfo == null && isControllerSpecific())
 			{
-				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getParentControllerRef()).getRefToken()));
+				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(getParentControllerRef().getRefToken()));
 				if (m_ParentControllerInfo != null)
 				{
 					m_ParentControllerInfo.swizzleReferences(objectGraph);
@@ -120,7 +120,7 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual bool isControllerSpecific()
 		{
-			return getParentControllerRef() != null && !new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getParentControllerRef()).getRefToken()).isNull();
+			return getParentControllerRef() != null && !new ManagementObjectReference(getParentControllerRef().getRefToken()).isNull();
 		}
 		
 		/// <summary>

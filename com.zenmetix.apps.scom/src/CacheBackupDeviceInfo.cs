@@ -15,14 +15,14 @@ namespace com.zenmetix.apps.scom
 		public CacheBackupDeviceInfo(devmgr.versioned.symbol.CacheBackupDevice cacheBackupDevice) : base(cacheBackupDevice)
 		{
 			m_ParentControllerInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) cacheBackupDevice.getCacheBackupDeviceRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(cacheBackupDevice.getCacheBackupDeviceRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
 		{
 			if (m_ParentControllerInfo == null && getParentController() != null)
 			{
-				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getParentController()).getRefToken()));
+				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(getParentController().getRefToken()));
 				if (m_ParentControllerInfo != null)
 				{
 					m_ParentControllerInfo.swizzleReferences(objectGraph);

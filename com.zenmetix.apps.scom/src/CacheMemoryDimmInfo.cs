@@ -12,7 +12,7 @@ namespace com.zenmetix.apps.scom
 		
 		public CacheMemoryDimmInfo(devmgr.versioned.symbol.CacheMemoryDimm cacheMemoryDimm) : base(cacheMemoryDimm)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) cacheMemoryDimm.getCacheMemoryDimmRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(cacheMemoryDimm.getCacheMemoryDimmRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -12,7 +12,7 @@ namespace com.zenmetix.apps.scom
 		
 		public ChannelPortInfo(devmgr.versioned.symbol.ChannelPort channelPort) : base(channelPort)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) channelPort.getPortRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(channelPort.getPortRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -127,16 +127,16 @@ namespace com.zenmetix.apps.scom
 				switch (mappings[num2].getMappingType())
 				{
 				case 0:
-					num = mappings[num2].getGhostVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = mappings[num2].getGhostVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 1:
-					num = mappings[num2].getVolumeInfo() != null && mappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = mappings[num2].getVolumeInfo() != null && mappings[num2].getVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 2:
-					num = mappings[num2].getAccessVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = mappings[num2].getAccessVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 3:
-					num = mappings[num2].getSnapshotVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = mappings[num2].getSnapshotVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				default:
 					if (Trace.isTracing(79))
@@ -159,7 +159,7 @@ namespace com.zenmetix.apps.scom
 			: base(cluster)
 		{
 			m_Children = null;
-			m_Ref = new ManagementObjectReference(((SYMbolRef)cluster.getClusterRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(cluster.getClusterRef().getRefToken());
 			m_ChildList = new ArrayList();
 		}
 

@@ -19,7 +19,7 @@ namespace com.zenmetix.apps.scom
 		public ControllerInfo(devmgr.versioned.symbol.Controller controller) : base(controller)
 		{
 			m_LocationInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) controller.getControllerRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(controller.getControllerRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -42,7 +42,7 @@ namespace com.zenmetix.apps.scom
 		{
 			if (m_Reference == null)
 			{
-				m_Reference = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getDrawerRef()).getRefToken());
+				m_Reference = new ManagementObjectReference(getDrawerRef().getRefToken());
 			}
 			return m_Reference;
 		}

@@ -160,9 +160,9 @@ namespace com.zenmetix.apps.scom
 			m_SparedForDriveInfo = null;
 			m_SwizzlingBypass = false;
 			
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) drive.getDriveRef()).getRefToken());
-			m_VolumeGroupRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) drive.getCurrentVolumeGroupRef()).getRefToken());
-			m_SparedForDriveRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) drive.getSparedForDriveRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(drive.getDriveRef().getRefToken());
+			m_VolumeGroupRef = new ManagementObjectReference(drive.getCurrentVolumeGroupRef().getRefToken());
+			m_SparedForDriveRef = new ManagementObjectReference(drive.getSparedForDriveRef().getRefToken());
 			
 			devmgr.versioned.symbol.ObjectReference[] bypassItems = drive.getBypassSource();
 			

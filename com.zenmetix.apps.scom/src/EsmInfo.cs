@@ -76,13 +76,13 @@ namespace com.zenmetix.apps.scom
 			m_LocationInfo = null;
 			m_FactoryDefaultsVersionString = null;
 			m_MinimumCompatibleDefaultsMajorNumber = null;
-			m_Ref = new ManagementObjectReference(((SYMbolRef)esm.getEsmRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(esm.getEsmRef().getRefToken());
 			// Only interface type 2 carries host and ESM port refs. Type 4 and any other type
 			// leave both refs null.
 			if (getEsmInterfaceAttributes().getIoInterfaceType().getValue() == IOInterfaceType.FIBRE_int)
 			{
-				m_ChannelPortRef = new ManagementObjectReference(((SYMbolRef)getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getPortRef()).getRefToken());
-				m_DriveChannelPortRef = new ManagementObjectReference(((SYMbolRef)getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getEsmPortRef()).getRefToken());
+				m_ChannelPortRef = new ManagementObjectReference(getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getPortRef().getRefToken());
+				m_DriveChannelPortRef = new ManagementObjectReference(getEsmInterfaceAttributes().getFibreEsmAttributes().getFibreEsmAddress().getEsmPortRef().getRefToken());
 			}
 			else if (getEsmInterfaceAttributes().getIoInterfaceType().getValue() == 4)
 			{

@@ -19,7 +19,7 @@ namespace com.zenmetix.apps.scom
 		public FanInfo(devmgr.versioned.symbol.Fan fan) : base(fan)
 		{
 			m_LocationInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) fan.getFanRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(fan.getFanRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -13,7 +13,7 @@ namespace com.zenmetix.apps.scom
 		
 		public FreeExtentInfo(devmgr.versioned.symbol.FreeExtent freeExtent) : base(freeExtent)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) freeExtent.getFreeExtentRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(freeExtent.getFreeExtentRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public GbicInfo(devmgr.versioned.symbol.Gbic gbic) : base(gbic)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) gbic.getGbicRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(gbic.getGbicRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -36,7 +36,7 @@ namespace com.zenmetix.apps.scom
 			VolumeGroup volumeGroup = new VolumeGroup();
 			// The cast throws InvalidCastException if the ghost volume's reference is not a
 			// SYMbolRef.
-			m_Ref = new ManagementObjectReference(((SYMbolRef)ghostVolume.getVolumeRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(ghostVolume.getVolumeRef().getRefToken());
 			m_VolumeType = new VolumeType();
 			m_VolumeRole = new VolumeRole();
 			// A ghost volume always starts with this one fixed role; setVolumeRole only adds to

@@ -17,7 +17,7 @@ namespace com.zenmetix.apps.scom
 		public HostBoardInfo(devmgr.versioned.symbol.HostBoard hostBoard) : base(hostBoard)
 		{
 			m_ParentControllerInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) hostBoard.getHostBoardRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(hostBoard.getHostBoardRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)
@@ -29,7 +29,7 @@ namespace com.zenmetix.apps.scom
 			}
 			if (m_ParentControllerInfo == null && getParentController() != null)
 			{
-				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getParentController()).getRefToken()));
+				m_ParentControllerInfo = (ControllerInfo) objectGraph.resolveReference(new ManagementObjectReference(getParentController().getRefToken()));
 				if (m_ParentControllerInfo != null)
 				{
 					m_ParentControllerInfo.swizzleReferences(objectGraph);

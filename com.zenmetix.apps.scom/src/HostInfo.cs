@@ -37,8 +37,8 @@ namespace com.zenmetix.apps.scom
 		public HostInfo(Host host): base(host)
 		{
 			m_Children = null;
-			m_Ref = new ManagementObjectReference(((SYMbolRef) host.getHostRef()).getRefToken());
-			m_ClusterInfoRef = new ManagementObjectReference(((SYMbolRef) host.getClusterRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(host.getHostRef().getRefToken());
+			m_ClusterInfoRef = new ManagementObjectReference(host.getClusterRef().getRefToken());
 			// The sort key is fixed from the label at construction. Later label changes do not
 			// reorder hosts.
 			m_ComparableUserLabel = new ComparableUserLabel(getHostLabel());

@@ -19,8 +19,8 @@ namespace com.zenmetix.apps.scom
 		public HostPortInfo(devmgr.versioned.symbol.HostPort hostPort) : base(hostPort)
 		{
 			m_HostInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) hostPort.getHostPortRef()).getRefToken());
-			m_HostRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) hostPort.getHostRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(hostPort.getHostPortRef().getRefToken());
+			m_HostRef = new ManagementObjectReference(hostPort.getHostRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -13,7 +13,7 @@ namespace com.zenmetix.apps.scom
 		
 		public IbInterfaceInfo(devmgr.versioned.symbol.IbInterface ibInterface) : base(ibInterface)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) ibInterface.getInterfaceRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(ibInterface.getInterfaceRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -19,8 +19,8 @@ namespace com.zenmetix.apps.scom
 		public InitiatorInfo(devmgr.versioned.symbol.Initiator initiator) : base(initiator)
 		{
 			m_HostInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) initiator.getInitiatorRef()).getRefToken());
-			m_HostRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) initiator.getHostRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(initiator.getInitiatorRef().getRefToken());
+			m_HostRef = new ManagementObjectReference(initiator.getHostRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -46,7 +46,7 @@ namespace com.zenmetix.apps.scom
 		public InterconnectCRUInfo(devmgr.versioned.symbol.InterconnectCRU interconnectCRU) : base(interconnectCRU)
 		{
 			m_LocationInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) interconnectCRU.getInterconnectCRURef()).getRefToken());
+			m_Ref = new ManagementObjectReference(interconnectCRU.getInterconnectCRURef().getRefToken());
 		}
 		
 		public override string toString()

@@ -18,7 +18,7 @@ namespace com.zenmetix.apps.scom
 		public IscsiInterfaceInfo(devmgr.versioned.symbol.IscsiInterface iscsiInterface) : base(iscsiInterface)
 		{
 			m_ChannelPortNumber = 0;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) iscsiInterface.getInterfaceRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(iscsiInterface.getInterfaceRef().getRefToken());
 		}
 		
 		/// <summary>
@@ -33,7 +33,7 @@ namespace com.zenmetix.apps.scom
 				if (interfaces[i].getInterfaceType().getValue() == 5)
 				{
 					iscsiCount++;
-					if (m_Ref.equals((devmgr.versioned.symbol.SYMbolRef) interfaces[i].getIscsi().getInterfaceRef()))
+					if (m_Ref.equals(interfaces[i].getIscsi().getInterfaceRef()))
 					{
 						m_ChannelPortNumber = iscsiCount;
 						return;

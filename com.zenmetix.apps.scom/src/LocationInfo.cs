@@ -24,7 +24,7 @@ namespace com.zenmetix.apps.scom
 			m_TrayInfo = null;
 			m_ParentLocationComponent = null;
 			m_Swizzled = false;
-			m_TrayRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) location.getTrayRef()).getRefToken());
+			m_TrayRef = new ManagementObjectReference(location.getTrayRef().getRefToken());
 			m_ParentRef = getParentReference(location.getLocationParent());
 		}
 		

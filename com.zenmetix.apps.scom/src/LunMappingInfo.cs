@@ -123,16 +123,16 @@ namespace com.zenmetix.apps.scom
 				switch (defaultMappings[num2].getMappingType())
 				{
 				case 0:
-					num = defaultMappings[num2].getGhostVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = defaultMappings[num2].getGhostVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 1:
-					num = defaultMappings[num2].getVolumeInfo() != null && defaultMappings[num2].getVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = defaultMappings[num2].getVolumeInfo() != null && defaultMappings[num2].getVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 2:
-					num = defaultMappings[num2].getAccessVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = defaultMappings[num2].getAccessVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				case 3:
-					num = defaultMappings[num2].getSnapshotVolumeInfo().getReference().equals((SYMbolRef)volume) ? 1 : 0;
+					num = defaultMappings[num2].getSnapshotVolumeInfo().getReference().equals(volume) ? 1 : 0;
 					break;
 				default:
 					if (Trace.isTracing(79))
@@ -170,8 +170,8 @@ namespace com.zenmetix.apps.scom
 		{
 			// Starts as type 1 (volume) until swizzleReferences resolves the actual target.
 			m_MappingType = 1;
-			m_Ref = new ManagementObjectReference(((SYMbolRef)mapping.getLunMappingRef()).getRefToken());
-			m_VolumeRef = new ManagementObjectReference(((SYMbolRef)mapping.getVolumeRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(mapping.getLunMappingRef().getRefToken());
+			m_VolumeRef = new ManagementObjectReference(mapping.getVolumeRef().getRefToken());
 			m_ClientRef = new ManagementObjectReference(mapping.getMapRef().getRefToken());
 			m_Volume = null;
 			m_AccessVolume = null;

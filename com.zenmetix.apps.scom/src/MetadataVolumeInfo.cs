@@ -19,8 +19,8 @@ namespace com.zenmetix.apps.scom
 		public MetadataVolumeInfo(devmgr.versioned.symbol.MetadataVolume metadataVolume) : base(metadataVolume)
 		{
 			m_AssociatedVolumeInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) metadataVolume.getMetadataVolRef()).getRefToken());
-			m_AssociatedVolumeRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) metadataVolume.getAssociatedVolume()).getRefToken());
+			m_Ref = new ManagementObjectReference(metadataVolume.getMetadataVolRef().getRefToken());
+			m_AssociatedVolumeRef = new ManagementObjectReference(metadataVolume.getAssociatedVolume().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public MinihubInfo(devmgr.versioned.symbol.Minihub minihub) : base(minihub)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) minihub.getMinihubRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(minihub.getMinihubRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

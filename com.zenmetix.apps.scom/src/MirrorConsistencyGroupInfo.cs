@@ -13,7 +13,7 @@ namespace com.zenmetix.apps.scom
 		
 		public MirrorConsistencyGroupInfo(devmgr.versioned.symbol.ConsistencyGroup consistencyGroup) : base(consistencyGroup)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) consistencyGroup.getConsistencyGroupRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(consistencyGroup.getConsistencyGroupRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

@@ -24,9 +24,9 @@ namespace com.zenmetix.apps.scom
 		{
 			m_BaseVolumeInfo = null;
 			m_RemoteVolumeInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) mirrorProxyVolume.getMirrorRef()).getRefToken());
-			m_BaseVolumeRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) mirrorProxyVolume.getBaseVolume()).getRefToken());
-			m_RemoteVolumeRef = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) mirrorProxyVolume.getRemoteVolRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(mirrorProxyVolume.getMirrorRef().getRefToken());
+			m_BaseVolumeRef = new ManagementObjectReference(mirrorProxyVolume.getBaseVolume().getRefToken());
+			m_RemoteVolumeRef = new ManagementObjectReference(mirrorProxyVolume.getRemoteVolRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

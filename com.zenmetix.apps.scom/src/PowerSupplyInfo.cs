@@ -18,7 +18,7 @@ namespace com.zenmetix.apps.scom
 		
 		public PowerSupplyInfo(devmgr.versioned.symbol.PowerSupply powerSupply) : base(powerSupply)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) powerSupply.getPowerSupplyRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(powerSupply.getPowerSupplyRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

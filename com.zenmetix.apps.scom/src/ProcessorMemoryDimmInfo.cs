@@ -12,7 +12,7 @@ namespace com.zenmetix.apps.scom
 		
 		public ProcessorMemoryDimmInfo(devmgr.versioned.symbol.ProcessorMemoryDimm processorMemoryDimm) : base(processorMemoryDimm)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) processorMemoryDimm.getProcessorMemoryDimmRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(processorMemoryDimm.getProcessorMemoryDimmRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -13,7 +13,7 @@ namespace com.zenmetix.apps.scom
 		
 		public RemoteVolumeInfo(devmgr.versioned.symbol.RemoteVolume remoteVolume) : base(remoteVolume)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) remoteVolume.getRemoteVolRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(remoteVolume.getRemoteVolRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

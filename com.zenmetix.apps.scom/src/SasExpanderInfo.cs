@@ -12,7 +12,7 @@ namespace com.zenmetix.apps.scom
 		
 		public SasExpanderInfo(devmgr.versioned.symbol.SasExpander sasExpander) : base(sasExpander)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) sasExpander.getExpanderRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(sasExpander.getExpanderRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public SfpInfo(devmgr.versioned.symbol.Sfp sfp) : base(sfp)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) sfp.getSfpRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(sfp.getSfpRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

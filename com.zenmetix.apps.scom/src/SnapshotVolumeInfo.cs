@@ -143,9 +143,9 @@ namespace com.zenmetix.apps.scom
 			m_ComparableUserLabel = null;
 			
 			VolumeGroup volGroup = new VolumeGroup();
-			m_Ref = new ManagementObjectReference(((SYMbolRef) snapshotVolume.getSnapshotRef()).getRefToken());
-			m_BaseVolumeRef = new ManagementObjectReference(((SYMbolRef) snapshotVolume.getBaseVolume()).getRefToken());
-			m_RepositoryVolumeRef = new ManagementObjectReference(((SYMbolRef) snapshotVolume.getRepositoryVolume()).getRefToken());
+			m_Ref = new ManagementObjectReference(snapshotVolume.getSnapshotRef().getRefToken());
+			m_BaseVolumeRef = new ManagementObjectReference(snapshotVolume.getBaseVolume().getRefToken());
+			m_RepositoryVolumeRef = new ManagementObjectReference(snapshotVolume.getRepositoryVolume().getRefToken());
 			m_CurrentManagerRef = new ManagementObjectReference(snapshotVolume.getCurrentManager().getRefToken());
 			m_VolumeType = new VolumeType();
 			m_VolumeType.setType(1);

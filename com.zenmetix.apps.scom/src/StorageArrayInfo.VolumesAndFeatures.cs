@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ChannelPortInfo getChannelPortInfoFor(ChannelPortRef channelPortRef)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)channelPortRef).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(channelPortRef.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			if (managementObjectVersion != null && managementObjectVersion is ChannelPortInfo)
 			{
@@ -31,7 +31,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual VolumeInfo getVolumeInfoFor(VolumeRef volumeRef)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)volumeRef).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(volumeRef.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			// The volume type test is delegated to JALUtil rather than done with a plain type
 			// check, unlike the other lookups here; the cast below relies on that test accepting
@@ -51,7 +51,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual MetadataVolumeInfo getMetadataVolumeInfoFor(MetadataVolRef metadataVolRef)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)metadataVolRef).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(metadataVolRef.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			if (managementObjectVersion != null && managementObjectVersion is MetadataVolumeInfo)
 			{
@@ -63,7 +63,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual MirrorProxyVolumeInfo getMirrorProxyVolumeInfoFor(MirrorProxyRef mirrorProxyVolRef)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)mirrorProxyVolRef).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(mirrorProxyVolRef.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			if (managementObjectVersion != null && managementObjectVersion is MirrorProxyVolumeInfo)
 			{
@@ -75,7 +75,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual RemoteVolumeInfo getRemoteVolumeInfoFor(RemoteVolRef remoteRef)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)remoteRef).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(remoteRef.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			if (managementObjectVersion != null && managementObjectVersion is RemoteVolumeInfo)
 			{
@@ -96,7 +96,7 @@ namespace com.zenmetix.apps.scom
 			ManagementObjectReference remoteVolumeObjRef = remoteVolumeInfo.getReference();
 			for (int i = 0; i < this.m_MirrorProxyVolumeInfo.Length; i++)
 			{
-				if (remoteVolumeObjRef.equals((SYMbolRef)this.m_MirrorProxyVolumeInfo[i].getRemoteVolRef()))
+				if (remoteVolumeObjRef.equals(this.m_MirrorProxyVolumeInfo[i].getRemoteVolRef()))
 				{
 					result = this.m_MirrorProxyVolumeInfo[i];
 					break;
@@ -157,7 +157,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual SasExpanderInfo getSasExpanderFor(ComponentRef expander)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)expander).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(expander.getRefToken());
 			ManagementObjectVersion managementObjectVersion = this.m_ObjectGraph.resolveReference(objectRef);
 			if (managementObjectVersion != null && managementObjectVersion is SasExpanderInfo)
 			{
@@ -174,7 +174,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EsmInfo getEsmForExpanderRef(ComponentRef expander)
 		{
-			ManagementObjectReference objectRef = new ManagementObjectReference(((SYMbolRef)expander).getRefToken());
+			ManagementObjectReference objectRef = new ManagementObjectReference(expander.getRefToken());
 			for (int i = 0; i < this.m_EsmInfos.Length; i++)
 			{
 				if (this.m_EsmInfos[i].getEsmInterfaceAttributes().getIoInterfaceType().getValue() == 4)
@@ -184,7 +184,7 @@ namespace com.zenmetix.apps.scom
 					{
 						for (int j = 0; j < sasEsmAttributes.getSasExpander().Length; j++)
 						{
-							if (objectRef.equals((SYMbolRef)sasEsmAttributes.getSasExpander()[j]))
+							if (objectRef.equals(sasEsmAttributes.getSasExpander()[j]))
 							{
 								return this.m_EsmInfos[i];
 							}

@@ -438,7 +438,7 @@ namespace com.zenmetix.apps.scom
 			for (int i = 0; i < m_VolumeInfo.Length; i++)
 			{
 				VolumeGroupInfo cinfo = m_VolumeInfo[i].getVolumeGroupInfo();
-				if (cinfo != null && cinfo.getReference().equals((devmgr.versioned.symbol.SYMbolRef) volumeGroupRef))
+				if (cinfo != null && cinfo.getReference().equals(volumeGroupRef))
 				{
                     // Each volume is appended first. If it is a metadata volume, the insertion
                     // pass below then moves it into place.

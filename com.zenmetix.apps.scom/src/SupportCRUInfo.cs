@@ -18,7 +18,7 @@ namespace com.zenmetix.apps.scom
 		
 		public SupportCRUInfo(devmgr.versioned.symbol.SupportCRU supportCRU) : base(supportCRU)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) supportCRU.getSupportCRURef()).getRefToken());
+			m_Ref = new ManagementObjectReference(supportCRU.getSupportCRURef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

@@ -13,7 +13,7 @@ namespace com.zenmetix.apps.scom
 		
 		public TargetInfo(devmgr.versioned.symbol.Target target) : base(target)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) target.getTargetRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(target.getTargetRef().getRefToken());
 		}
 		
 		public virtual ManagementObjectReference getReference()

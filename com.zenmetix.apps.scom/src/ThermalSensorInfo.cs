@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public ThermalSensorInfo(devmgr.versioned.symbol.ThermalSensor thermalSensor) : base(thermalSensor)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) thermalSensor.getThermalSensorRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(thermalSensor.getThermalSensorRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

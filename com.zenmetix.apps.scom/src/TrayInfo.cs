@@ -15,7 +15,7 @@ namespace com.zenmetix.apps.scom
 		public TrayInfo(devmgr.versioned.symbol.Tray tray) : base(tray)
 		{
 			m_LocationInfo = null;
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) tray.getTrayRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(tray.getTrayRef().getRefToken());
 		}
 		
 		/// <summary>

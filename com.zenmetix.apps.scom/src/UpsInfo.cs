@@ -14,7 +14,7 @@ namespace com.zenmetix.apps.scom
 		
 		public UpsInfo(devmgr.versioned.symbol.Ups ups) : base(ups)
 		{
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) ups.getUpsRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(ups.getUpsRef().getRefToken());
 		}
 		
 		public virtual void  swizzleReferences(ObjectGraph objectGraph)

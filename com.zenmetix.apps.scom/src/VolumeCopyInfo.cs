@@ -96,13 +96,13 @@ namespace com.zenmetix.apps.scom
             m_CurrentManagerInfo = null;
             m_IsNumeric = false;
             m_NumericValue = 0;
-            volcopyRef = (global::devmgr.versioned.symbol.SYMbolRef)volumeCopy.getVolcopyRef();
+            volcopyRef = volumeCopy.getVolcopyRef();
             // Tokens are wrapped now and resolved later. Nothing here reads the object graph, so a
             // copy can be built before its volumes exist.
             m_Ref = new global::com.zenmetix.apps.scom.ManagementObjectReference(volcopyRef.getRefToken());
-            sourceVolume = (global::devmgr.versioned.symbol.SYMbolRef)volumeCopy.getSourceVolume();
+            sourceVolume = volumeCopy.getSourceVolume();
             m_SourceObjectRef = new global::com.zenmetix.apps.scom.ManagementObjectReference(sourceVolume.getRefToken());
-            targetVolume = (global::devmgr.versioned.symbol.SYMbolRef)volumeCopy.getTargetVolume();
+            targetVolume = volumeCopy.getTargetVolume();
             m_TargetObjectRef = new global::com.zenmetix.apps.scom.ManagementObjectReference(targetVolume.getRefToken());
             // getCurrentManager() is used without a cast or null check. The volume copy must carry
             // a manager reference, even one that isNull reports as empty.

@@ -24,7 +24,7 @@ namespace com.zenmetix.apps.scom
 		{
 			if (m_Reference == null)
 			{
-				m_Reference = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef) getVolumeGroupRef()).getRefToken());
+				m_Reference = new ManagementObjectReference(getVolumeGroupRef().getRefToken());
 			}
 			return m_Reference;
 		}

@@ -129,7 +129,7 @@ namespace com.zenmetix.apps.scom
 			// The object reference is built from the volume's ref token and never changes
 			// afterwards. Equality of this volume with its snapshots and expansion records depends
 			// on it.
-			m_Ref = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef)volume.getVolumeRef()).getRefToken());
+			m_Ref = new ManagementObjectReference(volume.getVolumeRef().getRefToken());
 			m_VolumeRole = new VolumeRole();
 			m_VolumeType = new VolumeType();
 			setVolumeType(0);
@@ -208,7 +208,7 @@ namespace com.zenmetix.apps.scom
 		{
 			// The group link is resolved first. If the volume has no group reference, the method
 			// returns here and the current and preferred controllers stay unresolved.
-			ManagementObjectReference managementObjectReference = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef)base.getVolumeGroupRef()).getRefToken());
+			ManagementObjectReference managementObjectReference = new ManagementObjectReference(base.getVolumeGroupRef().getRefToken());
 			if (managementObjectReference.isNull())
 			{
 				return;
@@ -231,7 +231,7 @@ namespace com.zenmetix.apps.scom
 			// again after a lookup succeeds does not repeat that lookup.
 			if (m_CurrentManagerInfo == null)
 			{
-				ManagementObjectReference managementObjectReference2 = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef)base.getCurrentManager()).getRefToken());
+				ManagementObjectReference managementObjectReference2 = new ManagementObjectReference(base.getCurrentManager().getRefToken());
 				if (!managementObjectReference2.isNull())
 				{
 					m_CurrentManagerInfo = (ControllerInfo)objectGraph.resolveReference(managementObjectReference2);
@@ -248,7 +248,7 @@ namespace com.zenmetix.apps.scom
 			}
 			if (m_PreferredManagerInfo == null)
 			{
-				ManagementObjectReference managementObjectReference3 = new ManagementObjectReference(((devmgr.versioned.symbol.SYMbolRef)base.getPreferredManager()).getRefToken());
+				ManagementObjectReference managementObjectReference3 = new ManagementObjectReference(base.getPreferredManager().getRefToken());
 				if (!managementObjectReference3.isNull())
 				{
 					m_PreferredManagerInfo = (ControllerInfo)objectGraph.resolveReference(managementObjectReference3);
@@ -339,7 +339,7 @@ namespace com.zenmetix.apps.scom
 			{
 				for (int i = 0; i < dveVolumes.Length; i++)
 				{
-					if (getReference().equals((devmgr.versioned.symbol.SYMbolRef)dveVolumes[i].getVolume()))
+					if (getReference().equals(dveVolumes[i].getVolume()))
 					{
 						m_DVEInProgress = true;
 						m_GrowingBy = dveVolumes[i].getAmountOfIncrease();

@@ -27,13 +27,11 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual ControllerInfo getControllerInfoFor(devmgr.versioned.symbol.ControllerRef controllerRef)
 		{
-			System.Object tempObject;
 			// Only the ref token is used as the lookup key, so two refs with the same token
 			// resolve to the same graph entry.
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(controllerRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is ControllerInfo)
+			if (retVal != null && retVal is ControllerInfo)
 			{
 				return (ControllerInfo) retVal;
 			}
@@ -85,7 +83,7 @@ namespace com.zenmetix.apps.scom
 			veclevels.Add(new devmgr.versioned.symbol.RAIDLevel(1));
 			veclevels.Add(new devmgr.versioned.symbol.RAIDLevel(5));
 			// ToArray with the element type gives a typed RAIDLevel array, so the casts succeed.
-			m_SupportedRAIDLevels = (devmgr.versioned.symbol.RAIDLevel[]) (devmgr.versioned.symbol.RAIDLevel[]) (System.Object[]) veclevels.ToArray(typeof(devmgr.versioned.symbol.RAIDLevel));
+			m_SupportedRAIDLevels = (devmgr.versioned.symbol.RAIDLevel[]) veclevels.ToArray(typeof(devmgr.versioned.symbol.RAIDLevel));
 		}
 		
 		/// <summary>
@@ -94,11 +92,9 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual VolumeCopyInfo getVolumeCopyInfoFor(devmgr.versioned.symbol.VolumeCopyRef volumeCopyRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(volumeCopyRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is VolumeCopyInfo)
+			if (retVal != null && retVal is VolumeCopyInfo)
 			{
 				return (VolumeCopyInfo) retVal;
 			}
@@ -119,7 +115,7 @@ namespace com.zenmetix.apps.scom
 			// return null.
 			if (infoClass.isInstance(retVal))
 			{
-				return (ManagementObjectVersion) retVal;
+				return retVal;
 			}
 			else
 			{
@@ -131,11 +127,9 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual TrayInfo getTrayInfoFor(devmgr.versioned.symbol.TrayRef trayRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(trayRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is TrayInfo)
+			if (retVal != null && retVal is TrayInfo)
 			{
 				return (TrayInfo) retVal;
 			}
@@ -158,11 +152,9 @@ namespace com.zenmetix.apps.scom
 		[Obsolete]
 		public virtual EsmInfo getEsmInfoFor(devmgr.versioned.symbol.ComponentRef esmRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(esmRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is EsmInfo)
+			if (retVal != null && retVal is EsmInfo)
 			{
 				return (EsmInfo) retVal;
 			}
@@ -172,11 +164,9 @@ namespace com.zenmetix.apps.scom
 		[Obsolete]
 		public virtual ThermalSensorInfo getThermalSensorInfoFor(devmgr.versioned.symbol.ComponentRef thermalSensorRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(thermalSensorRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is ThermalSensorInfo)
+			if (retVal != null && retVal is ThermalSensorInfo)
 			{
 				return (ThermalSensorInfo) retVal;
 			}
@@ -187,11 +177,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual FanInfo getFanInfoFor(devmgr.versioned.symbol.ComponentRef fanRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(fanRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is FanInfo)
+			if (retVal != null && retVal is FanInfo)
 			{
 				return (FanInfo) retVal;
 			}
@@ -201,11 +189,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual PowerSupplyInfo getPowerSupplyInfoFor(devmgr.versioned.symbol.ComponentRef powerSupplyRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(powerSupplyRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is PowerSupplyInfo)
+			if (retVal != null && retVal is PowerSupplyInfo)
 			{
 				return (PowerSupplyInfo) retVal;
 			}
@@ -215,11 +201,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual GbicInfo getGbicInfoFor(devmgr.versioned.symbol.ComponentRef gbicRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(gbicRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is GbicInfo)
+			if (retVal != null && retVal is GbicInfo)
 			{
 				return (GbicInfo) retVal;
 			}
@@ -230,11 +214,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual MinihubInfo getMinihubInfoFor(devmgr.versioned.symbol.ComponentRef minihubRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(minihubRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is MinihubInfo)
+			if (retVal != null && retVal is MinihubInfo)
 			{
 				return (MinihubInfo) retVal;
 			}
@@ -244,11 +226,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual HostBoardInfo getHostBoardInfoFor(devmgr.versioned.symbol.ComponentRef hostBoardRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(hostBoardRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is HostBoardInfo)
+			if (retVal != null && retVal is HostBoardInfo)
 			{
 				return (HostBoardInfo) retVal;
 			}
@@ -259,11 +239,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual SfpInfo getSfpInfoFor(devmgr.versioned.symbol.ComponentRef sfpRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(sfpRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is SfpInfo)
+			if (retVal != null && retVal is SfpInfo)
 			{
 				return (SfpInfo) retVal;
 			}
@@ -281,11 +259,9 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual VolumeGroupInfo getVolumeGroupInfoFor(devmgr.versioned.symbol.VolumeGroupRef volumeGroupRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(volumeGroupRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is VolumeGroupInfo)
+			if (retVal != null && retVal is VolumeGroupInfo)
 			{
 				return (VolumeGroupInfo) retVal;
 			}
@@ -305,11 +281,9 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual DriveInfo getDriveInfoFor(devmgr.versioned.symbol.DriveRef driveRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(driveRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is DriveInfo)
+			if (retVal != null && retVal is DriveInfo)
 			{
 				return (DriveInfo) retVal;
 			}
@@ -337,7 +311,7 @@ namespace com.zenmetix.apps.scom
 		{
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(snapshotRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			if (retVal != null && ((VolumeInterface) ((VolumeInterface) retVal)).getVolumeType() == 1)
+			if (retVal != null && ((VolumeInterface) retVal).getVolumeType() == 1)
 			{
 				return (SnapshotVolumeInfo) retVal;
 			}
@@ -348,11 +322,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual SupportCRUInfo getSupportCRUInfoFor(devmgr.versioned.symbol.ComponentRef componentReference)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(componentReference.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is SupportCRUInfo)
+			if (retVal != null && retVal is SupportCRUInfo)
 			{
 				return (SupportCRUInfo) retVal;
 			}
@@ -363,11 +335,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual InterconnectCRUInfo getInterconnectCRUInfoFor(devmgr.versioned.symbol.ComponentRef componentReference)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(componentReference.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is InterconnectCRUInfo)
+			if (retVal != null && retVal is InterconnectCRUInfo)
 			{
 				return (InterconnectCRUInfo) retVal;
 			}
@@ -383,11 +353,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual BatteryInfo getBatteryInfoFor(devmgr.versioned.symbol.ComponentRef batteryRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(batteryRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is BatteryInfo)
+			if (retVal != null && retVal is BatteryInfo)
 			{
 				return (BatteryInfo) retVal;
 			}
@@ -398,11 +366,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual UpsInfo getUpsInfoFor(devmgr.versioned.symbol.ComponentRef upsRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(upsRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is UpsInfo)
+			if (retVal != null && retVal is UpsInfo)
 			{
 				return (UpsInfo) retVal;
 			}
@@ -413,11 +379,9 @@ namespace com.zenmetix.apps.scom
         [Obsolete] 
         public virtual CacheBackupDeviceInfo getCacheBackupInfoFor(devmgr.versioned.symbol.ComponentRef cacheRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(cacheRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is CacheBackupDeviceInfo)
+			if (retVal != null && retVal is CacheBackupDeviceInfo)
 			{
 				return (CacheBackupDeviceInfo) retVal;
 			}
@@ -437,8 +401,8 @@ namespace com.zenmetix.apps.scom
 			
 			for (int i = 0; i < m_VolumeInfo.Length; i++)
 			{
-				VolumeGroupInfo cinfo = m_VolumeInfo[i].getVolumeGroupInfo();
-				if (cinfo != null && cinfo.getReference().equals(volumeGroupRef))
+				VolumeGroupInfo groupInfo = m_VolumeInfo[i].getVolumeGroupInfo();
+				if (groupInfo != null && groupInfo.getReference().equals(volumeGroupRef))
 				{
                     // Each volume is appended first. If it is a metadata volume, the insertion
                     // pass below then moves it into place.
@@ -461,17 +425,17 @@ namespace com.zenmetix.apps.scom
 						{
 							// Non-metadata entries fail the null check and never move. Only
 							// metadata volumes trade places with each other.
-							if ((getMetadataVolumeInfoFor((VolumeInfo) ((System.Collections.ArrayList) v)[j]) != null) && slotToSort < getMetadataVolumeInfoFor((VolumeInfo) ((System.Collections.ArrayList) v)[j]).getPreferredManagerSlot())
+							if ((getMetadataVolumeInfoFor((VolumeInfo) v[j]) != null) && slotToSort < getMetadataVolumeInfoFor((VolumeInfo) v[j]).getPreferredManagerSlot())
 							{
-								VolumeInfo vinfotemp = (VolumeInfo) ((System.Collections.ArrayList) v)[j];
-								((System.Collections.ArrayList) v)[j] = temp;
+								VolumeInfo vinfotemp = (VolumeInfo) v[j];
+								v[j] = temp;
 								temp = vinfotemp;
 								// After a swap, the displaced volume's slot becomes the comparison
 								// value, so the rest of the list is compared against it.
 								slotToSort = getMetadataVolumeInfoFor(vinfotemp).getPreferredManagerSlot();
 							}
 						}
-						((System.Collections.ArrayList) v)[(v.Count - 1)] = temp;
+						v[(v.Count - 1)] = temp;
 					}
 				}
 			}
@@ -490,11 +454,9 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		public virtual HostInfo getHostInfoFor(devmgr.versioned.symbol.HostRef hostRef)
 		{
-			System.Object tempObject;
 			ManagementObjectReference mgmtObjectRef = new ManagementObjectReference(hostRef.getRefToken());
 			ManagementObjectVersion retVal = m_ObjectGraph.resolveReference(mgmtObjectRef);
-			tempObject = retVal;
-			if (retVal != null && tempObject is HostInfo)
+			if (retVal != null && retVal is HostInfo)
 			{
 				return (HostInfo) retVal;
 			}
@@ -517,7 +479,7 @@ namespace com.zenmetix.apps.scom
 					devices.Add(m_CacheBackupDeviceInfos[i]);
 				}
 			}
-			return (CacheBackupDeviceInfo[]) (CacheBackupDeviceInfo[]) (System.Object[]) devices.ToArray(typeof(CacheBackupDeviceInfo));
+			return (CacheBackupDeviceInfo[]) devices.ToArray(typeof(CacheBackupDeviceInfo));
 		}
 		
 		/// <returns> the driveInfo objects for this StorageArray </returns>

@@ -53,23 +53,23 @@ namespace com.zenmetix.apps.scom
 			LunMappingInfo[] array = saInfo.getLunMappingInfos();
 			if (m_Mappings == null)
 			{
-				int num = 0;
+				int count = 0;
 				for (int i = 0; i < array.Length; i++)
 				{
 					// Matches by object identity, not by comparing references.
 					if (array[i].getTopologyElement() == this)
 					{
-						num++;
+						count++;
 					}
 				}
-				m_Mappings = new LunMappingInfo[num];
-				num = 0;
+				m_Mappings = new LunMappingInfo[count];
+				count = 0;
 				for (int i = 0; i < array.Length; i++)
 				{
 					if (array[i].getTopologyElement() == this)
 					{
-						m_Mappings[num] = array[i];
-						num++;
+						m_Mappings[count] = array[i];
+						count++;
 					}
 				}
 			}
@@ -117,37 +117,37 @@ namespace com.zenmetix.apps.scom
 
 		public virtual bool hasVolumeMapping(StorageArrayInfo saInfo, AbstractVolRef volume)
 		{
-			int num = 0;
+			bool found = false;
 			LunMappingInfo[] mappings = getMappings(saInfo);
-			int num2 = 0;
+			int index = 0;
 			// Stops at the first match. Unknown mapping types are traced and then skipped, not
 			// treated as a match.
-			while (num2 < mappings.Length && num == 0)
+			while (index < mappings.Length && !found)
 			{
-				switch (mappings[num2].getMappingType())
+				switch (mappings[index].getMappingType())
 				{
 				case 0:
-					num = mappings[num2].getGhostVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = mappings[index].getGhostVolumeInfo().getReference().equals(volume);
 					break;
 				case 1:
-					num = mappings[num2].getVolumeInfo() != null && mappings[num2].getVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = mappings[index].getVolumeInfo() != null && mappings[index].getVolumeInfo().getReference().equals(volume);
 					break;
 				case 2:
-					num = mappings[num2].getAccessVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = mappings[index].getAccessVolumeInfo().getReference().equals(volume);
 					break;
 				case 3:
-					num = mappings[num2].getSnapshotVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = mappings[index].getSnapshotVolumeInfo().getReference().equals(volume);
 					break;
 				default:
 					if (Trace.isTracing(79))
 					{
-						Trace.println(79, "ClusterInfo.hasVolumeMapping does not recognize mapping type " + mappings[num2].getMappingType());
+						Trace.println(79, "ClusterInfo.hasVolumeMapping does not recognize mapping type " + mappings[index].getMappingType());
 					}
 					break;
 				}
-				num2++;
+				index++;
 			}
-			return num != 0;
+			return found;
 		}
 
 		public virtual string getClusterLabel()

@@ -91,78 +91,78 @@ namespace com.zenmetix.apps.scom
 		public static LunMappingInfo[] getDefaultMappings(StorageArrayInfo arrayInfo)
 		{
 			LunMappingInfo[] array = arrayInfo.getLunMappingInfos();
-			int num = 0;
+			int count = 0;
 			for (int i = 0; i < array.Length; i++)
 			{
 				if (array[i].getTopologyElement() == null)
 				{
-					num++;
+					count++;
 				}
 			}
-			LunMappingInfo[] array2 = new LunMappingInfo[num];
-			num = 0;
+			LunMappingInfo[] defaultMappings = new LunMappingInfo[count];
+			count = 0;
 			for (int i = 0; i < array.Length; i++)
 			{
 				if (array[i].getTopologyElement() == null)
 				{
-					array2[num] = array[i];
-					num++;
+					defaultMappings[count] = array[i];
+					count++;
 				}
 			}
-			return array2;
+			return defaultMappings;
 		}
 
 		// Uses the same type dispatch as ClusterInfo.hasVolumeMapping, but over the default group.
 		public static bool hasDefaultGroupVolumeMapping(StorageArrayInfo saInfo, AbstractVolRef volume)
 		{
-			int num = 0;
+			bool found = false;
 			LunMappingInfo[] defaultMappings = getDefaultMappings(saInfo);
-			int num2 = 0;
-			while (num2 < defaultMappings.Length && num == 0)
+			int index = 0;
+			while (index < defaultMappings.Length && !found)
 			{
-				switch (defaultMappings[num2].getMappingType())
+				switch (defaultMappings[index].getMappingType())
 				{
 				case 0:
-					num = defaultMappings[num2].getGhostVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = defaultMappings[index].getGhostVolumeInfo().getReference().equals(volume);
 					break;
 				case 1:
-					num = defaultMappings[num2].getVolumeInfo() != null && defaultMappings[num2].getVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = defaultMappings[index].getVolumeInfo() != null && defaultMappings[index].getVolumeInfo().getReference().equals(volume);
 					break;
 				case 2:
-					num = defaultMappings[num2].getAccessVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = defaultMappings[index].getAccessVolumeInfo().getReference().equals(volume);
 					break;
 				case 3:
-					num = defaultMappings[num2].getSnapshotVolumeInfo().getReference().equals(volume) ? 1 : 0;
+					found = defaultMappings[index].getSnapshotVolumeInfo().getReference().equals(volume);
 					break;
 				default:
 					if (Trace.isTracing(79))
 					{
-						Trace.println(79, "LunMappingInfo.hasDefaultGroupVolumeMapping does not recognize mapping type " + defaultMappings[num2].getMappingType());
+						Trace.println(79, "LunMappingInfo.hasDefaultGroupVolumeMapping does not recognize mapping type " + defaultMappings[index].getMappingType());
 					}
 					break;
 				}
-				num2++;
+				index++;
 			}
-			return num != 0;
+			return found;
 		}
 
 		// Looks only at the mapping type. Any type-2 (access volume) mapping in the default group
 		// counts, whichever volume it is.
 		public static bool hasDefaultGroupUTMMapping(StorageArrayInfo saInfo)
 		{
-			int num = 0;
+			bool found = false;
 			LunMappingInfo[] defaultMappings = getDefaultMappings(saInfo);
-			int num2 = 0;
-			while (num2 < defaultMappings.Length)
+			int index = 0;
+			while (index < defaultMappings.Length)
 			{
-				if (defaultMappings[num2].getMappingType() == 2)
+				if (defaultMappings[index].getMappingType() == 2)
 				{
-					num = 1;
+					found = true;
 					break;
 				}
-				num2++;
+				index++;
 			}
-			return num != 0;
+			return found;
 		}
 
 		public LunMappingInfo(LUNMapping mapping)

@@ -166,29 +166,29 @@ namespace com.zenmetix.apps.scom
 			
 			devmgr.versioned.symbol.ObjectReference[] bypassItems = drive.getBypassSource();
 			
-			global::java.util.ArrayList bypatts = new global::java.util.ArrayList();
+			global::java.util.ArrayList bypassRefs = new global::java.util.ArrayList();
 			for (int i = 0; bypassItems != null && i < bypassItems.Length; i++)
 			{
-				switch ((int) (bypassItems[i].getRefType().getValue()))
+				switch (bypassItems[i].getRefType().getValue())
 				{
 					
 					case 1:  {
 									devmgr.versioned.symbol.ControllerRef cRef = bypassItems[i].getControllerRef();
 									ManagementObjectReference moRef = new ManagementObjectReference(cRef.getRefToken());
-									bypatts.add(moRef);
+									bypassRefs.add(moRef);
 									break;
 								}
 							
 					case 2:  {
 									ManagementObjectReference moRef = new ManagementObjectReference(bypassItems[i].getTypedReference().getSymbolRef().getRefToken());
-									bypatts.add(moRef);
+									bypassRefs.add(moRef);
 									break;
 								}
 							
 					case 0:  {
 									devmgr.versioned.symbol.SYMbolRef s = bypassItems[i].getSymbolRef();
 									ManagementObjectReference moRef = new ManagementObjectReference(s.getRefToken());
-									bypatts.add(moRef);
+									bypassRefs.add(moRef);
 									break;
 								}
 							
@@ -199,7 +199,7 @@ namespace com.zenmetix.apps.scom
 				}
 			}
 			
-			m_BypassSource = (ManagementObjectReference[])(ManagementObjectReference[]) (object[]) bypatts.toArray(new ManagementObjectReference[bypatts.size()]);
+			m_BypassSource = (ManagementObjectReference[]) bypassRefs.toArray(new ManagementObjectReference[bypassRefs.size()]);
 		}
 		
 		public override string toString()

@@ -30,12 +30,9 @@ namespace com.zenmetix.apps.scom
 		})]
 		public GhostVolumeInfo(GhostVolume ghostVolume) : base(ghostVolume)
 		{
-			GhostVolumeInfo _ghostVolumeInfo_ = this;
 			m_RAIDLevel = null;
 			m_VolumeGroupInfo = null;
 			VolumeGroup volumeGroup = new VolumeGroup();
-			// The cast throws InvalidCastException if the ghost volume's reference is not a
-			// SYMbolRef.
 			m_Ref = new ManagementObjectReference(ghostVolume.getVolumeRef().getRefToken());
 			m_VolumeType = new VolumeType();
 			m_VolumeRole = new VolumeRole();
@@ -60,7 +57,7 @@ namespace com.zenmetix.apps.scom
 			// The sequence number -1 marks the volume group as a placeholder rather than a real
 			// group.
 			volumeGroup.setSequenceNum(-1);
-			_ghostVolumeInfo_.m_VolumeGroupInfo = new VolumeGroupInfo(volumeGroup);
+			m_VolumeGroupInfo = new VolumeGroupInfo(volumeGroup);
 			// Built last, so every other field is already assigned when this object is handed to
 			// the label.
 			m_ComparableUserLabel = new ComparableUserLabel(this);

@@ -82,7 +82,7 @@ namespace com.zenmetix.apps.scom
 			veclevels.Add(new devmgr.versioned.symbol.RAIDLevel(0));
 			veclevels.Add(new devmgr.versioned.symbol.RAIDLevel(1));
 			veclevels.Add(new devmgr.versioned.symbol.RAIDLevel(5));
-			// ToArray with the element type gives a typed RAIDLevel array, so the casts succeed.
+			// ToArray with the element type gives a typed RAIDLevel array, so the cast succeeds.
 			m_SupportedRAIDLevels = (devmgr.versioned.symbol.RAIDLevel[]) veclevels.ToArray(typeof(devmgr.versioned.symbol.RAIDLevel));
 		}
 		

@@ -208,14 +208,14 @@ namespace com.zenmetix.apps.scom
 		{
 			// The group link is resolved first. If the volume has no group reference, the method
 			// returns here and the current and preferred controllers stay unresolved.
-			ManagementObjectReference managementObjectReference = new ManagementObjectReference(base.getVolumeGroupRef().getRefToken());
-			if (managementObjectReference.isNull())
+			ManagementObjectReference volumeGroupReference = new ManagementObjectReference(base.getVolumeGroupRef().getRefToken());
+			if (volumeGroupReference.isNull())
 			{
 				return;
 			}
 			// An unresolved group leaves the field null and only writes a trace line. The
 			// controller lookups below still run.
-			m_VolumeGroupInfo = (VolumeGroupInfo)objectGraph.resolveReference(managementObjectReference);
+			m_VolumeGroupInfo = (VolumeGroupInfo)objectGraph.resolveReference(volumeGroupReference);
 			if (m_VolumeGroupInfo != null)
 			{
 				m_VolumeGroupInfo.swizzleReferences(objectGraph);
@@ -225,16 +225,16 @@ namespace com.zenmetix.apps.scom
 			}
 			else if (devmgr.trace.Trace.isTracing(0))
 			{
-				devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad volumeGroupRef ").append(devmgr.trace.Trace.bytesToString(managementObjectReference.getRawRef())).toString());
+				devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad volumeGroupRef ").append(devmgr.trace.Trace.bytesToString(volumeGroupReference.getRawRef())).toString());
 			}
 			// Each controller is looked up only while its field is still null, so calling this
 			// again after a lookup succeeds does not repeat that lookup.
 			if (m_CurrentManagerInfo == null)
 			{
-				ManagementObjectReference managementObjectReference2 = new ManagementObjectReference(base.getCurrentManager().getRefToken());
-				if (!managementObjectReference2.isNull())
+				ManagementObjectReference currentManagerReference = new ManagementObjectReference(base.getCurrentManager().getRefToken());
+				if (!currentManagerReference.isNull())
 				{
-					m_CurrentManagerInfo = (ControllerInfo)objectGraph.resolveReference(managementObjectReference2);
+					m_CurrentManagerInfo = (ControllerInfo)objectGraph.resolveReference(currentManagerReference);
 					if (m_CurrentManagerInfo != null)
 					{
 						m_CurrentManagerInfo.swizzleReferences(objectGraph);
@@ -242,16 +242,16 @@ namespace com.zenmetix.apps.scom
 					}
 					else if (devmgr.trace.Trace.isTracing(0))
 					{
-						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad currentManagerRef ").append(devmgr.trace.Trace.bytesToString(managementObjectReference2.getRawRef())).toString());
+						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad currentManagerRef ").append(devmgr.trace.Trace.bytesToString(currentManagerReference.getRawRef())).toString());
 					}
 				}
 			}
 			if (m_PreferredManagerInfo == null)
 			{
-				ManagementObjectReference managementObjectReference3 = new ManagementObjectReference(base.getPreferredManager().getRefToken());
-				if (!managementObjectReference3.isNull())
+				ManagementObjectReference preferredManagerReference = new ManagementObjectReference(base.getPreferredManager().getRefToken());
+				if (!preferredManagerReference.isNull())
 				{
-					m_PreferredManagerInfo = (ControllerInfo)objectGraph.resolveReference(managementObjectReference3);
+					m_PreferredManagerInfo = (ControllerInfo)objectGraph.resolveReference(preferredManagerReference);
 					if (m_PreferredManagerInfo != null)
 					{
 						m_PreferredManagerInfo.swizzleReferences(objectGraph);
@@ -259,7 +259,7 @@ namespace com.zenmetix.apps.scom
 					}
 					else if (devmgr.trace.Trace.isTracing(0))
 					{
-						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad preferredManagerRef ").append(devmgr.trace.Trace.bytesToString(managementObjectReference3.getRawRef())).toString());
+						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** VolumeInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad preferredManagerRef ").append(devmgr.trace.Trace.bytesToString(preferredManagerReference.getRawRef())).toString());
 					}
 				}
 			}
@@ -504,17 +504,17 @@ namespace com.zenmetix.apps.scom
 			{
 				return false;
 			}
-			byte[] value = base.getLabel().getValue();
-			byte[] value2 = volumeInfo.getLabel().getValue();
-			if (value.Length != value2.Length)
+			byte[] label = base.getLabel().getValue();
+			byte[] otherLabel = volumeInfo.getLabel().getValue();
+			if (label.Length != otherLabel.Length)
 			{
 				return false;
 			}
 			// Labels are compared byte by byte on the raw label value rather than on the decoded
 			// text, so two labels that decode alike but differ in bytes are unequal.
-			for (int i = 0; i < value.Length; i++)
+			for (int i = 0; i < label.Length; i++)
 			{
-				if ((sbyte)value[i] != (sbyte)value2[i])
+				if ((sbyte)label[i] != (sbyte)otherLabel[i])
 				{
 					return false;
 				}
@@ -537,9 +537,9 @@ namespace com.zenmetix.apps.scom
 			}
 			// The flags are turned into 0 or 1 before comparing, so only whether each check is
 			// enabled matters.
-			int num = base.getPreReadRedundancyCheckEnabled() ? 1 : 0;
-			int num2 = volumeInfo.getPreReadRedundancyCheckEnabled() ? 1 : 0;
-			if (num != num2)
+			int preReadCheck = base.getPreReadRedundancyCheckEnabled() ? 1 : 0;
+			int otherPreReadCheck = volumeInfo.getPreReadRedundancyCheckEnabled() ? 1 : 0;
+			if (preReadCheck != otherPreReadCheck)
 			{
 				return false;
 			}

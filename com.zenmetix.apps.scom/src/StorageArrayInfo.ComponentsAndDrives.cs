@@ -122,7 +122,7 @@ namespace com.zenmetix.apps.scom
                     catch (System.IndexOutOfRangeException ex)
                     {
                         Trace.println(79, "StorageArrayInfo: IndexOutOfBoundsException occurred while matching array startup mode");
-                        Trace.printStackTrace(79, (System.Exception)ex);
+                        Trace.printStackTrace(79, ex);
                     }
                 }
             }
@@ -139,7 +139,7 @@ namespace com.zenmetix.apps.scom
             AlarmInfo alarmInfo =  null;
             for (int index = 0; index < this.m_AlarmInfos.Length; ++index)
             {
-                if (this.m_AlarmInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
+                if (this.m_AlarmInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
                     alarmInfo = this.m_AlarmInfos[index];
             }
             return alarmInfo;
@@ -155,7 +155,7 @@ namespace com.zenmetix.apps.scom
             ArrayList batteries = new ArrayList();
             for (int index = 0; index < this.m_BatteryInfos.Length; ++index)
             {
-                if ((!isControllerLocation || this.m_BatteryInfos[index].isControllerSpecific()) && !(!isControllerLocation && this.m_BatteryInfos[index].isControllerSpecific()) && java.lang.String.instancehelper_equals(location, (object)this.m_BatteryInfos[index].getLocationSlotName()))
+                if ((!isControllerLocation || this.m_BatteryInfos[index].isControllerSpecific()) && !(!isControllerLocation && this.m_BatteryInfos[index].isControllerSpecific()) && java.lang.String.instancehelper_equals(location, this.m_BatteryInfos[index].getLocationSlotName()))
                 {
                     batteries.add(this.m_BatteryInfos[index]);
                 }
@@ -175,11 +175,11 @@ namespace com.zenmetix.apps.scom
             Vector trayFans = new Vector();
             for (int index = 0; index < this.m_FanInfos.Length; ++index)
             {
-                if (this.m_FanInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayFans.addElement((object)this.m_FanInfos[index]);
+                if (this.m_FanInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayFans.addElement(this.m_FanInfos[index]);
             }
             FanInfo[] fanInfoArray = new FanInfo[trayFans.size()];
-            trayFans.copyInto((object[])fanInfoArray);
+            trayFans.copyInto(fanInfoArray);
             // This clears only the temporary vector; the returned array already holds its own
             // copies of the references.
             trayFans.removeAllElements();
@@ -191,11 +191,11 @@ namespace com.zenmetix.apps.scom
             Vector trayBatteries = new Vector();
             for (int index = 0; index < this.m_BatteryInfos.Length; ++index)
             {
-                if (this.m_BatteryInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayBatteries.addElement((object)this.m_BatteryInfos[index]);
+                if (this.m_BatteryInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayBatteries.addElement(this.m_BatteryInfos[index]);
             }
             BatteryInfo[] batteryInfoArray = new BatteryInfo[trayBatteries.size()];
-            trayBatteries.copyInto((object[])batteryInfoArray);
+            trayBatteries.copyInto(batteryInfoArray);
             trayBatteries.removeAllElements();
             return batteryInfoArray;
         }
@@ -205,11 +205,11 @@ namespace com.zenmetix.apps.scom
             Vector trayPowerSupply = new Vector();
             for (int index = 0; index < this.m_PowerSupplyInfos.Length; ++index)
             {
-                if (this.m_PowerSupplyInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayPowerSupply.addElement((object)this.m_PowerSupplyInfos[index]);
+                if (this.m_PowerSupplyInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayPowerSupply.addElement(this.m_PowerSupplyInfos[index]);
             }
             PowerSupplyInfo[] powerSupplyInfoArray = new PowerSupplyInfo[trayPowerSupply.size()];
-            trayPowerSupply.copyInto((object[])powerSupplyInfoArray);
+            trayPowerSupply.copyInto(powerSupplyInfoArray);
             trayPowerSupply.removeAllElements();
             return powerSupplyInfoArray;
         }
@@ -219,11 +219,11 @@ namespace com.zenmetix.apps.scom
             Vector trayTherm = new Vector();
             for (int index = 0; index < this.m_ThermalSensorInfos.Length; ++index)
             {
-                if (this.m_ThermalSensorInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayTherm.addElement((object)this.m_ThermalSensorInfos[index]);
+                if (this.m_ThermalSensorInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayTherm.addElement(this.m_ThermalSensorInfos[index]);
             }
             ThermalSensorInfo[] thermalSensorInfoArray = new ThermalSensorInfo[trayTherm.size()];
-            trayTherm.copyInto((object[])thermalSensorInfoArray);
+            trayTherm.copyInto(thermalSensorInfoArray);
             trayTherm.removeAllElements();
             return thermalSensorInfoArray;
         }
@@ -233,11 +233,11 @@ namespace com.zenmetix.apps.scom
             Vector trayEsm = new Vector();
             for (int index = 0; index < this.m_EsmInfos.Length; ++index)
             {
-                if (this.m_EsmInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayEsm.addElement((object)this.m_EsmInfos[index]);
+                if (this.m_EsmInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayEsm.addElement(this.m_EsmInfos[index]);
             }
             EsmInfo[] esmInfoArray = new EsmInfo[trayEsm.size()];
-            trayEsm.copyInto((object[])esmInfoArray);
+            trayEsm.copyInto(esmInfoArray);
             trayEsm.removeAllElements();
             return esmInfoArray;
         }
@@ -277,11 +277,11 @@ namespace com.zenmetix.apps.scom
             Vector trayUps = new Vector();
             for (int index = 0; index < this.m_UpsInfos.Length; ++index)
             {
-                if (this.m_UpsInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayUps.addElement((object)this.m_UpsInfos[index]);
+                if (this.m_UpsInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayUps.addElement(this.m_UpsInfos[index]);
             }
             UpsInfo[] upsInfoArray = new UpsInfo[trayUps.size()];
-            trayUps.copyInto((object[])upsInfoArray);
+            trayUps.copyInto(upsInfoArray);
             trayUps.removeAllElements();
             return upsInfoArray;
         }
@@ -291,11 +291,11 @@ namespace com.zenmetix.apps.scom
             Vector trayMinihubs = new Vector();
             for (int index = 0; index < this.m_AllMinihubInfos.Length; ++index)
             {
-                if (this.m_AllMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayMinihubs.addElement((object)this.m_AllMinihubInfos[index]);
+                if (this.m_AllMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayMinihubs.addElement(this.m_AllMinihubInfos[index]);
             }
             MinihubInfo[] minihubInfoArray = new MinihubInfo[trayMinihubs.size()];
-            trayMinihubs.copyInto((object[])minihubInfoArray);
+            trayMinihubs.copyInto(minihubInfoArray);
             trayMinihubs.removeAllElements();
             return minihubInfoArray;
         }
@@ -305,11 +305,11 @@ namespace com.zenmetix.apps.scom
             Vector hostSideMinihubs = new Vector();
             for (int index = 0; index < this.m_HostSideMinihubInfos.Length; ++index)
             {
-                if (this.m_HostSideMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    hostSideMinihubs.addElement((object)this.m_HostSideMinihubInfos[index]);
+                if (this.m_HostSideMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    hostSideMinihubs.addElement(this.m_HostSideMinihubInfos[index]);
             }
             MinihubInfo[] minihubInfoArray = new MinihubInfo[hostSideMinihubs.size()];
-            hostSideMinihubs.copyInto((object[])minihubInfoArray);
+            hostSideMinihubs.copyInto(minihubInfoArray);
             hostSideMinihubs.removeAllElements();
             return minihubInfoArray;
         }
@@ -319,11 +319,11 @@ namespace com.zenmetix.apps.scom
             Vector driveSideMinihubs = new Vector();
             for (int index = 0; index < this.m_DriveSideMinihubInfos.Length; ++index)
             {
-                if (this.m_DriveSideMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    driveSideMinihubs.addElement((object)this.m_DriveSideMinihubInfos[index]);
+                if (this.m_DriveSideMinihubInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    driveSideMinihubs.addElement(this.m_DriveSideMinihubInfos[index]);
             }
             MinihubInfo[] minihubInfoArray = new MinihubInfo[driveSideMinihubs.size()];
-            driveSideMinihubs.copyInto((object[])minihubInfoArray);
+            driveSideMinihubs.copyInto(minihubInfoArray);
             driveSideMinihubs.removeAllElements();
             return minihubInfoArray;
         }
@@ -333,11 +333,11 @@ namespace com.zenmetix.apps.scom
             Vector trayGbic = new Vector();
             for (int index = 0; index < this.m_GbicInfos.Length; ++index)
             {
-                if (this.m_GbicInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    trayGbic.addElement((object)this.m_GbicInfos[index]);
+                if (this.m_GbicInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    trayGbic.addElement(this.m_GbicInfos[index]);
             }
             GbicInfo[] gbicInfoArray = new GbicInfo[trayGbic.size()];
-            trayGbic.copyInto((object[])gbicInfoArray);
+            trayGbic.copyInto(gbicInfoArray);
             trayGbic.removeAllElements();
             return gbicInfoArray;
         }
@@ -347,11 +347,11 @@ namespace com.zenmetix.apps.scom
             Vector traySfp = new Vector();
             for (int index = 0; index < this.m_SfpInfos.Length; ++index)
             {
-                if (this.m_SfpInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    traySfp.addElement((object)this.m_SfpInfos[index]);
+                if (this.m_SfpInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    traySfp.addElement(this.m_SfpInfos[index]);
             }
             SfpInfo[] sfpInfoArray = new SfpInfo[traySfp.size()];
-            traySfp.copyInto((object[])sfpInfoArray);
+            traySfp.copyInto(sfpInfoArray);
             traySfp.removeAllElements();
             return sfpInfoArray;
         }
@@ -365,8 +365,8 @@ namespace com.zenmetix.apps.scom
             Vector trayItccs = new Vector();
             for (int index = 0; index < this.m_InterconnectCRUInfos.Length; ++index)
             {
-                if (this.m_InterconnectCRUInfos[index].getTray().getReference().equals((object)trayInfo.getReference()))
-                    trayItccs.addElement((object)this.m_InterconnectCRUInfos[index]);
+                if (this.m_InterconnectCRUInfos[index].getTray().getReference().equals(trayInfo.getReference()))
+                    trayItccs.addElement(this.m_InterconnectCRUInfos[index]);
             }
             InterconnectCRUInfo[] cruInfoArray = new InterconnectCRUInfo[trayItccs.size()];
             trayItccs.copyInto(cruInfoArray);
@@ -379,8 +379,8 @@ namespace com.zenmetix.apps.scom
             Vector traySupps = new Vector();
             for (int index = 0; index < this.m_SupportCRUInfos.Length; ++index)
             {
-                if (this.m_SupportCRUInfos[index].getLocationInfo().getTrayInfo().getReference().equals((object)trayInfo.getReference()))
-                    traySupps.addElement((object)this.m_SupportCRUInfos[index]);
+                if (this.m_SupportCRUInfos[index].getLocationInfo().getTrayInfo().getReference().equals(trayInfo.getReference()))
+                    traySupps.addElement(this.m_SupportCRUInfos[index]);
             }
             SupportCRUInfo[] cruInfoArray = new SupportCRUInfo[traySupps.size()];
             traySupps.copyInto(cruInfoArray);
@@ -487,18 +487,18 @@ namespace com.zenmetix.apps.scom
         {
             for (int index = 0; index < this.m_AllDriveInfo.Length; ++index)
             {
-                if (java.lang.String.instancehelper_equals(devmgr.versioned.symbol.Convert.toHexNoSpaces(this.m_AllDriveInfo[index].getWorldWideName()), (object)driveWWN))
+                if (java.lang.String.instancehelper_equals(devmgr.versioned.symbol.Convert.toHexNoSpaces(this.m_AllDriveInfo[index].getWorldWideName()), driveWWN))
                     return this.m_AllDriveInfo[index];
             }
             // Virtual drives are searched only after no drive in the full list matched. A name
             // present in both lists resolves to the entry from the full list.
             for (int index = 0; index < this.m_VirtualDriveInfo.Length; ++index)
             {
-                if (java.lang.String.instancehelper_equals(devmgr.versioned.symbol.Convert.toHexNoSpaces(this.m_VirtualDriveInfo[index].getWorldWideName()), (object)driveWWN))
+                if (java.lang.String.instancehelper_equals(devmgr.versioned.symbol.Convert.toHexNoSpaces(this.m_VirtualDriveInfo[index].getWorldWideName()), driveWWN))
                     return this.m_VirtualDriveInfo[index];
             }
             // Null means the name was found in neither list.
-            return (DriveInfo)null;
+            return null;
         }
 
         /// <summary>
@@ -518,7 +518,7 @@ namespace com.zenmetix.apps.scom
                         return driveInfo;
                 }
             }
-            return (DriveInfo)null;
+            return null;
         }
 
         /// <summary>
@@ -540,7 +540,7 @@ namespace com.zenmetix.apps.scom
                 }
             }
             DriveInfo[] driveInfoArray = new DriveInfo[removedDrives.size()];
-            removedDrives.toArray((object[])driveInfoArray);
+            removedDrives.toArray(driveInfoArray);
             return driveInfoArray;
         }
 
@@ -554,11 +554,11 @@ namespace com.zenmetix.apps.scom
             for (int index = 0; index < this.m_RemovedDriveInfo.Length; ++index)
             {
                 DriveInfo driveInfo = this.m_RemovedDriveInfo[index];
-                if (driveInfo.getLocationInfo().getTrayInfo().getTrayId() == tray && java.lang.String.instancehelper_equals(driveInfo.getPositionName(), (object)slot))
-                    removedDrives.add((object)driveInfo);
+                if (driveInfo.getLocationInfo().getTrayInfo().getTrayId() == tray && java.lang.String.instancehelper_equals(driveInfo.getPositionName(), slot))
+                    removedDrives.add(driveInfo);
             }
             DriveInfo[] driveInfoArray = new DriveInfo[removedDrives.size()];
-            removedDrives.toArray((object[])driveInfoArray);
+            removedDrives.toArray(driveInfoArray);
             return driveInfoArray;
         }
 
@@ -570,10 +570,10 @@ namespace com.zenmetix.apps.scom
         {
             for (int index = 0; index < this.m_DriveInfo.Length; ++index)
             {
-                if (java.lang.String.instancehelper_equals(this.m_DriveInfo[index].getDriveSlotName(), (object)slot) && this.m_DriveInfo[index].getLocationInfo().getTrayInfo().getTrayId() == tray)
+                if (java.lang.String.instancehelper_equals(this.m_DriveInfo[index].getDriveSlotName(), slot) && this.m_DriveInfo[index].getLocationInfo().getTrayInfo().getTrayId() == tray)
                     return this.m_DriveInfo[index];
             }
-            return (DriveInfo)null;
+            return null;
         }
 
         public virtual DriveInfo[] getVirtualDriveInfosInVolGroup(VolumeGroupRef volumeGroupRef)
@@ -592,7 +592,7 @@ namespace com.zenmetix.apps.scom
             {
                 TopologyElement client = this.m_LunMappingInfo[index].getTopologyElement();
                 if (client != null)
-                    partitions.put((object)client, (object)client);
+                    partitions.put(client, client);
             }
             return partitions.size();
         }

@@ -168,7 +168,7 @@ namespace com.zenmetix.apps.scom
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 99, 255, 124, 72, 194 })]
-        public virtual global::System.Boolean hasSameAtributes(global::com.zenmetix.apps.scom.VolumeCopyInfo volumeCopyInfo)
+        public virtual global::System.Boolean hasSameAttributes(global::com.zenmetix.apps.scom.VolumeCopyInfo volumeCopyInfo)
         {
             global::System.String sourceLabel;
             global::System.String otherSourceLabel;
@@ -206,7 +206,7 @@ namespace com.zenmetix.apps.scom
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 132, 98, 162, 255, 11, 69, 191, 1, 167, 255, 13, 69, 108, 108, 155, 226, 69, 255, 11, 69, 191, 1, 194, 140, 194 })]
-        public virtual global::System.Boolean hasSameSourceAndTargetAtributes(global::com.zenmetix.apps.scom.VolumeCopyInfo volumeCopyInfo)
+        public virtual global::System.Boolean hasSameSourceAndTargetAttributes(global::com.zenmetix.apps.scom.VolumeCopyInfo volumeCopyInfo)
         {
             global::System.Int32 sourceMatches;
             global::System.Int32 targetMatches;

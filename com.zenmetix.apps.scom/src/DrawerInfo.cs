@@ -78,7 +78,7 @@ namespace com.zenmetix.apps.scom
 		
 		public override string toString()
 		{
-			return new java.lang.StringBuilder().append("DrawerInfo | ").append((object) getReference()).append(" [Name=").append(getName()).append(" Position=").append(getPositionName()).append(" Parent=").append(getParent().getName()).append(" Parent Position=").append(getParent().getPositionName()).append("]").toString();
+			return new java.lang.StringBuilder().append("DrawerInfo | ").append(getReference()).append(" [Name=").append(getName()).append(" Position=").append(getPositionName()).append(" Parent=").append(getParent().getName()).append(" Parent Position=").append(getParent().getPositionName()).append("]").toString();
 		}
 		
 		public virtual bool isRoot()

@@ -130,9 +130,9 @@ namespace com.zenmetix.apps.scom
 						devmgr.trace.Trace.println(79, new java.lang.StringBuilder().append("**** DriveInfo: ref ").append(devmgr.trace.Trace.bytesToString(m_Ref.getRawRef())).append(" contains bad bypassSource item ").append(devmgr.trace.Trace.bytesToString(m_BypassSource[i].getRawRef())).toString());
 				}
 				
-				m_BypassSourceControllers = (ControllerInfo[])(object)(ControllerInfo[]) (object[]) controllerList.toArray(new ControllerInfo[controllerList.size()]);
-				m_BypassSourceDrives = (DriveInfo[])(object)(DriveInfo[]) (object[]) driveList.toArray(new DriveInfo[driveList.size()]);
-				m_BypassSourceEsms = (EsmInfo[])(object)(EsmInfo[]) (object[]) esmList.toArray(new EsmInfo[esmList.size()]);
+				m_BypassSourceControllers = (ControllerInfo[]) controllerList.toArray(new ControllerInfo[controllerList.size()]);
+				m_BypassSourceDrives = (DriveInfo[]) driveList.toArray(new DriveInfo[driveList.size()]);
+				m_BypassSourceEsms = (EsmInfo[]) esmList.toArray(new EsmInfo[esmList.size()]);
 				m_SwizzlingBypass = false;
 			}
 		}
@@ -204,7 +204,7 @@ namespace com.zenmetix.apps.scom
 		
 		public override string toString()
 		{
-			return new java.lang.StringBuilder().append("DriveInfo | ").append((object) m_Ref).append(" | ").append((object) getPhysicalLocation()).toString();
+			return new java.lang.StringBuilder().append("DriveInfo | ").append(m_Ref).append(" | ").append(getPhysicalLocation()).toString();
 		}
 		
 		public virtual VolumeGroupInfo getVolumeGroupInfo()

@@ -51,7 +51,7 @@ namespace com.zenmetix.apps.scom
 		
 		public override string toString()
 		{
-			return new java.lang.StringBuilder().append("InterconnectCRUInfo | ").append((object) m_Ref).toString();
+			return new java.lang.StringBuilder().append("InterconnectCRUInfo | ").append(m_Ref).toString();
 		}
 		
 		private ManagementObjectReference m_Ref;

@@ -256,13 +256,13 @@ com.zenmetix.apps.scom.IscsiInterfaceInfo iscsi = new com.zenmetix.apps.scom.Isc
 // just this one, so the whole array is passed in.
 iscsi.calculateChannelPortNumber(interfaces);
 this.m_ObjectGraph.updateManagementObject(iscsi);
-iscsiInterfaceArray.add((object)iscsi.getReference());
+iscsiInterfaceArray.add(iscsi.getReference());
 }
 else if (interfaces[j].getInterfaceType().getValue() == 6)
 {
 com.zenmetix.apps.scom.IbInterfaceInfo ib = new com.zenmetix.apps.scom.IbInterfaceInfo(interfaces[j].getIb());
 this.m_ObjectGraph.updateManagementObject(ib);
-ibInterfaceArray.add((object)ib.getReference());
+ibInterfaceArray.add(ib.getReference());
 }
 ++j;
 }
@@ -271,8 +271,8 @@ ibInterfaceArray.add((object)ib.getReference());
 // The typed array handed to toArray sets the element type of the result, so the cast to
 // ManagementObjectReference[] holds. With no matching interfaces the result is an empty array, not
 // null.
-this.m_IscsiInterfaceRefs = (ManagementObjectReference[])((object[])iscsiInterfaceArray.toArray(new ManagementObjectReference[iscsiInterfaceArray.size()]));
-this.m_IbInterfaceRefs = (ManagementObjectReference[])((object[])ibInterfaceArray.toArray(new ManagementObjectReference[ibInterfaceArray.size()]));
+this.m_IscsiInterfaceRefs = (ManagementObjectReference[])iscsiInterfaceArray.toArray(new ManagementObjectReference[iscsiInterfaceArray.size()]);
+this.m_IbInterfaceRefs = (ManagementObjectReference[])ibInterfaceArray.toArray(new ManagementObjectReference[ibInterfaceArray.size()]);
 global::devmgr.versioned.symbol.CacheBackupDevice[] cacheBackupDevices = (global::devmgr.versioned.symbol.CacheBackupDevice[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.CacheBackupDevice>.Value, cBundle.getCacheBackupDevice())
 ;
 this.m_CacheBackupDeviceRefs = new ManagementObjectReference[cacheBackupDevices.Length];

@@ -118,7 +118,7 @@ namespace com.zenmetix.apps.scom
             builder = new global::java.lang.StringBuilder();
             // Identified by its own reference only, so two copies of the same pair print
             // differently.
-            builder = builder.append("VolumeCopyInfo | ").append((global::System.Object)m_Ref);
+            builder = builder.append("VolumeCopyInfo | ").append(m_Ref);
             text = builder.toString();
             return text;
         }
@@ -147,7 +147,7 @@ namespace com.zenmetix.apps.scom
                 source = (global::com.zenmetix.apps.scom.VolumeInterface)m_SourceObjectInfo;
                 otherSource = (global::com.zenmetix.apps.scom.VolumeInterface)((global::com.zenmetix.apps.scom.VolumeCopyInfo)@object).m_SourceObjectInfo;
                 // Identity of volumes is by reference, not by label or attributes.
-                if (!source.getReference().equals((global::System.Object)otherSource.getReference()))
+                if (!source.getReference().equals(otherSource.getReference()))
                 {
                     return false;
                 }
@@ -158,7 +158,7 @@ namespace com.zenmetix.apps.scom
                 global::com.zenmetix.apps.scom.VolumeInterface otherTarget;
                 target = (global::com.zenmetix.apps.scom.VolumeInterface)m_TargetObjectInfo;
                 otherTarget = (global::com.zenmetix.apps.scom.VolumeInterface)((global::com.zenmetix.apps.scom.VolumeCopyInfo)@object).m_TargetObjectInfo;
-                if (!target.getReference().equals((global::System.Object)otherTarget.getReference()))
+                if (!target.getReference().equals(otherTarget.getReference()))
                 {
                     return false;
                 }
@@ -191,13 +191,13 @@ namespace com.zenmetix.apps.scom
             sourceLabel = ((global::com.zenmetix.apps.scom.VolumeInterface)getSourceObjectInfo()).getDisplayLabel();
             otherSourceLabel = ((global::com.zenmetix.apps.scom.VolumeInterface)volumeCopyInfo.getSourceObjectInfo()).getDisplayLabel();
             // The label comparison is case-sensitive, so "Vol1" and "vol1" differ here.
-            if (!global::java.lang.String.instancehelper_equals(sourceLabel, (global::System.Object)otherSourceLabel))
+            if (!global::java.lang.String.instancehelper_equals(sourceLabel, otherSourceLabel))
             {
                 return false;
             }
             targetLabel = ((global::com.zenmetix.apps.scom.VolumeInterface)getTargetObjectInfo()).getDisplayLabel();
             otherTargetLabel = ((global::com.zenmetix.apps.scom.VolumeInterface)volumeCopyInfo.getTargetObjectInfo()).getDisplayLabel();
-            if (!global::java.lang.String.instancehelper_equals(targetLabel, (global::System.Object)otherTargetLabel))
+            if (!global::java.lang.String.instancehelper_equals(targetLabel, otherTargetLabel))
             {
                 return false;
             }
@@ -222,7 +222,7 @@ namespace com.zenmetix.apps.scom
             // status. Mixed or other types leave sourceMatches at 0, so the result is false.
             if (source.getVolumeType() == 0 && otherSource.getVolumeType() == 0)
             {
-                if (((global::com.zenmetix.apps.scom.VolumeInfo)getSourceObjectInfo()).equals((global::System.Object)(global::com.zenmetix.apps.scom.VolumeInfo)volumeCopyInfo.getSourceObjectInfo()))
+                if (((global::com.zenmetix.apps.scom.VolumeInfo)getSourceObjectInfo()).equals((global::com.zenmetix.apps.scom.VolumeInfo)volumeCopyInfo.getSourceObjectInfo()))
                 {
                     sourceMatches = 1;
                 }
@@ -241,7 +241,7 @@ namespace com.zenmetix.apps.scom
             target = (global::com.zenmetix.apps.scom.VolumeInterface)getTargetObjectInfo();
             otherTarget = (global::com.zenmetix.apps.scom.VolumeInterface)volumeCopyInfo.getTargetObjectInfo();
             // Only type 0 targets can match. Any other target type makes the whole check false.
-            if (target.getVolumeType() == 0 && otherTarget.getVolumeType() == 0 && ((global::com.zenmetix.apps.scom.VolumeInfo)getTargetObjectInfo()).equals((global::System.Object)(global::com.zenmetix.apps.scom.VolumeInfo)volumeCopyInfo.getTargetObjectInfo()))
+            if (target.getVolumeType() == 0 && otherTarget.getVolumeType() == 0 && ((global::com.zenmetix.apps.scom.VolumeInfo)getTargetObjectInfo()).equals((global::com.zenmetix.apps.scom.VolumeInfo)volumeCopyInfo.getTargetObjectInfo()))
             {
                 targetMatches = 1;
             }
@@ -315,10 +315,10 @@ namespace com.zenmetix.apps.scom
             }
             // The controller resolves independently of the volumes. Once set, it is not looked up
             // again.
-            if ((global::System.Object)m_CurrentManagerInfo == null && !m_CurrentManagerRef.isNull())
+            if (m_CurrentManagerInfo == null && !m_CurrentManagerRef.isNull())
             {
-                m_CurrentManagerInfo = (global::com.zenmetix.apps.scom.ControllerInfo)(global::System.Object)objectGraph.resolveReference(m_CurrentManagerRef);
-                if ((global::System.Object)m_CurrentManagerInfo != null)
+                m_CurrentManagerInfo = (global::com.zenmetix.apps.scom.ControllerInfo)objectGraph.resolveReference(m_CurrentManagerRef);
+                if (m_CurrentManagerInfo != null)
                 {
                     m_CurrentManagerInfo.swizzleReferences(objectGraph);
                     // The copy's own manager field is replaced by the controller's reference,

@@ -6,15 +6,15 @@ namespace com.zenmetix.apps.scom
 	{
         public static bool isDriveInWembleyTray(DriveInfo driveInfo)
         {
-            int isDriveInWembleyTray = 0;
+            bool inWembleyTray = false;
 
             if (driveInfo.getLocationInfo().getTrayInfo().getType().getValue() == (int)devmgr.versioned.symbol.TrayType.TrayType_ETERNUS_DX80S2 ||
                 driveInfo.getLocationInfo().getTrayInfo().getNumDrawers() > 0)
             {
-                isDriveInWembleyTray = 1;
+                inWembleyTray = true;
             }
 
-            return isDriveInWembleyTray == 1;
+            return inWembleyTray;
         }
 		
 		
@@ -26,37 +26,37 @@ namespace com.zenmetix.apps.scom
         {
             DriveInfo[] drivesInThisVG = sainfo.getDriveInfosInVolGroup(volGroup.getVolumeGroupRef());
 
-            int hasWembleyDrivesInVG = 0;
+            bool hasWembleyDrives = false;
 
             for (int driveIndex = 0; driveIndex < drivesInThisVG.Length; driveIndex++)
             {
                 if (sainfo.getTrayInfoFor(drivesInThisVG[driveIndex].getPhysicalLocation().getTrayRef()).getType().getValue() == (int)devmgr.versioned.symbol.TrayType.TrayType_ETERNUS_DX80S2
                     || sainfo.getTrayInfoFor(drivesInThisVG[driveIndex].getPhysicalLocation().getTrayRef()).getNumDrawers() > 0)
                 {
-                    hasWembleyDrivesInVG = 1;
+                    hasWembleyDrives = true;
                     break;
                 }
             }
 
-            return hasWembleyDrivesInVG == 1;
+            return hasWembleyDrives;
         }
 		
-		public static bool hasWembleyTrayInArray(StorageArrayInfo saf)
+		public static bool hasWembleyTrayInArray(StorageArrayInfo sainfo)
 		{
-			TrayInfo[] trayInfos = saf.getTrayInfos();
+			TrayInfo[] trayInfos = sainfo.getTrayInfos();
 			
-            int hasWembleyTray = 0;
+            bool hasWembleyTray = false;
 			
 			for (int trayIndex = 0; trayIndex < trayInfos.Length; trayIndex++)
 			{
 				if (trayInfos[trayIndex].getType().getValue() == (int)devmgr.versioned.symbol.TrayType.TrayType_ETERNUS_DX80S2 || trayInfos[trayIndex].getNumDrawers() > 0)
 				{
-					hasWembleyTray = 1;
+					hasWembleyTray = true;
 					break;
 				}
 			}
 			
-			return hasWembleyTray == 1;
+			return hasWembleyTray;
 		}
 
         public static string getDriveMediaTypeValueToString(int mediaType)

@@ -38,7 +38,7 @@ namespace com.zenmetix.apps.scom
 			m_VolumeRole = new VolumeRole();
 			// A ghost volume always starts with this one fixed role; setVolumeRole only adds to
 			// it.
-			m_VolumeRole.addRole(7);
+			m_VolumeRole.addRole(VolumeRole.VOLROLE_GHOST_VOLUME);
 			// Every permission is turned off, so no operation is offered on a ghost volume.
 			m_VolumePerms = new VolumePerms();
 			m_VolumePerms.setMapToLUN(false);

@@ -205,7 +205,7 @@ namespace com.zenmetix.apps.scom
 			{
 				m_VolumeType = new VolumeType();
 				m_VolumeRole = new VolumeRole();
-				m_VolumeRole.addRole(11);
+				m_VolumeRole.addRole(VolumeRole.VOLROLE_MAPPED_VOLUME);
 			}
 			// The volume is resolved only once. Later calls skip this block and keep the type and
 			// role it set.
@@ -244,7 +244,7 @@ namespace com.zenmetix.apps.scom
 						m_Ghost = (GhostVolumeInfo)val;
 						m_MappingType = 0;
 						m_Ghost.swizzleReferences(objectGraph);
-						m_VolumeRole.addRole(7);
+						m_VolumeRole.addRole(VolumeRole.VOLROLE_GHOST_VOLUME);
 					}
 					m_VolumeType.setType(((VolumeInterface)val).getVolumeType());
 				}

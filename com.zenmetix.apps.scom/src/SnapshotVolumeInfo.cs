@@ -71,7 +71,7 @@ namespace com.zenmetix.apps.scom
 				
 				if (((VolumeInterface) m_BaseVolumeInfo).isBasicGhostVolume() || ((VolumeInterface) m_BaseVolumeInfo).isBasicVolume())
 				{
-					((VolumeInterface) m_BaseVolumeInfo).setVolumeRole(5);
+					((VolumeInterface) m_BaseVolumeInfo).setVolumeRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME);
 				}
 			}
 			else if (devmgr.trace.Trace.isTracing(79))
@@ -95,7 +95,7 @@ namespace com.zenmetix.apps.scom
 				
 				if (((VolumeInterface) m_RepositoryVolumeInfo).isBasicVolume() || ((VolumeInterface) m_RepositoryVolumeInfo).isBasicGhostVolume())
 				{
-					((VolumeInterface) m_RepositoryVolumeInfo).setVolumeRole(6);
+					((VolumeInterface) m_RepositoryVolumeInfo).setVolumeRole(VolumeRole.VOLROLE_SNAP_REPOSITORY_VOLUME);
 				}
 			}
 			else if (devmgr.trace.Trace.isTracing(79))
@@ -345,7 +345,7 @@ namespace com.zenmetix.apps.scom
 			System.String returnString = "";
 			
 			// Role 7 returns early, before the preferred controller is looked up.
-			if (baseVolume.hasVolumeRole(7))
+			if (baseVolume.hasVolumeRole(VolumeRole.VOLROLE_GHOST_VOLUME))
 			{
 				return "Not Available";
 			}

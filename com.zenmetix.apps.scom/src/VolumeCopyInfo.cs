@@ -72,7 +72,7 @@ namespace com.zenmetix.apps.scom
         {
             // A world wide name is shown for volume type 0 or 1, or a volume with role 7. Anything
             // else reads "Unknown" without asking the volume.
-            if (vi.getVolumeType() == 0 || vi.getVolumeType() == 1 || vi.hasVolumeRole(7))
+            if (vi.getVolumeType() == 0 || vi.getVolumeType() == 1 || vi.hasVolumeRole(VolumeRole.VOLROLE_GHOST_VOLUME))
             {
                 global::System.String worldWideName;
                 worldWideName = vi.getWorldWideNameString();
@@ -284,9 +284,9 @@ namespace com.zenmetix.apps.scom
                 source = (global::com.zenmetix.apps.scom.VolumeInterface)m_SourceObjectInfo;
                 // Type 0 or 1 sources are marked with role 3, unless they already hold role 2 or
                 // 6, which are kept.
-                if ((source.getVolumeType() == 0 || source.getVolumeType() == 1) && !source.hasVolumeRole(2) && !source.hasVolumeRole(6))
+                if ((source.getVolumeType() == 0 || source.getVolumeType() == 1) && !source.hasVolumeRole(VolumeRole.VOLROLE_RVM_METADATA_VOLUME) && !source.hasVolumeRole(VolumeRole.VOLROLE_SNAP_REPOSITORY_VOLUME))
                 {
-                    source.setVolumeRole(3);
+                    source.setVolumeRole(VolumeRole.VOLROLE_COPY_SOURCE_VOLUME);
                 }
             }
             else if (global::devmgr.trace.Trace.isTracing(79))
@@ -305,7 +305,7 @@ namespace com.zenmetix.apps.scom
                 {
                     // Role 4 is set when the target is a basic volume or the source is a resolved
                     // basic ghost volume.
-                    target.setVolumeRole(4);
+                    target.setVolumeRole(VolumeRole.VOLROLE_COPY_TARGET_VOLUME);
                 }
             }
             else if (global::devmgr.trace.Trace.isTracing(79))
@@ -498,7 +498,7 @@ namespace com.zenmetix.apps.scom
             // "<unnamed>".
             displayName = "";
             source = (global::com.zenmetix.apps.scom.VolumeInterface)getSourceObjectInfo();
-            if (source.getVolumeType() == 0 || source.getVolumeType() == 1 || source.hasVolumeRole(7))
+            if (source.getVolumeType() == 0 || source.getVolumeType() == 1 || source.hasVolumeRole(VolumeRole.VOLROLE_GHOST_VOLUME))
             {
                 displayName = source.getDisplayLabel();
             }
@@ -542,7 +542,7 @@ namespace com.zenmetix.apps.scom
             target = (global::com.zenmetix.apps.scom.VolumeInterface)getTargetObjectInfo();
             // Unlike the source, a type 1 target does not qualify. It reads "<unnamed>" unless it
             // has role 7.
-            if (target.hasVolumeRole(7) || target.getVolumeType() == 0)
+            if (target.hasVolumeRole(VolumeRole.VOLROLE_GHOST_VOLUME) || target.getVolumeType() == 0)
             {
                 displayName = target.getDisplayLabel();
             }

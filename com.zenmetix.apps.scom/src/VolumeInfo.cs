@@ -496,7 +496,7 @@ namespace com.zenmetix.apps.scom
 			}
 			// Snapshot counts matter only when both volumes carry role 5. If that role is set but
 			// no snapshot was ever added, the snapshot array is still null and counts as none.
-			if (m_VolumeRole.hasRole(5) && volumeInfo.m_VolumeRole.hasRole(5) && (m_AssociatedSnapshots == null ? 0 : m_AssociatedSnapshots.Length) != (volumeInfo.m_AssociatedSnapshots == null ? 0 : volumeInfo.m_AssociatedSnapshots.Length))
+			if (m_VolumeRole.hasRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME) && volumeInfo.m_VolumeRole.hasRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME) && (m_AssociatedSnapshots == null ? 0 : m_AssociatedSnapshots.Length) != (volumeInfo.m_AssociatedSnapshots == null ? 0 : volumeInfo.m_AssociatedSnapshots.Length))
 			{
 				return false;
 			}
@@ -633,7 +633,7 @@ namespace com.zenmetix.apps.scom
 		{
 			// A volume counts as a repository only when it has role 6 and does not also have role
 			// 7.
-			return m_VolumeRole.hasRole(6) && !m_VolumeRole.hasRole(7);
+			return m_VolumeRole.hasRole(VolumeRole.VOLROLE_SNAP_REPOSITORY_VOLUME) && !m_VolumeRole.hasRole(VolumeRole.VOLROLE_GHOST_VOLUME);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -641,7 +641,7 @@ namespace com.zenmetix.apps.scom
 		public bool isBasicVolume()
 		{
 			// Role 7 excludes a volume from being basic, even when it has the basic roles.
-			return m_VolumeRole.hasBasicRoles() && !m_VolumeRole.hasRole(7);
+			return m_VolumeRole.hasBasicRoles() && !m_VolumeRole.hasRole(VolumeRole.VOLROLE_GHOST_VOLUME);
 		}
 
 		public bool isBasicGhostVolume()
@@ -685,7 +685,7 @@ namespace com.zenmetix.apps.scom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool isBaseVolume()
 		{
-			return m_VolumeRole.hasRole(5);
+			return m_VolumeRole.hasRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -704,10 +704,10 @@ namespace com.zenmetix.apps.scom
 			// read.
 			if (isBase)
 			{
-				m_VolumeRole.addRole(5);
+				m_VolumeRole.addRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME);
 				return;
 			}
-			m_VolumeRole.clearRole(5);
+			m_VolumeRole.clearRole(VolumeRole.VOLROLE_SNAP_BASE_VOLUME);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -724,10 +724,10 @@ namespace com.zenmetix.apps.scom
 		{
 			if (isRepository)
 			{
-				m_VolumeRole.addRole(6);
+				m_VolumeRole.addRole(VolumeRole.VOLROLE_SNAP_REPOSITORY_VOLUME);
 				return;
 			}
-			m_VolumeRole.clearRole(6);
+			m_VolumeRole.clearRole(VolumeRole.VOLROLE_SNAP_REPOSITORY_VOLUME);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -211,48 +211,48 @@ namespace com.zenmetix.apps.scom
 			// role it set.
 			if (m_Volume == null && m_AccessVolume == null && m_Snapshot == null && m_Ghost == null)
 			{
-				ManagementObjectVersion val = objectGraph.resolveReference(m_VolumeRef);
+				ManagementObjectVersion mappedVolume = objectGraph.resolveReference(m_VolumeRef);
 				try
 				{
 					// The order matters. A VolumeInfo is checked first, then volume type 2
 					// (access) and type 1 (snapshot), and ghost last. If nothing matches, the
 					// mapping type stays 1 while all volume fields stay null.
-					if (JALUtil.isVolumeInfo(val))
+					if (JALUtil.isVolumeInfo(mappedVolume))
 					{
-						m_Volume = (VolumeInfo)val;
+						m_Volume = (VolumeInfo)mappedVolume;
 						// Only regular and snapshot volumes count this mapping. Access and ghost
 						// volumes are not counted.
 						m_Volume.incrementMappings();
 						m_MappingType = 1;
 						m_Volume.swizzleReferences(objectGraph);
 					}
-					else if (((VolumeInterface)val).getVolumeType() == 2)
+					else if (((VolumeInterface)mappedVolume).getVolumeType() == 2)
 					{
-						m_AccessVolume = (AccessVolumeInfo)val;
+						m_AccessVolume = (AccessVolumeInfo)mappedVolume;
 						m_MappingType = 2;
 						m_AccessVolume.swizzleReferences(objectGraph);
 					}
-					else if (((VolumeInterface)val).getVolumeType() == 1)
+					else if (((VolumeInterface)mappedVolume).getVolumeType() == 1)
 					{
-						m_Snapshot = (SnapshotVolumeInfo)val;
+						m_Snapshot = (SnapshotVolumeInfo)mappedVolume;
 						m_Snapshot.incrementMappings();
 						m_MappingType = 3;
 						m_Snapshot.swizzleReferences(objectGraph);
 					}
-					else if (JALUtil.isGhostVolumeInfo(val))
+					else if (JALUtil.isGhostVolumeInfo(mappedVolume))
 					{
-						m_Ghost = (GhostVolumeInfo)val;
+						m_Ghost = (GhostVolumeInfo)mappedVolume;
 						m_MappingType = 0;
 						m_Ghost.swizzleReferences(objectGraph);
 						m_VolumeRole.addRole(VolumeRole.VOLROLE_GHOST_VOLUME);
 					}
-					m_VolumeType.setType(((VolumeInterface)val).getVolumeType());
+					m_VolumeType.setType(((VolumeInterface)mappedVolume).getVolumeType());
 				}
-				catch (System.Exception val2)
+				catch (System.Exception exception)
 				{
 					// Only Java exceptions, such as a failed cast on a bad volumeRef, are traced
 					// and absorbed. Any other exception is rethrown.
-					if (ByteCodeHelper.MapException<java.lang.Exception>(val2, ByteCodeHelper.MapFlags.None) == null)
+					if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.None) == null)
 					{
 						throw;
 					}

@@ -116,13 +116,13 @@ namespace com.zenmetix.apps.scom
             // rawv is a Vector and therefore a Collection, so removing through its iterator is
             // allowed during iteration. Removing through the Vector directly would make the
             // iterator throw.
-            Iterator vdrive_iterator = rawv.iterator();
-            while (vdrive_iterator.hasNext())
+            Iterator driveIterator = rawv.iterator();
+            while (driveIterator.hasNext())
             {
-                DriveInfo driveInfo = (DriveInfo)vdrive_iterator.next();
+                DriveInfo driveInfo = (DriveInfo)driveIterator.next();
                 if (driveInfo.getStatus().getValue() == DriveStatus.REMOVED_int)
                 {
-                    vdrive_iterator.remove();
+                    driveIterator.remove();
                     removedDrives.add(driveInfo);
                 }
             }

@@ -368,9 +368,9 @@ namespace com.zenmetix.apps.scom
 			if (m_AssociatedSnapshots != null)
 			{
 				int length = m_AssociatedSnapshots.Length;
-				SnapshotVolumeInfo[] array = m_AssociatedSnapshots;
+				SnapshotVolumeInfo[] oldSnapshots = m_AssociatedSnapshots;
 				m_AssociatedSnapshots = new SnapshotVolumeInfo[length + 1];
-				ByteCodeHelper.arraycopy(array, 0, m_AssociatedSnapshots, 0, length);
+				ByteCodeHelper.arraycopy(oldSnapshots, 0, m_AssociatedSnapshots, 0, length);
 				m_AssociatedSnapshots[length] = snapshot;
 				return;
 			}

@@ -4,20 +4,20 @@ namespace com.zenmetix.apps.scom
 public partial class StorageArrayInfo : global::devmgr.versioned.symbol.StorageArray
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-private void buildObjectGraph(global::devmgr.versioned.symbol.ObjectBundle b)
+private void buildObjectGraph(global::devmgr.versioned.symbol.ObjectBundle bundle)
 {
 // Read up front because every volume built in the later loop may need it.
-global::devmgr.versioned.symbol.DVEVolume[] dveVolumes = b.getDveVol();
+global::devmgr.versioned.symbol.DVEVolume[] dveVolumes = bundle.getDveVol();
 // getDevicesNotNull gives back an array of the requested element type, so the cast and the Length
 // reads that follow depend on it. Each reference array is sized to its device array so that
 // references keep the same indexes as the source devices.
-global::devmgr.versioned.symbol.Tray[] trays = (global::devmgr.versioned.symbol.Tray[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Tray>.Value, b.getTray())
+global::devmgr.versioned.symbol.Tray[] trays = (global::devmgr.versioned.symbol.Tray[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Tray>.Value, bundle.getTray())
 ;
 this.m_TrayRef = new ManagementObjectReference[trays.Length];
 // This form of populateDevicesArray takes the info class, not a prepared info array, so no
 // TrayInfo objects are kept on this instance; only their references are.
 this.populateDevicesArray(trays, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.TrayInfo>.Value, this.m_TrayRef);
-global::devmgr.versioned.symbol.Drive[] drives = b.getDrive();
+global::devmgr.versioned.symbol.Drive[] drives = bundle.getDrive();
 // Drives are not passed through getDevicesNotNull, so a null drive array would throw here.
 this.m_DriveRef = new ManagementObjectReference[drives.Length];
 int i;
@@ -42,7 +42,7 @@ this.m_ContainsFreeDrives = true;
 }
 }
 // The component bundle is used for many kinds of device below and is not checked for null.
-global::devmgr.versioned.symbol.ComponentBundle cBundle = b.getComponentBundle();
+global::devmgr.versioned.symbol.ComponentBundle cBundle = bundle.getComponentBundle();
 global::devmgr.versioned.symbol.Fan[] fans = (global::devmgr.versioned.symbol.Fan[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Fan>.Value, cBundle.getFan())
 ;
 this.m_FanRef = new ManagementObjectReference[fans.Length];
@@ -121,12 +121,12 @@ global::devmgr.versioned.symbol.SupportCRU[] supportCRUs = (global::devmgr.versi
 this.m_SupportCRURef = new ManagementObjectReference[supportCRUs.Length];
 this.m_SupportCRUInfos = new com.zenmetix.apps.scom.SupportCRUInfo[supportCRUs.Length];
 this.populateDevicesArray(supportCRUs, this.m_SupportCRUInfos, this.m_SupportCRURef);
-global::devmgr.versioned.symbol.Controller[] controllers = (global::devmgr.versioned.symbol.Controller[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Controller>.Value, b.getController())
+global::devmgr.versioned.symbol.Controller[] controllers = (global::devmgr.versioned.symbol.Controller[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Controller>.Value, bundle.getController())
 ;
 this.m_ControllerRef = new ManagementObjectReference[controllers.Length];
 this.populateDevicesArray(controllers, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.ControllerInfo>.Value, this.m_ControllerRef);
 // Channel ports come from the storage array record in the bundle, not from the component bundle.
-global::devmgr.versioned.symbol.ChannelPort[] channelPorts = (global::devmgr.versioned.symbol.ChannelPort[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.ChannelPort>.Value, b.getSa().getChannelPortLocations())
+global::devmgr.versioned.symbol.ChannelPort[] channelPorts = (global::devmgr.versioned.symbol.ChannelPort[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.ChannelPort>.Value, bundle.getSa().getChannelPortLocations())
 ;
 this.m_ChannelPortRef = new ManagementObjectReference[channelPorts.Length];
 this.m_ChannelPortInfos = new com.zenmetix.apps.scom.ChannelPortInfo[channelPorts.Length];
@@ -137,7 +137,7 @@ this.m_SasExpanderRef = new ManagementObjectReference[sasExpanders.Length];
 // Each reference slot i matches info slot i of the same device.
 this.m_SasExpanders = new com.zenmetix.apps.scom.SasExpanderInfo[sasExpanders.Length];
 this.populateDevicesArray(sasExpanders, this.m_SasExpanders, this.m_SasExpanderRef);
-global::devmgr.versioned.symbol.Volume[] volumes = (global::devmgr.versioned.symbol.Volume[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Volume>.Value, b.getVolume())
+global::devmgr.versioned.symbol.Volume[] volumes = (global::devmgr.versioned.symbol.Volume[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Volume>.Value, bundle.getVolume())
 ;
 this.m_VolumeRef = new ManagementObjectReference[volumes.Length];
 for (i = 0; i < volumes.Length; i++)
@@ -152,15 +152,15 @@ this.m_VolumeRef[i] = volumeInfo.getReference();
 }
 // There is a single access volume, so it gets one reference, not an array. The value from
 // getAccessVolume is passed on without a null check.
-global::devmgr.versioned.symbol.AccessVolume accessVolume = b.getSa().getAccessVolume();
+global::devmgr.versioned.symbol.AccessVolume accessVolume = bundle.getSa().getAccessVolume();
 com.zenmetix.apps.scom.AccessVolumeInfo accessVolumeInfo = new com.zenmetix.apps.scom.AccessVolumeInfo(accessVolume);
 this.m_ObjectGraph.updateManagementObject(accessVolumeInfo);
 this.m_AccessVolumeRef = accessVolumeInfo.getReference();
-global::devmgr.versioned.symbol.VolumeGroup[] volumeGroups = (global::devmgr.versioned.symbol.VolumeGroup[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.VolumeGroup>.Value, b.getVolumeGroup())
+global::devmgr.versioned.symbol.VolumeGroup[] volumeGroups = (global::devmgr.versioned.symbol.VolumeGroup[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.VolumeGroup>.Value, bundle.getVolumeGroup())
 ;
 this.m_VolumeGroupRef = new ManagementObjectReference[volumeGroups.Length];
 this.populateDevicesArray(volumeGroups, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.VolumeGroupInfo>.Value, this.m_VolumeGroupRef);
-global::devmgr.versioned.symbol.FreeExtent[] freeExtents = (global::devmgr.versioned.symbol.FreeExtent[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.FreeExtent>.Value, b.getFreeExtent())
+global::devmgr.versioned.symbol.FreeExtent[] freeExtents = (global::devmgr.versioned.symbol.FreeExtent[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.FreeExtent>.Value, bundle.getFreeExtent())
 ;
 this.m_FreeExtentRef = new ManagementObjectReference[freeExtents.Length];
 this.populateDevicesArray(freeExtents, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.FreeExtentInfo>.Value, this.m_FreeExtentRef);
@@ -171,7 +171,7 @@ if (freeExtents.Length > 0)
 this.m_ContainsFreeSpace = true;
 // Clusters, hosts, host ports, targets, initiators and LUN mappings all come from the storage pool
 // bundle.
-global::devmgr.versioned.symbol.StoragePoolBundle spBundle = b.getStoragePoolBundle();
+global::devmgr.versioned.symbol.StoragePoolBundle spBundle = bundle.getStoragePoolBundle();
 global::devmgr.versioned.symbol.Cluster[] clusters = (global::devmgr.versioned.symbol.Cluster[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.Cluster>.Value, spBundle.getCluster())
 ;
 this.m_ClusterRef = new ManagementObjectReference[clusters.Length];
@@ -198,12 +198,12 @@ this.m_LunMappingRef = new ManagementObjectReference[lunMappings.Length];
 this.populateDevicesArray(lunMappings, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.LunMappingInfo>.Value, this.m_LunMappingRef);
 // Snapshot, metadata, mirror proxy, remote volumes and volume copies come from the high level
 // volume bundle; ghost volumes come from their own bundle.
-global::devmgr.versioned.symbol.HLVolumeBundle hlBundle = b.getHighLevelVolBundle();
+global::devmgr.versioned.symbol.HLVolumeBundle hlBundle = bundle.getHighLevelVolBundle();
 global::devmgr.versioned.symbol.SnapshotVolume[] snapshotVols = (global::devmgr.versioned.symbol.SnapshotVolume[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.SnapshotVolume>.Value, hlBundle.getSnapshotVol())
 ;
 this.m_SnapshotRef = new ManagementObjectReference[snapshotVols.Length];
 this.populateDevicesArray(snapshotVols, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.SnapshotVolumeInfo>.Value, this.m_SnapshotRef);
-global::devmgr.versioned.symbol.GhostVolBundle ghostVolBundle = b.getGhostVolBundle();
+global::devmgr.versioned.symbol.GhostVolBundle ghostVolBundle = bundle.getGhostVolBundle();
 global::devmgr.versioned.symbol.GhostVolume[] ghostVols = (global::devmgr.versioned.symbol.GhostVolume[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.GhostVolume>.Value, ghostVolBundle.getGhostVol())
 ;
 this.m_GhostVolumeRef = new ManagementObjectReference[ghostVols.Length];
@@ -224,7 +224,7 @@ global::devmgr.versioned.symbol.VolumeCopy[] volumeCopies = (global::devmgr.vers
 ;
 this.m_VolumeCopyRef = new ManagementObjectReference[volumeCopies.Length];
 this.populateDevicesArray(volumeCopies, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.VolumeCopyInfo>.Value, this.m_VolumeCopyRef);
-global::devmgr.versioned.symbol.ConsistencyGroup[] mirrorConsistencyGroups = ((global::devmgr.versioned.symbol.ConsistencyGroup[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.ConsistencyGroup>.Value, b.getConsistencyGroupBundle().getConsistencyGroup()))
+global::devmgr.versioned.symbol.ConsistencyGroup[] mirrorConsistencyGroups = ((global::devmgr.versioned.symbol.ConsistencyGroup[])this.getDevicesNotNull(global::ikvm.@internal.ClassLiteral<global::devmgr.versioned.symbol.ConsistencyGroup>.Value, bundle.getConsistencyGroupBundle().getConsistencyGroup()))
 ;
 this.m_MirrorConsistencyGroupRef = new ManagementObjectReference[mirrorConsistencyGroups.Length];
 this.populateDevicesArray(mirrorConsistencyGroups, global::ikvm.@internal.ClassLiteral<com.zenmetix.apps.scom.MirrorConsistencyGroupInfo>.Value, this.m_MirrorConsistencyGroupRef);
@@ -239,7 +239,7 @@ global::java.util.ArrayList ibInterfaceArray = new global::java.util.ArrayList()
 // The controllers are read again straight from the bundle, not through getDevicesNotNull, so a
 // null controller array or null host interface array here would throw instead of giving an empty
 // list.
-controllers = b.getController();
+controllers = bundle.getController();
 i = 0;
 while (i < controllers.Length)
 {

@@ -151,25 +151,25 @@ namespace com.zenmetix.apps.scom
 				this.buildMirrorMetadataFailedInfo(failureEntry.getMetadataOffline());
 				break;
 			case 51:
-				this.getMirrorPrimaryConflictInfo(failureEntry.getDualMirrorPrimary());
+				this.buildMirrorPrimaryConflictInfo(failureEntry.getDualMirrorPrimary());
 				break;
 			case 52:
-				this.getMirrorSecondaryConflictInfo(failureEntry.getDualMirrorSecondary());
+				this.buildMirrorSecondaryConflictInfo(failureEntry.getDualMirrorSecondary());
 				break;
 			case 53:
-				this.getMirrorUnsynchFailedInfo(failureEntry.getMirrorUnsynchronized());
+				this.buildMirrorUnsynchFailedInfo(failureEntry.getMirrorUnsynchronized());
 				break;
 			case 54:
-				this.getRemoteNoLUNInfo(failureEntry.getRemoteVolNoLUN());
+				this.buildRemoteNoLUNInfo(failureEntry.getRemoteVolNoLUN());
 				break;
 			case 55:
-				this.getRemoteNoArrayInfo(failureEntry.getRemoteVolNoArray());
+				this.buildRemoteNoArrayInfo(failureEntry.getRemoteVolNoArray());
 				break;
 			case 56:
-				this.getRemoteNoFabricInfo(failureEntry.getRemoteVolNoFabric());
+				this.buildRemoteNoFabricInfo(failureEntry.getRemoteVolNoFabric());
 				break;
 			case 57:
-				this.getRemoteVolWWWChangeFailedInfo(failureEntry.getRemoteVolWWNChangeFailed());
+				this.buildRemoteVolWWNChangeFailedInfo(failureEntry.getRemoteVolWWNChangeFailed());
 				break;
 			case 58:
 				this.buildComponentInfo(failureEntry.getFanStatUnknown(), i);
@@ -409,7 +409,7 @@ namespace com.zenmetix.apps.scom
 				this.buildDriveInfo(failureEntry.getDriveRef(), i);
 				break;
 			case 387:
-				this.buildMultipeMismatchedKeyIdsDriveInfo();
+				this.buildMultipleMismatchedKeyIdsDriveInfo();
 				break;
 			case 388:
 				break;

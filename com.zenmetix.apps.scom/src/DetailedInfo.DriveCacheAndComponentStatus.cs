@@ -7,7 +7,7 @@ namespace com.zenmetix.apps.scom
 {
   public partial class DetailedInfo : java.lang.Object
   {
-    private void buildMultipeMismatchedKeyIdsDriveInfo()
+    private void buildMultipleMismatchedKeyIdsDriveInfo()
     {
       DriveInfo[] driveInfos = this.m_StorageArrayInfo.getDriveInfos();
       // The scan stops at the first null entry, so lines already written for earlier locked drives
@@ -315,7 +315,7 @@ namespace com.zenmetix.apps.scom
     /// The lookups run in a fixed order and the first match wins, so a ref that more than one
     /// lookup would find is reported as the earliest type. If none matches, nothing is written.
     /// </summary>
-    private void buildComponentLabelandStatus(devmgr.versioned.symbol.ComponentRef componentRef)
+    private void buildComponentLabelAndStatus(devmgr.versioned.symbol.ComponentRef componentRef)
     {
       if (this.m_StorageArrayInfo.getFanInfoFor(componentRef) != null)
       {

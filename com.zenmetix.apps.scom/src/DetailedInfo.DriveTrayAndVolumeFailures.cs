@@ -426,7 +426,7 @@ namespace com.zenmetix.apps.scom
             insert("Mirror repository WWN - ", m_Bold, 1, false);
             insert(localVolInfo.getDisplayLabel(), m_Normal, 0, true);
         }
-        private void getMirrorPrimaryConflictInfo(DualMirrorPrimary dmp)
+        private void buildMirrorPrimaryConflictInfo(DualMirrorPrimary dmp)
         {
             // The proxy info is kept in a field, so it stays available after this call.
             m_MirrorProxyInfo = m_StorageArrayInfo.getMirrorProxyVolumeInfoFor(dmp.getMirrorVolume());
@@ -435,7 +435,7 @@ namespace com.zenmetix.apps.scom
 
             buildMirrorRoleDetails(localVolInfo, localRole);
         }
-        private void getMirrorSecondaryConflictInfo(DualMirrorSecondary dms)
+        private void buildMirrorSecondaryConflictInfo(DualMirrorSecondary dms)
         {
             m_MirrorProxyInfo = m_StorageArrayInfo.getMirrorProxyVolumeInfoFor(dms.getMirrorVolume());
             VolumeInterface localVolInfo = m_MirrorProxyInfo.getBaseVolumeInfo();
@@ -443,7 +443,7 @@ namespace com.zenmetix.apps.scom
 
             buildMirrorRoleDetails(localVolInfo, localRole);
         }
-        private void getMirrorUnsynchFailedInfo(MirrorUnsynchronized mirUnsynch)
+        private void buildMirrorUnsynchFailedInfo(MirrorUnsynchronized mirUnsynch)
         {
             m_MirrorProxyInfo = m_StorageArrayInfo.getMirrorProxyVolumeInfoFor(mirUnsynch.getMirrorVolume());
             VolumeInterface localVolInfo = m_MirrorProxyInfo.getBaseVolumeInfo();
@@ -451,25 +451,25 @@ namespace com.zenmetix.apps.scom
 
             buildMirrorDetails(localVolInfo, localRole);
         }
-        private void getRemoteNoLUNInfo(RemoteVolNoLUN remNoLun)
+        private void buildRemoteNoLUNInfo(RemoteVolNoLUN remNoLun)
         {
             RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoLun.getRemoteVolume());
 
             buildRemoteVolErrorInfo(metaInfo);
         }
-        private void getRemoteNoArrayInfo(RemoteVolNoArray remNoLun)
+        private void buildRemoteNoArrayInfo(RemoteVolNoArray remNoLun)
         {
             RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoLun.getRemoteVolume());
 
             buildRemoteVolErrorInfo(metaInfo);
         }
-        private void getRemoteNoFabricInfo(RemoteVolNoFabric remNoFab)
+        private void buildRemoteNoFabricInfo(RemoteVolNoFabric remNoFab)
         {
             RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoFab.getRemoteVolume());
 
             buildRemoteVolErrorInfo(metaInfo);
         }
-        private void getRemoteVolWWWChangeFailedInfo(RemoteVolWWNChangeFailed remVolWWN)
+        private void buildRemoteVolWWNChangeFailedInfo(RemoteVolWWNChangeFailed remVolWWN)
         {
             RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remVolWWN.getRemoteVolume());
 

@@ -150,32 +150,32 @@ namespace com.zenmetix.apps.scom
 				insert( "Feature status unknown.", m_Normal, 0, true );
 		}
 
-		private String generateOriginSasPortString(SasPort sasPort, int controllerType)
+		private String generateOriginSasPortString(SasPort sasPort, int recoveryType)
 		{
 			String detailedString = null;
 
 			StorageArrayInfo storageArrayInfo = m_StorageArrayInfo;
-			SasPortProviderDevice parentSasProvoder = sasPort.getParent();
+			SasPortProviderDevice parentSasProvider = sasPort.getParent();
 	
 			// One argument array is shared by every branch, and each branch fills all three slots
 			// before formatting.
 			Object[] messageArgument = new Object[3];
 			ChannelPortInfo channelPortInfo = storageArrayInfo.getChannelPortInfoFor(sasPort.getChannelPortRef());
 
-			switch(parentSasProvoder.getType().getValue())
+			switch(parentSasProvider.getType().getValue())
 			{
 			case SasPortProviderType.rprtCONTROLLER:
                 {
 				    ControllerInfo controllerInfoParentSASProvider = null;
-				    controllerInfoParentSASProvider = storageArrayInfo.getControllerInfoFor(parentSasProvoder.getController());
+				    controllerInfoParentSASProvider = storageArrayInfo.getControllerInfoFor(parentSasProvider.getController());
 
 				    messageArgument[0] = controllerInfoParentSASProvider.getControllerSlotName();
 
-				    // Host-side versus drive-side is decided differently by controller type: for
+				    // Host-side versus drive-side is decided differently by recovery type: for
 				    // type 111 the port's miswire type decides, for any other type the channel
 				    // type decides.
-				    if (channelPortInfo != null && ((controllerType == 111 && sasPort.getMiswireType().getValue() == SasPortMiswireType.rsmMISWIREDPORT) ||
-					    (controllerType != 111 && channelPortInfo.getChannelType().getValue() == ChannelPortType.rcptHOST))) {
+				    if (channelPortInfo != null && ((recoveryType == 111 && sasPort.getMiswireType().getValue() == SasPortMiswireType.rsmMISWIREDPORT) ||
+					    (recoveryType != 111 && channelPortInfo.getChannelType().getValue() == ChannelPortType.rcptHOST))) {
 					    // Appending "" makes the channel a string, so MessageFormat prints it
 					    // as-is instead of applying number formatting, which would render 1000 as
 					    // "1,000".
@@ -201,10 +201,10 @@ namespace com.zenmetix.apps.scom
 				    // enclosure location, a controller parent gives the controller's internal SAS
 				    // port. An expander the array info does not know has neither, so it gets the
 				    // unknown-miswire text.
-				    parentType = storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()) == null ? 0 : storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander()).getParent().getExpanderParentType().getValue();
+				    parentType = storageArrayInfo.getSasExpanderFor(parentSasProvider.getExpander()) == null ? 0 : storageArrayInfo.getSasExpanderFor(parentSasProvider.getExpander()).getParent().getExpanderParentType().getValue();
 				    if (parentType == ExpanderParentType.rpetESM) 
 					    {
-						    EsmInfo esm = storageArrayInfo.getEsmForExpanderRef(parentSasProvoder.getExpander());
+						    EsmInfo esm = storageArrayInfo.getEsmForExpanderRef(parentSasProvider.getExpander());
 						    if (channelPortInfo != null) {
 							    // The tray id is turned into a string for the same reason, so it
 							    // is not shown with digit grouping.
@@ -220,7 +220,7 @@ namespace com.zenmetix.apps.scom
 						    if (parentType == ExpanderParentType.rpetMPCTRLR)
 						    // THIS IS FOR ERROR ON INTERNAL SAS Ports of the CONTROLLER
 						    {
-							    SasExpanderInfo expander = storageArrayInfo.getSasExpanderFor(parentSasProvoder.getExpander());
+							    SasExpanderInfo expander = storageArrayInfo.getSasExpanderFor(parentSasProvider.getExpander());
 								
 							    if (expander != null) {
 								    ControllerInfo parentController = storageArrayInfo.getControllerInfoFor(expander.getParent().getParentController());

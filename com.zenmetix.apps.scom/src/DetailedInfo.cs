@@ -152,7 +152,7 @@ namespace com.zenmetix.apps.scom
 			StorageArrayInfo arrayInfo = m_StorageArrayInfo;
 
 			insert("Component Reporting Error - ", m_Bold, NO_INDENT, NO_NEWLINE);
-			buildComponentLabelandStatus(componentRef);
+			buildComponentLabelAndStatus(componentRef);
 
 			insertLocation(componentRef);
 

@@ -150,11 +150,11 @@ namespace com.zenmetix.apps.scom
 			insert("Feature state: ", m_Bold, 0, false);
 			// Licensing is checked before the enabled state, so a non-compliant or over-limit
 			// feature reports unlicenced even if it is also disabled.
-			if (!((PremiumFeature)featureState).getIsCompliant() || !((PremiumFeature)featureState).getIsWithinLimits())
+			if (!featureState.getIsCompliant() || !featureState.getIsWithinLimits())
 			{
 				insert("unlicenced", m_Normal, 0, true);
 			}
-			else if (!((PremiumFeature)featureState).getIsEnabled())
+			else if (!featureState.getIsEnabled())
 			{
 				insert("disabled", m_Normal, 0, true);
 			}

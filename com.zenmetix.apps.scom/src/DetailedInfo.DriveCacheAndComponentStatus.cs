@@ -177,7 +177,7 @@ namespace com.zenmetix.apps.scom
       string str1 = "";
       // The comparator sets the listing order, and TreeSet keeps only one entry for refs it ranks
       // as equal, so a volume is never listed twice.
-      TreeSet treeSet = new TreeSet((Comparator) new DetailedInfo.VolumeComparator(this));
+      TreeSet treeSet = new TreeSet(new DetailedInfo.VolumeComparator(this));
       devmgr.versioned.symbol.VolumeRef[] volumeRef = volList.getVolumeRef();
       foreach (devmgr.versioned.symbol.VolumeRef volumeRef1 in volumeRef)
         treeSet.add(this.m_StorageArrayInfo.getVolumeInfoFor(volumeRef1));

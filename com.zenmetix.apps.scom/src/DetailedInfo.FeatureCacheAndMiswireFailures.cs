@@ -19,13 +19,13 @@ private void  buildGoldKeyNonCompliantInfo(FeatureState featureState)
 				ArrayList features = new ArrayList();
 				FeatureView[] featureViews = m_StorageArrayInfo.getFeatureViews(true);
 				insert("Feature state: ", m_Bold, 1, false);
-				insert(((PremiumFeature)featureState).getIsEnabled() ? "enabled" : "disabled", m_Normal, 0, true);
+				insert(featureState.getIsEnabled() ? "enabled" : "disabled", m_Normal, 0, true);
 				insert("Gold Key dependent features: ", m_Bold, 1, true);
 				for (int i = 0; i < featureViews.Length; i++)
 				{
 					// Each view's feature state is wrapped in a FeaturedCapability, and
 					// String.valueOf prints that wrapper's toString form below.
-					features.add((object)new DetailedInfo.FeaturedCapability(this, featureViews[i].getFeatureState()));
+					features.add(new DetailedInfo.FeaturedCapability(this, featureViews[i].getFeatureState()));
 				}
 				for (int i = 0; i < features.size() - 1; i++)
 				{
@@ -57,20 +57,20 @@ private void  buildControllerMiswireInfo(devmgr.versioned.symbol.ControllerMiswi
 							// Ports are matched by the byte contents of their ref tokens.
 							// Arrays.equals compares contents, while == on two arrays would
 							// compare only identity.
-							if (java.util.Arrays.equals(((SYMbolRef)chInfo[j].getPortRef()).getRefToken(), ((SYMbolRef)portRef[i]).getRefToken()))
+							if (java.util.Arrays.equals(chInfo[j].getPortRef().getRefToken(), portRef[i].getRefToken()))
 							{
-								ary.add((object)chInfo[j]);
+								ary.add(chInfo[j]);
 							}
 						}
 					}
 					// The outer loop walks the ports, so entries in ary follow the order of
 					// portRef: the first error port comes first, then the second.
-					drCh1 = ((ChannelPortInfo)(object)ary.@get(0)).getChannel();
-					drCh2 = ((ChannelPortInfo)(object)ary.@get(1)).getChannel();
-					portName1 = ((ChannelPortInfo)(object)ary.@get(0)).getPortName();
-					portName2 = ((ChannelPortInfo)(object)ary.@get(1)).getPortName();
+					drCh1 = ((ChannelPortInfo)ary.@get(0)).getChannel();
+					drCh2 = ((ChannelPortInfo)ary.@get(1)).getChannel();
+					portName1 = ((ChannelPortInfo)ary.@get(0)).getPortName();
+					portName2 = ((ChannelPortInfo)ary.@get(1)).getPortName();
 					// The controller is taken from the first port's parent only.
-					cppRef = ((ChannelPortInfo)(object)ary.@get(0)).getPortParent();
+					cppRef = ((ChannelPortInfo)ary.@get(0)).getPortParent();
 				}
 				if (cppRef == null || cppRef.getControllerRef() == null || m_StorageArrayInfo.getControllerInfoFor(cppRef.getControllerRef()) == null)
 				{
@@ -100,11 +100,11 @@ private void  buildDeviceLimitsInfo(int recoveryType, FeatureState featureState)
 				// description unchanged.
 				if (recoveryType == 109 || recoveryType == 110)
 				{
-					Feature device = m_StorageArrayInfo.getFeature(((PremiumFeature)(object)featureState).getFeatureId().getValue());
+					Feature device = m_StorageArrayInfo.getFeature(featureState.getFeatureId().getValue());
 					// One tray info is left out of the enclosure count, so four tray infos are
 					// reported as three current drive enclosures.
-					insert(java.text.MessageFormat.format("Current drive enclosures - {0} ", (object[])new object[] { new java.lang.Integer((int)m_StorageArrayInfo.getTrayInfos().Length - 1) }), m_Normal, 1, true);
-					insert(java.text.MessageFormat.format("Drive enclosures allowed - {0} ", (object[])new object[] { new java.lang.Integer(device.getShippedLimit()) }), m_Normal, 1, true);
+					insert(java.text.MessageFormat.format("Current drive enclosures - {0} ", new object[] { new java.lang.Integer(m_StorageArrayInfo.getTrayInfos().Length - 1) }), m_Normal, 1, true);
+					insert(java.text.MessageFormat.format("Drive enclosures allowed - {0} ", new object[] { new java.lang.Integer(device.getShippedLimit()) }), m_Normal, 1, true);
 				}
 }
 
@@ -164,7 +164,7 @@ private void  buildSasFailedOrDegraded(int recoveryType, devmgr.versioned.symbol
 				}
 				insert("SAS Port Error: ", m_Bold, 0, false);
 				insert(generateOriginSasPortString(sasPort, 112), m_Normal, 1, false);
-				insert(java.text.MessageFormat.format("{0}", (object[])new object[] { recTypeString }), m_Bold, 0, true);
+				insert(java.text.MessageFormat.format("{0}", new object[] { recTypeString }), m_Bold, 0, true);
 }
 
 private void  buildPremiumFeatureOutOfCompliance()
@@ -186,7 +186,7 @@ private void  buildFeatureNotCompliant()
     private void buildCacheBackup(ComponentRef componentRef, int recoveryType)
     {
         StorageArrayInfo sinfo = this.m_StorageArrayInfo;
-        CacheBackupDeviceInfo cache = (CacheBackupDeviceInfo)(object)sinfo.getComponentInfoFor(componentRef, ClassLiteral<CacheBackupDeviceInfo>.@Value);
+        CacheBackupDeviceInfo cache = (CacheBackupDeviceInfo)sinfo.getComponentInfoFor(componentRef, ClassLiteral<CacheBackupDeviceInfo>.@Value);
         
         // Returns after a single line when the device, its parent controller or that controller's
         // token is missing, because every later line depends on the parent controller.
@@ -196,7 +196,7 @@ private void  buildFeatureNotCompliant()
             return;
         }
 
-        insert(java.lang.String.instancehelper_concat("Component Reporting Problem: ", java.lang.String.valueOf((object)cache.getDeviceConnectorString())), m_Bold,0, true);
+        insert(java.lang.String.instancehelper_concat("Component Reporting Problem: ", java.lang.String.valueOf(cache.getDeviceConnectorString())), m_Bold,0, true);
         insert("Status: ", m_Bold, 1, false);
         insert(java.lang.String.valueOf(cache.getBackupDeviceStatus().getValue()), m_Normal, 0, true);
         ControllerInfo contInfo = this.m_StorageArrayInfo.getControllerInfoFor(cache.getParentController());
@@ -211,8 +211,8 @@ private void  buildFeatureNotCompliant()
 
         insert("Location label - ", m_Bold, 1, false);
         if (contInfo != null)
-            insert(java.text.MessageFormat.format("Enclosure: {0}", ((object[])(new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) } ))), m_Bold, 0, true);
-        insert(java.text.MessageFormat.format("Slot: {0}", (object[])(new object[] { slotName } )), m_Normal, 0, true);
+            insert(java.text.MessageFormat.format("Enclosure: {0}", new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) }), m_Bold, 0, true);
+        insert(java.text.MessageFormat.format("Slot: {0}", new object[] { slotName }), m_Normal, 0, true);
         // Without controller info there is no enclosure and no removal state to show.
         if (contInfo == null)
             return;
@@ -253,9 +253,9 @@ private void  buildFeatureNotCompliant()
         if (null != cache)
         {
             insert("Component Reporting Problem", m_Bold, 0, false);
-            insert(java.text.MessageFormat.format("Cache backup connector - {0} ", (object[])(new object[] { (string)cache.getDeviceConnectorString() } )), m_Normal,0, true);
+            insert(java.text.MessageFormat.format("Cache backup connector - {0} ", new object[] { cache.getDeviceConnectorString() }), m_Normal,0, true);
             insert("Status: {0}", m_Bold, 1, false);
-            insert((string)cache.getStatusString(), m_Normal, 0, true);
+            insert(cache.getStatusString(), m_Normal, 0, true);
         }
         else
         {
@@ -273,12 +273,12 @@ private void  buildFeatureNotCompliant()
         // m_OneArgument is a shared one-element array, so whatever an earlier builder left in it
         // is overwritten here.
         this.m_OneArgument[0] = ctrlInfo.getControllerSlotName();
-        string location = java.text.MessageFormat.format("Controller in slot: {0}", (object[])this.m_OneArgument);
+        string location = java.text.MessageFormat.format("Controller in slot: {0}", this.m_OneArgument);
 
         if (JALUtil.getTopParentWithLocation(ctrlInfo).getName() != null)
         {
             objectArray1[1] = location;
-            insert(java.text.MessageFormat.format("Enclosure id {0} ", (object[])objectArray1), m_Normal, 0, true);
+            insert(java.text.MessageFormat.format("Enclosure id {0} ", objectArray1), m_Normal, 0, true);
         }
 
         insert("Component requiring service ", m_Bold, 0, false);
@@ -325,11 +325,11 @@ private void  buildFeatureNotCompliant()
         
         int location = this.m_StorageArrayInfo.getControllerInfoFor(contInfo.getControllerRef()).getLocationInfo().getLocationPosition();
 
-        insert(java.text.MessageFormat.format("Controller in slot: {0}", (object[])(new object[] { new java.lang.Integer(location) } )), m_Normal, 0, true);
+        insert(java.text.MessageFormat.format("Controller in slot: {0}", new object[] { new java.lang.Integer(location) }), m_Normal, 0, true);
         insert("Controller status: ", m_Bold, 1, false);
         string controllerStatusString = this.getControllerStatusString(contInfo);
         insert(controllerStatusString, m_Normal, 0, true);
-        insert(java.text.MessageFormat.format("Enclosure: {0}", (object[])(new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) } )), m_Normal, 0, true);
+        insert(java.text.MessageFormat.format("Enclosure: {0}", new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) }), m_Normal, 0, true);
 
         if (drChanNum != 0)
         {
@@ -354,7 +354,7 @@ private void  buildFeatureNotCompliant()
         else
             controllerLabel = java.lang.String.valueOf(this.m_StorageArrayInfo.getControllerInfoFor(contInfo.getControllerRef()).getLocationInfo().getLocationPosition());
 
-        insert(java.text.MessageFormat.format("Controller label: {0} ", (object[])(new object[] { controllerLabel } )), m_Normal, 0, true);
+        insert(java.text.MessageFormat.format("Controller label: {0} ", new object[] { controllerLabel }), m_Normal, 0, true);
         insert("Ready to remove: ", m_Bold, 1, false);
 
         ControllerInfo controllerInfo = contInfo;
@@ -418,7 +418,7 @@ private void  buildFeatureNotCompliant()
             string serialNumber = contrInfo.getSerialNumber();
             // The shared one-element argument array is overwritten for each controller.
             this.m_OneArgument[0] = contrInfo.getControllerSlotName();
-            string componentLabel = java.text.MessageFormat.format("Controller in slot: {0}", (object[])this.m_OneArgument);
+            string componentLabel = java.text.MessageFormat.format("Controller in slot: {0}", this.m_OneArgument);
             insert(componentLabel, m_Normal, 0, true);
             string controllerStatusString = this.getControllerStatusString(contrInfo);
             insert("Status: ", m_Bold, 1, false);
@@ -429,7 +429,7 @@ private void  buildFeatureNotCompliant()
             if (JALUtil.getTopParentWithLocation(contrInfo).getName() != null)
             {
                 objectArray2[1] = componentLabel;
-                insert(java.text.MessageFormat.format("Enclosure id {0} ", (object[])objectArray2), m_Normal, 0, true);
+                insert(java.text.MessageFormat.format("Enclosure id {0} ", objectArray2), m_Normal, 0, true);
             }
             else
                 insert(this.getControllerTrayAndIDString(contrInfo.getControllerRef()), m_Normal, 0, true);
@@ -483,7 +483,7 @@ private void  buildFeatureNotCompliant()
                 insert(java.lang.Integer.toString(driveChannels[j]), m_Normal, 0, false);
                 // Channels are collected in print order with duplicates kept, so a channel that
                 // appears in two lists gets two ESM sections.
-                drChannels.add((object)new java.lang.Integer(driveChannels[j]));
+                drChannels.add(new java.lang.Integer(driveChannels[j]));
 
                 if (j < driveChannels.Length - 1)
                     insert(",", m_Normal, 0, false);
@@ -497,15 +497,15 @@ private void  buildFeatureNotCompliant()
 
         for (int i = 0; i < drChannels.size(); i++)
         {
-            insert(java.text.MessageFormat.format("ESMs connected to drive channel: {0}", (object[])(new object[] { java.lang.Integer.toString(((java.lang.Integer)(object)drChannels.@get(i)).intValue()) } )), m_Bold, 0, true);
+            insert(java.text.MessageFormat.format("ESMs connected to drive channel: {0}", new object[] { java.lang.Integer.toString(((java.lang.Integer)drChannels.@get(i)).intValue()) }), m_Bold, 0, true);
 
             ArrayList esmOnDrChannels = new ArrayList();
             for (int j = 0; j < esmInfos.Length; j++)
             {
                 // An ESM belongs to a channel when the channel of its ESM channel port equals that
                 // channel number. The info is looked up again through the ESM's own ref.
-                if (this.m_StorageArrayInfo.getEsmInfoFor(esmInfos[j].getEsmRef()).getEsmChannelPort().getChannel() == ((java.lang.Integer)(object)drChannels.@get(i)).intValue())
-                    esmOnDrChannels.add((object)esmInfos[j]);
+                if (this.m_StorageArrayInfo.getEsmInfoFor(esmInfos[j].getEsmRef()).getEsmChannelPort().getChannel() == ((java.lang.Integer)drChannels.@get(i)).intValue())
+                    esmOnDrChannels.add(esmInfos[j]);
             }
 
             if (esmOnDrChannels.size() == 0)
@@ -514,15 +514,15 @@ private void  buildFeatureNotCompliant()
             for (int j = 0; j < esmOnDrChannels.size(); j++)
             {
                 insert("", m_Bold, 0, true);
-                string positionName = ((EsmInfo)(object)esmOnDrChannels.@get(j)).getPositionName();
-                int tray = this.m_StorageArrayInfo.getTrayInfoFor(((EsmInfo)(object)esmOnDrChannels.@get(j)).getPhysicalLocation().getTrayRef()).getTrayId();
+                string positionName = ((EsmInfo)esmOnDrChannels.@get(j)).getPositionName();
+                int tray = this.m_StorageArrayInfo.getTrayInfoFor(((EsmInfo)esmOnDrChannels.@get(j)).getPhysicalLocation().getTrayRef()).getTrayId();
                 object[] objectArray1 = new object[] { positionName, new java.lang.Integer(tray) };
-                insert(java.text.MessageFormat.format("ESM position - {0} ", (object[])objectArray1), m_Bold, 2, true);
+                insert(java.text.MessageFormat.format("ESM position - {0} ", objectArray1), m_Bold, 2, true);
                 insert("Interface speed - ", m_Bold, 3, false);
-                int speed = ((EsmInfo)(object)esmOnDrChannels.@get(j)).getMaxSpeed().getValue();
-                insert(getInterfaceSpeedString((int)speed), m_Normal, 0, true);
+                int speed = ((EsmInfo)esmOnDrChannels.@get(j)).getMaxSpeed().getValue();
+                insert(getInterfaceSpeedString(speed), m_Normal, 0, true);
                 insert("Switch or hub interface: ", m_Bold, 3, false);
-                insert(this.isSwitchOrHub((Esm)(object)esmOnDrChannels.@get(j)), m_Normal, 0, true);
+                insert(this.isSwitchOrHub((Esm)esmOnDrChannels.@get(j)), m_Normal, 0, true);
             }
 
             insert("", m_Bold, 0, true);
@@ -539,9 +539,9 @@ private void  buildFeatureNotCompliant()
         ChannelPortPair[] currentCabling = miswire.getConnectedPorts();
         ChannelPortPair[] correctCabling = miswire.getRequiredPorts();
         insert("Current cabling: ", m_Bold, 1, true);
-        this.insertCablingInfo((ChannelPortPair[])(object)currentCabling);
+        this.insertCablingInfo(currentCabling);
         insert("Correct cablint: ", m_Bold, 1, true);
-        this.insertCablingInfo((ChannelPortPair[])(object)correctCabling);
+        this.insertCablingInfo(correctCabling);
     }
 
     private void buildIncompatibleEsmInfo(ComponentRef componentRef)

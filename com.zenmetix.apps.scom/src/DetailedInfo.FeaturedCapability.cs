@@ -23,7 +23,7 @@ namespace com.zenmetix.apps.scom
             {
                 // Only the capability code feeds the text. Two states with the same capability but
                 // different settings print identically.
-                return global::com.zenmetix.apps.scom.JALUtil.getCapabilityDisplayString(((global::devmgr.versioned.symbol.PremiumFeature)this).getCapability().getValue());
+                return global::com.zenmetix.apps.scom.JALUtil.getCapabilityDisplayString(this.getCapability().getValue());
             }
 
             [global::IKVM.Attributes.HideFromJavaAttribute]

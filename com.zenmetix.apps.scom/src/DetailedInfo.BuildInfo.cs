@@ -70,13 +70,13 @@ namespace com.zenmetix.apps.scom
 			case 29:
 				// The flag passed to buildControllerInfo is true for every controller case except
 				// 77, the network setup error.
-				this.buildControllerInfo(failureEntry.getPassiveCtl(), flag: true);
+				this.buildControllerInfo(failureEntry.getPassiveCtl(), rtrSupported: true);
 				break;
 			case 28:
-				this.buildControllerInfo(failureEntry.getOfflineCtl(), flag: true);
+				this.buildControllerInfo(failureEntry.getOfflineCtl(), rtrSupported: true);
 				break;
 			case 266:
-				this.buildControllerInfo(failureEntry.getRemovedCtrl(), flag: true);
+				this.buildControllerInfo(failureEntry.getRemovedCtrl(), rtrSupported: true);
 				break;
 			case 13:
 				// The middle argument is 0 for the degraded, failed and hot-spare cases and 1 for
@@ -225,10 +225,10 @@ namespace com.zenmetix.apps.scom
 			case 74:
 				// Cases 74 and 75 pass only the database count; flag true marks the database-full
 				// case and false the sectors-exist case.
-				this.buildUnreadableSectorInfo(failureEntry.getUsmDbFullError().getDatabaseCount(), flag: true);
+				this.buildUnreadableSectorInfo(failureEntry.getUsmDbFullError().getDatabaseCount(), databaseFull: true);
 				break;
 			case 75:
-				this.buildUnreadableSectorInfo(failureEntry.getUsmExistError().getDatabaseCount(), flag: false);
+				this.buildUnreadableSectorInfo(failureEntry.getUsmExistError().getDatabaseCount(), databaseFull: false);
 				break;
 			case 76:
 				this.buildPathDegradedInfo(failureEntry.getPathDegradedFailure());
@@ -237,10 +237,10 @@ namespace com.zenmetix.apps.scom
 				this.buildCommonFeatureNotCompliantInfo(failureEntry.getMixeddrivetypesFeature());
 				break;
 			case 77:
-				this.buildControllerInfo(failureEntry.getNetworkSetupError(), flag: false);
+				this.buildControllerInfo(failureEntry.getNetworkSetupError(), rtrSupported: false);
 				break;
 			case 79:
-				this.buildControllerInfo(failureEntry.getCtlMismatch(), flag: true);
+				this.buildControllerInfo(failureEntry.getCtlMismatch(), rtrSupported: true);
 				break;
 			case 80:
 				this.buildDiagnosticInfo(failureEntry.getDiscreteLineFail());
@@ -291,13 +291,13 @@ namespace com.zenmetix.apps.scom
 				this.buildXBBComponentInfo(failureEntry.getSupportCruNoInput(), i);
 				break;
 			case 100:
-				this.buildControllerInfo(failureEntry.getSubmodelMismatch(), flag: true);
+				this.buildControllerInfo(failureEntry.getSubmodelMismatch(), rtrSupported: true);
 				break;
 			case 99:
-				this.buildControllerInfo(failureEntry.getSubmodelNotSet(), flag: true);
+				this.buildControllerInfo(failureEntry.getSubmodelNotSet(), rtrSupported: true);
 				break;
 			case 98:
-				this.buildControllerInfo(failureEntry.getSubmodelNotSupported(), flag: true);
+				this.buildControllerInfo(failureEntry.getSubmodelNotSupported(), rtrSupported: true);
 				break;
 			case 105:
 			case 150:
@@ -370,10 +370,10 @@ namespace com.zenmetix.apps.scom
 				this.buildCacheInfoForInsufficientCapacity(failureEntry.getInsufficientCacheBackupDeviceCapacity());
 				break;
 			case 250:
-				this.buildControllerInfo(failureEntry.getAltCtlrBoardIdUnreadable(), flag: true);
+				this.buildControllerInfo(failureEntry.getAltCtlrBoardIdUnreadable(), rtrSupported: true);
 				break;
 			case 259:
-				this.buildControllerInfo(failureEntry.getProcMemTooSmallForCache(), flag: true);
+				this.buildControllerInfo(failureEntry.getProcMemTooSmallForCache(), rtrSupported: true);
 				break;
 			case 223:
 			case 224:
@@ -450,7 +450,7 @@ namespace com.zenmetix.apps.scom
 				this.buildTrayInfo(failureEntry);
 				break;
 			case 115:
-				this.buildControllerInfo(failureEntry.getVpdI2cFailure(), flag: true);
+				this.buildControllerInfo(failureEntry.getVpdI2cFailure(), rtrSupported: true);
 				break;
 			case 211:
 				this.buildDriveInfo(failureEntry.getIncompatibleSectorSizeDriveRef(), i);
@@ -487,12 +487,12 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		private void buildLockDownInfo(FailureTypeEntry info, int detailedInfoStringId)
 		{
-			this.insert("Component Reporting Error - ", this.m_Bold, 0, flag: false);
-			this.insert("Controller A ", this.m_Normal, 0, flag: true);
-			this.insert("Status: {0}", this.m_Bold, 1, flag: false);
-			this.insert("Locked down ", this.m_Normal, 0, flag: true);
-			this.insert("Location - ", this.m_Bold, 1, flag: false);
-			this.insert("Controller enclosure ", this.m_Normal, 0, flag: true);
+			this.insert("Component Reporting Error - ", this.m_Bold, 0, newLine: false);
+			this.insert("Controller A ", this.m_Normal, 0, newLine: true);
+			this.insert("Status: {0}", this.m_Bold, 1, newLine: false);
+			this.insert("Locked down ", this.m_Normal, 0, newLine: true);
+			this.insert("Location - ", this.m_Bold, 1, newLine: false);
+			this.insert("Controller enclosure ", this.m_Normal, 0, newLine: true);
 			string expectedVersion;
 			if (detailedInfoStringId == 301)
 			{
@@ -504,16 +504,16 @@ namespace com.zenmetix.apps.scom
 			}
 			// This is raw bytes, turned into a readable version by Convert.toVersionString below.
 			byte[] actualVersion = this.m_Facade.getSaData().getFwVersion();
-			this.insert("Expected firmware version: {0}", this.m_Bold, 1, flag: false);
-			this.insert(expectedVersion, this.m_Normal, 0, flag: true);
-			this.insert("Actual firmware version: {0}", this.m_Bold, 1, flag: false);
-			this.insert(Convert.toVersionString(actualVersion), this.m_Normal, 0, flag: true);
-			this.insert("Component requiring service ", this.m_Bold, 0, flag: false);
-			this.insert("Controller A ", this.m_Normal, 0, flag: true);
-			this.insert("Ready to remove: ", this.m_Bold, 1, flag: false);
-			this.insert("Not Available", this.m_Normal, 0, flag: true);
-			this.insert("RTR indicator on: ", this.m_Bold, 1, flag: false);
-			this.insert("Not Available", this.m_Normal, 0, flag: true);
+			this.insert("Expected firmware version: {0}", this.m_Bold, 1, newLine: false);
+			this.insert(expectedVersion, this.m_Normal, 0, newLine: true);
+			this.insert("Actual firmware version: {0}", this.m_Bold, 1, newLine: false);
+			this.insert(Convert.toVersionString(actualVersion), this.m_Normal, 0, newLine: true);
+			this.insert("Component requiring service ", this.m_Bold, 0, newLine: false);
+			this.insert("Controller A ", this.m_Normal, 0, newLine: true);
+			this.insert("Ready to remove: ", this.m_Bold, 1, newLine: false);
+			this.insert("Not Available", this.m_Normal, 0, newLine: true);
+			this.insert("RTR indicator on: ", this.m_Bold, 1, newLine: false);
+			this.insert("Not Available", this.m_Normal, 0, newLine: true);
 		}
 		
 		/// <summary>
@@ -585,7 +585,7 @@ namespace com.zenmetix.apps.scom
 		}
 		
 		/// <summary>
-		/// Adds a bold label and then the drive location. Both inserts use flag false, so no line
+		/// Adds a bold label and then the drive location. Both inserts use newLine false, so no line
 		/// break is forced after the location.
 		/// </summary>
 		private void buildForeignDrive(DriveRef driveRef)

@@ -79,9 +79,9 @@ namespace com.zenmetix.apps.scom
 			insert(interfaceSpeedString, m_Normal, 0, false);
 		}
 
-		private void buildUnreadableSectorInfo(int lba, bool flag)
+		private void buildUnreadableSectorInfo(int lba, bool databaseFull)
 		{
-			if (flag)
+			if (databaseFull)
 			{
 				// Writes the logical block address in bold through MessageFormat.
 				insert(MessageFormat.format("Unread sector at: {0}", new object[]

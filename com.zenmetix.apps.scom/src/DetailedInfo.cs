@@ -113,16 +113,16 @@ namespace com.zenmetix.apps.scom
 		/// Inserts String st using specific number of indentations.
 		/// A new line is added only if newline is true.
 		/// </summary>
-		/// <param name="st"> - the String to insert </param>
-		/// <param name="s"> - the style for the String to insert </param>
-		/// <param name="in"> - the number of indentations for this insertion </param>
-		/// <param name="flag"> - boolean that indicates whether a new line is to be inserted </param>
+		/// <param name="text"> - the String to insert </param>
+		/// <param name="style"> - the style for the String to insert </param>
+		/// <param name="indent"> - the number of indentations for this insertion </param>
+		/// <param name="newLine"> - boolean that indicates whether a new line is to be inserted </param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal virtual void insert(string st, string s, int @in, bool flag)
+		internal virtual void insert(string text, string style, int indent, bool newLine)
 		{
 			// Only the text, indent and newline flags are passed on, so the style argument has no
 			// effect on the output at this level.
-			buildDetailedInfoString(st, @in, flag);
+			buildDetailedInfoString(text, indent, newLine);
 		}
 
 
@@ -588,11 +588,10 @@ namespace com.zenmetix.apps.scom
 		/// Builds detailed information related to a controller failure
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void buildControllerInfo(ControllerRef controllerRef, bool flag)
+		private void buildControllerInfo(ControllerRef controllerRef, bool rtrSupported)
 		{
 		    // When RTR is not supported, both the ready-to-remove line and the indicator line are
 		    // omitted.
-		    int isReady = (flag ? 1 : 0);
 			ControllerInfo controllerInfo = m_StorageArrayInfo.getControllerInfoFor(controllerRef);
 
 			if (controllerInfo == null)
@@ -644,7 +643,7 @@ namespace com.zenmetix.apps.scom
 			insert("Component requiring service ", m_Bold, NO_INDENT, NO_NEWLINE);
 			insert(tmpLoc, m_Normal, NO_INDENT, ADD_NEWLINE);
 
-			if (isReady != 0)
+			if (rtrSupported)
 			{
 				insert("Ready to remove: ", m_Bold, INDENT_ONE, NO_NEWLINE);
 				insert(getControllerReadyToRemove(controllerRef), m_Normal, NO_INDENT, ADD_NEWLINE, true);

@@ -49,7 +49,7 @@ private void  buildControllerMiswireInfo(devmgr.versioned.symbol.ControllerMiswi
 				ChannelPortRef[] portRef = miswireError.getPortRefs();
 				if (portRef.Length == 2)
 				{
-					ArrayList ary = new ArrayList();
+					ArrayList matchedPorts = new ArrayList();
 					for (int i = 0; i < portRef.Length; i++)
 					{
 						for (int j = 0; j < chInfo.Length; j++)
@@ -59,18 +59,18 @@ private void  buildControllerMiswireInfo(devmgr.versioned.symbol.ControllerMiswi
 							// compare only identity.
 							if (java.util.Arrays.equals(chInfo[j].getPortRef().getRefToken(), portRef[i].getRefToken()))
 							{
-								ary.add(chInfo[j]);
+								matchedPorts.add(chInfo[j]);
 							}
 						}
 					}
-					// The outer loop walks the ports, so entries in ary follow the order of
+					// The outer loop walks the ports, so entries in matchedPorts follow the order of
 					// portRef: the first error port comes first, then the second.
-					drCh1 = ((ChannelPortInfo)ary.@get(0)).getChannel();
-					drCh2 = ((ChannelPortInfo)ary.@get(1)).getChannel();
-					portName1 = ((ChannelPortInfo)ary.@get(0)).getPortName();
-					portName2 = ((ChannelPortInfo)ary.@get(1)).getPortName();
+					drCh1 = ((ChannelPortInfo)matchedPorts.@get(0)).getChannel();
+					drCh2 = ((ChannelPortInfo)matchedPorts.@get(1)).getChannel();
+					portName1 = ((ChannelPortInfo)matchedPorts.@get(0)).getPortName();
+					portName2 = ((ChannelPortInfo)matchedPorts.@get(1)).getPortName();
 					// The controller is taken from the first port's parent only.
-					cppRef = ((ChannelPortInfo)ary.@get(0)).getPortParent();
+					cppRef = ((ChannelPortInfo)matchedPorts.@get(0)).getPortParent();
 				}
 				if (cppRef == null || cppRef.getControllerRef() == null || m_StorageArrayInfo.getControllerInfoFor(cppRef.getControllerRef()) == null)
 				{
@@ -100,11 +100,11 @@ private void  buildDeviceLimitsInfo(int recoveryType, FeatureState featureState)
 				// description unchanged.
 				if (recoveryType == 109 || recoveryType == 110)
 				{
-					Feature device = m_StorageArrayInfo.getFeature(featureState.getFeatureId().getValue());
+					Feature feature = m_StorageArrayInfo.getFeature(featureState.getFeatureId().getValue());
 					// One tray info is left out of the enclosure count, so four tray infos are
 					// reported as three current drive enclosures.
 					insert(java.text.MessageFormat.format("Current drive enclosures - {0} ", new object[] { new java.lang.Integer(m_StorageArrayInfo.getTrayInfos().Length - 1) }), m_Normal, 1, true);
-					insert(java.text.MessageFormat.format("Drive enclosures allowed - {0} ", new object[] { new java.lang.Integer(device.getShippedLimit()) }), m_Normal, 1, true);
+					insert(java.text.MessageFormat.format("Drive enclosures allowed - {0} ", new object[] { new java.lang.Integer(feature.getShippedLimit()) }), m_Normal, 1, true);
 				}
 }
 
@@ -115,31 +115,31 @@ private void  buildDeviceLimitsInfo(int recoveryType, FeatureState featureState)
 private void  buildSasMiswireInfo(devmgr.versioned.symbol.SasPort sasPort)
 {
 		string origOtherSas = null;
-		string args;
+		string miswireLabel;
 		switch (sasPort.getMiswireType().getValue())
 		{
 		case 2:
-			args = "Miswired host - ";
+			miswireLabel = "Miswired host - ";
 			origOtherSas = generateOriginSasPortString(sasPort, 111);
 			break;
 		case 3:
-			args = "Miswired host adapter";
+			miswireLabel = "Miswired host adapter";
 			origOtherSas = generateOriginSasPortString(sasPort, 111);
 			break;
 		case 4:
-			args = "Miswired ESM - ";
+			miswireLabel = "Miswired ESM - ";
 			origOtherSas = generateOriginSasPortString(sasPort, 111);
 			break;
 		case 1:
-			args = "Miswired SAS topology - ";
+			miswireLabel = "Miswired SAS topology - ";
 			origOtherSas = generateOriginSasPortString(sasPort, 111);
 			break;
 		default:
-			args = "Unknown miswire error";
+			miswireLabel = "Unknown miswire error";
 			break;
 		}
 		insert("Miswire type: ", m_Bold, 0, false);
-		insert(args, m_Normal, 0, true);
+		insert(miswireLabel, m_Normal, 0, true);
 		if (origOtherSas != null)
 		{
 			insert("Miswired SAS port - ", m_Bold, 1, false);
@@ -237,9 +237,7 @@ private void  buildFeatureNotCompliant()
             return;
         }
 
-        ControllerInfo controllerInfo = ctrlInfo;
-
-        CacheBackupDeviceInfo[] backupDevices = this.m_StorageArrayInfo.getCacheBackupDevicesForController(controllerInfo);
+        CacheBackupDeviceInfo[] backupDevices = this.m_StorageArrayInfo.getCacheBackupDevicesForController(ctrlInfo);
         // A null device array and an empty one have the same effect: cache stays null and both
         // lines read "Not Available".
         if (backupDevices != null)
@@ -269,7 +267,7 @@ private void  buildFeatureNotCompliant()
         // The tray and ID string goes in the first argument slot. The second slot is filled only
         // when the top parent with a location has a name, and otherwise the enclosure line is
         // skipped.
-        object[] objectArray1 = new object[] { this.getControllerTrayAndIDString(controllerRef), null };
+        object[] locationArgs = new object[] { this.getControllerTrayAndIDString(controllerRef), null };
         // m_OneArgument is a shared one-element array, so whatever an earlier builder left in it
         // is overwritten here.
         this.m_OneArgument[0] = ctrlInfo.getControllerSlotName();
@@ -277,13 +275,12 @@ private void  buildFeatureNotCompliant()
 
         if (JALUtil.getTopParentWithLocation(ctrlInfo).getName() != null)
         {
-            objectArray1[1] = location;
-            insert(java.text.MessageFormat.format("Enclosure id {0} ", objectArray1), m_Normal, 0, true);
+            locationArgs[1] = location;
+            insert(java.text.MessageFormat.format("Enclosure id {0} ", locationArgs), m_Normal, 0, true);
         }
 
         insert("Component requiring service ", m_Bold, 0, false);
-        string controllerSlotName2 = ctrlInfo.getControllerSlotName();
-        string text = java.text.MessageFormat.format("Controller in slot: {0}", new object[] { controllerSlotName2 });
+        string text = java.text.MessageFormat.format("Controller in slot: {0}", new object[] { ctrlInfo.getControllerSlotName() });
         insert(text, m_Normal, 0, true);
         insert("Ready to remove: ", m_Bold, 1, false);
         insert((!ctrlInfo.getRtrAttributes().getRtrAttributeData().getReadyToRemove()) ? "No" : "Yes", m_Normal, 0, true, true);
@@ -299,18 +296,17 @@ private void  buildFeatureNotCompliant()
     {
         StorageArrayInfo sinfo = this.m_StorageArrayInfo;
         ControllerRef contRef = null;
-        int drChanNum = 0;
-        int early = failureEntry.getRecFailureType().getValue();
+        int showCacheSizes = 0;
+        int failureType = failureEntry.getRecFailureType().getValue();
 
-        int num1 = early;
-        if (num1 == 223)
+        if (failureType == 223)
         {
             contRef = failureEntry.getCacheMemorySizeUnsupported();
-            drChanNum = 1;
+            showCacheSizes = 1;
         }
         else
         {
-            if (num1 == 224)
+            if (failureType == 224)
                 contRef = failureEntry.getFailedDedicatedMirrorChannel();
         }
 
@@ -331,7 +327,7 @@ private void  buildFeatureNotCompliant()
         insert(controllerStatusString, m_Normal, 0, true);
         insert(java.text.MessageFormat.format("Enclosure: {0}", new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(contInfo.getPhysicalLocation().getTrayRef()).getTrayId()) }), m_Normal, 0, true);
 
-        if (drChanNum != 0)
+        if (showCacheSizes != 0)
         {
             insert("Cache memory installed: ", m_Bold, 1, false);
             insert(java.lang.String.valueOf(contInfo.getPhysicalCacheMemorySize()), m_Normal, 0, true);
@@ -382,14 +378,14 @@ private void  buildFeatureNotCompliant()
     private void buildInvalidHostTypeIndex(HostRef hostRef)
     {
         StorageArrayInfo sinfo = this.m_StorageArrayInfo;
-        HostInfo hiRef = sinfo.getHostInfoFor(hostRef);
+        HostInfo hostInfo = sinfo.getHostInfoFor(hostRef);
         insert("Host - ", m_Bold, 0, false);
         string hostLabel;
         
-        if (hiRef == null)
+        if (hostInfo == null)
             hostLabel = "Default host type - ";
         else
-            hostLabel = hiRef.getHostLabel();
+            hostLabel = hostInfo.getHostLabel();
 
         insert(hostLabel, m_Normal, 0, false);
     }
@@ -401,10 +397,9 @@ private void  buildFeatureNotCompliant()
     private void buildSecurityKeyInconsistentInfo()
     {
         ControllerInfo[] controllerInfos = this.m_StorageArrayInfo.getControllerInfos();
-        ControllerInfo[] controllerArray = controllerInfos;
-        for (int num1 = 0; num1 < controllerArray.Length; num1++)
+        for (int i = 0; i < controllerInfos.Length; i++)
         {
-            ControllerInfo contrInfo = controllerArray[num1];
+            ControllerInfo contrInfo = controllerInfos[i];
 
             // A null entry ends the whole listing. Lines already written for earlier controllers
             // stay in place.
@@ -424,12 +419,12 @@ private void  buildFeatureNotCompliant()
             insert("Status: ", m_Bold, 1, false);
             insert(controllerStatusString, m_Normal, 0, true);
             insert("Location - ", m_Bold, 1, false);
-            object[] objectArray2 = new object[] { this.getControllerTrayAndIDString(contrInfo.getControllerRef()), null };
+            object[] locationArgs = new object[] { this.getControllerTrayAndIDString(contrInfo.getControllerRef()), null };
 
             if (JALUtil.getTopParentWithLocation(contrInfo).getName() != null)
             {
-                objectArray2[1] = componentLabel;
-                insert(java.text.MessageFormat.format("Enclosure id {0} ", objectArray2), m_Normal, 0, true);
+                locationArgs[1] = componentLabel;
+                insert(java.text.MessageFormat.format("Enclosure id {0} ", locationArgs), m_Normal, 0, true);
             }
             else
                 insert(this.getControllerTrayAndIDString(contrInfo.getControllerRef()), m_Normal, 0, true);
@@ -516,8 +511,8 @@ private void  buildFeatureNotCompliant()
                 insert("", m_Bold, 0, true);
                 string positionName = ((EsmInfo)esmOnDrChannels.@get(j)).getPositionName();
                 int tray = this.m_StorageArrayInfo.getTrayInfoFor(((EsmInfo)esmOnDrChannels.@get(j)).getPhysicalLocation().getTrayRef()).getTrayId();
-                object[] objectArray1 = new object[] { positionName, new java.lang.Integer(tray) };
-                insert(java.text.MessageFormat.format("ESM position - {0} ", objectArray1), m_Bold, 2, true);
+                object[] positionArgs = new object[] { positionName, new java.lang.Integer(tray) };
+                insert(java.text.MessageFormat.format("ESM position - {0} ", positionArgs), m_Bold, 2, true);
                 insert("Interface speed - ", m_Bold, 3, false);
                 int speed = ((EsmInfo)esmOnDrChannels.@get(j)).getMaxSpeed().getValue();
                 insert(getInterfaceSpeedString(speed), m_Normal, 0, true);
@@ -535,9 +530,8 @@ private void  buildFeatureNotCompliant()
     /// </summary>
     private void buildFibreTrunkMiswireInfo(FibreTrunkMiswire trunkMiswire)
     {
-        FibreTrunkMiswire miswire = trunkMiswire;
-        ChannelPortPair[] currentCabling = miswire.getConnectedPorts();
-        ChannelPortPair[] correctCabling = miswire.getRequiredPorts();
+        ChannelPortPair[] currentCabling = trunkMiswire.getConnectedPorts();
+        ChannelPortPair[] correctCabling = trunkMiswire.getRequiredPorts();
         insert("Current cabling: ", m_Bold, 1, true);
         this.insertCablingInfo(currentCabling);
         insert("Correct cablint: ", m_Bold, 1, true);
@@ -547,8 +541,7 @@ private void  buildFeatureNotCompliant()
     private void buildIncompatibleEsmInfo(ComponentRef componentRef)
     {
         EsmInfo esmInfoFor = this.m_StorageArrayInfo.getEsmInfoFor(componentRef);
-        object obj1 = new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(esmInfoFor.getPhysicalLocation().getTrayRef()).getTrayId());
-        object[] args = new object[] { obj1, esmInfoFor.getPositionName() };
+        object[] args = new object[] { new java.lang.Integer(this.m_StorageArrayInfo.getTrayInfoFor(esmInfoFor.getPhysicalLocation().getTrayRef()).getTrayId()), esmInfoFor.getPositionName() };
         insert("incompatible ESM ", m_Bold, 2, false);
         insert(java.text.MessageFormat.format("ESM destination - enclosure {0}, position {1}", args), m_Normal, 0, true);
     }
@@ -560,12 +553,11 @@ private void  buildFeatureNotCompliant()
     private void buildTrayInfo(devmgr.versioned.symbol.FailureTypeEntry failureEntry)
     {
         TrayRef tRef = null;
-        int early = failureEntry.getRecFailureType().getValue();
-        int num1 = early;
+        int failureType = failureEntry.getRecFailureType().getValue();
 
-        if (num1 != 114)
+        if (failureType != 114)
         {
-            switch (num1)
+            switch (failureType)
             {
                 case 377:
                 {

@@ -43,11 +43,10 @@ namespace com.zenmetix.apps.scom
 
 		private void buildSpeedNegotiationFailedInfo(SpeedNegError speedNegError)
 		{
-			StorageArrayInfo storageArrayInfo = m_StorageArrayInfo;
-			ControllerInfo controllerInfoFor = storageArrayInfo.getControllerInfoFor(speedNegError.getParentRef());
+			ControllerInfo controllerInfoFor = m_StorageArrayInfo.getControllerInfoFor(speedNegError.getParentRef());
 			IOInterfaceTypeData[] hostInterfaces = controllerInfoFor.getHostInterfaces();
 			FibreInterface fibre = null;
-			int num = 0;
+			int found = 0;
 			for (int i = 0; i < hostInterfaces.Length; i++)
 			{
 				fibre = hostInterfaces[i].getFibre();
@@ -58,11 +57,11 @@ namespace com.zenmetix.apps.scom
 				}
 				// Acts as a found flag. The break also leaves fibre pointing at the matching
 				// interface, which the data rate line at the end reads.
-				num = 1;
+				found = 1;
 				break;
 			}
 			// If no host interface is on the error's channel, nothing is written at all.
-			if (num == 0)
+			if (found == 0)
 			{
 				return;
 			}
@@ -72,8 +71,7 @@ namespace com.zenmetix.apps.scom
 			insert("Channel id {0}", m_Bold, 1, false);
 			insert(Integer.toString(speedNegError.getChannel()), m_Normal, 0, true);
 			insert("Controller", m_Bold, 1, false);
-			ControllerInfo controllerInfoFor2 = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef());
-			insert(controllerInfoFor2.getControllerSlotName(), m_Normal, 0, true);
+			insert(m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef()).getControllerSlotName(), m_Normal, 0, true);
 			insert("Max Data Rate", m_Bold, 1, false);
 			string interfaceSpeedString = getInterfaceSpeedString(fibre.getMaximumInterfaceSpeed().getValue());
 			insert(interfaceSpeedString, m_Normal, 0, false);
@@ -106,17 +104,17 @@ namespace com.zenmetix.apps.scom
 		{
 			DegradedPath[] degradedPaths = pathDegradedFailure.getDegradedPaths();
 			insert("Degraded drive paths: ", m_Bold, 0, true);
-			int num = 0;
+			int pathIndex = 0;
 			while (true)
 			{
-				if (num >= degradedPaths.Length)
+				if (pathIndex >= degradedPaths.Length)
 				{
 					break;
 				}
-				int num2 = degradedPaths[num].getChannel();
-				DriveRef[] drives = degradedPaths[num].getDrives();
+				int channel = degradedPaths[pathIndex].getChannel();
+				DriveRef[] drives = degradedPaths[pathIndex].getDrives();
 				insert("Channel: ", m_Bold, 1, false);
-				insert(Integer.toString(num2), m_Normal, 0, true);
+				insert(Integer.toString(channel), m_Normal, 0, true);
 				insert("Related drives: ", m_Bold, 2, false);
 				for (int i = 0; i < drives.Length; i++)
 				{
@@ -141,7 +139,7 @@ namespace com.zenmetix.apps.scom
 				// The last drive entry was written without a line break, so the platform line
 				// separator ends the channel's line here.
 				m_DetailedInfoString = new StringBuilder().append(m_DetailedInfoString).append(java.lang.System.getProperty("line.separator")).ToString();
-				num++;
+				pathIndex++;
 			}
 		}
 
@@ -166,8 +164,7 @@ namespace com.zenmetix.apps.scom
 
 		private void buildDiagnosticInfo(ControllerRef cRef)
 		{
-			StorageArrayInfo storageArrayInfo = m_StorageArrayInfo;
-			ControllerInfo controllerInfoFor = storageArrayInfo.getControllerInfoFor(cRef);
+			ControllerInfo controllerInfoFor = m_StorageArrayInfo.getControllerInfoFor(cRef);
 			// An unknown controller reference writes one error line and stops, so nothing below
 			// sees a null controller.
 			if (controllerInfoFor == null)
@@ -177,8 +174,7 @@ namespace com.zenmetix.apps.scom
 			}
 			insert("Component Reporting Error - ", m_Bold, 0, false);
 			controllerInfoFor.getSerialNumber();
-			ControllerInfo controllerInfoFor2 = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef());
-			m_OneArgument[0] = controllerInfoFor2.getControllerSlotName();
+			m_OneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef()).getControllerSlotName();
 			string msg = MessageFormat.format("Controller in slot: {0}", m_OneArgument);
 			insert(msg, m_Normal, 0, true);
 			string controllerStatusString = getControllerStatusString(controllerInfoFor);
@@ -249,8 +245,7 @@ namespace com.zenmetix.apps.scom
 				// The serial number is read here and printed as the last line of this channel's
 				// block.
 				string serialNumber = controllerInfoFor.getSerialNumber();
-				ControllerInfo controllerInfoFor2 = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef());
-				m_OneArgument[0] = controllerInfoFor2.getControllerSlotName();
+				m_OneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef()).getControllerSlotName();
 				string msg = MessageFormat.format("Controller in slot: {0}", m_OneArgument);
 				insert(msg, m_Normal, 0, true);
 				string controllerStatusString = getControllerStatusString(controllerInfoFor);
@@ -295,8 +290,7 @@ namespace com.zenmetix.apps.scom
 			}
 			insert("Enclosure Label - {0}", m_Bold, 0, false);
 			insert(getControllerTrayAndIDString(linkSpeedError.getParentRef()), m_Normal, 0, true);
-			ControllerInfo controllerInfoFor2 = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef());
-			m_OneArgument[0] = controllerInfoFor2.getControllerSlotName();
+			m_OneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef()).getControllerSlotName();
 			insert(MessageFormat.format("Controller in slot - {0} ", m_OneArgument), m_Bold, 0, true);
 			insert("Drive channel - ", m_Bold, 0, false);
 			insert(Integer.toString(linkSpeedError.getChannel()), m_Normal, 0, true);
@@ -495,8 +489,7 @@ namespace com.zenmetix.apps.scom
 										continue;
 									}
 									insert("Subcomponent affected: ", m_Bold, 1, false);
-									string xBBComponentLabel = getXBBComponentLabel(supportCruFail);
-									insert(xBBComponentLabel, m_Normal, 0, false);
+									insert(getXBBComponentLabel(supportCruFail), m_Normal, 0, false);
 									insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 								}
 							}
@@ -516,8 +509,7 @@ namespace com.zenmetix.apps.scom
 										continue;
 									}
 									insert("Subcomponent affected: ", m_Bold, 1, false);
-									string xBBComponentLabel2 = getXBBComponentLabel(supportCruFail2);
-									insert(xBBComponentLabel2, m_Normal, 0, false);
+									insert(getXBBComponentLabel(supportCruFail2), m_Normal, 0, false);
 									insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 								}
 							}
@@ -527,8 +519,7 @@ namespace com.zenmetix.apps.scom
 				else if (storageArrayInfo.getSupportCRUInfoFor(componentRef) == null)
 				{
 					insert("Subcomponent affected: ", m_Bold, 1, false);
-					string xBBComponentLabel3 = getXBBComponentLabel(componentRef);
-					insert(xBBComponentLabel3, m_Normal, 0, false);
+					insert(getXBBComponentLabel(componentRef), m_Normal, 0, false);
 					insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 				}
 				break;
@@ -560,8 +551,7 @@ namespace com.zenmetix.apps.scom
 									continue;
 								}
 								insert("Subcomponent affected: ", m_Bold, 1, false);
-								string xBBComponentLabel4 = getXBBComponentLabel(supportCRURef);
-								insert(xBBComponentLabel4, m_Normal, 0, false);
+								insert(getXBBComponentLabel(supportCRURef), m_Normal, 0, false);
 								insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 							}
 						}
@@ -589,8 +579,7 @@ namespace com.zenmetix.apps.scom
 									continue;
 								}
 								insert("Subcomponent affected: ", m_Bold, 1, false);
-								string xBBComponentLabel5 = getXBBComponentLabel(supportCRURef2);
-								insert(xBBComponentLabel5, m_Normal, 0, false);
+								insert(getXBBComponentLabel(supportCRURef2), m_Normal, 0, false);
 								insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 							}
 						}
@@ -599,8 +588,7 @@ namespace com.zenmetix.apps.scom
 				else if (storageArrayInfo.getSupportCRUInfoFor(componentRef) == null)
 				{
 					insert("Subcomponent affected: ", m_Bold, 1, false);
-					string xBBComponentLabel6 = getXBBComponentLabel(componentRef);
-					insert(xBBComponentLabel6, m_Normal, 0, false);
+					insert(getXBBComponentLabel(componentRef), m_Normal, 0, false);
 					insert(MessageFormat.format("Component status - {0} ", m_OneArgument), m_Normal, 0, true);
 				}
 				break;

@@ -60,7 +60,7 @@ namespace com.zenmetix.apps.scom
       }
     }
 
-    private void buildTrayESMCodeMismatchInfo(devmgr.versioned.symbol.ComponentRef componentRef, int theActualFailureType)
+    private void buildTrayESMCodeMismatchInfo(devmgr.versioned.symbol.ComponentRef componentRef, int failureType)
     {
       TrayInfo trayInfo = null;
       EsmInfo esmInfoFor = this.m_StorageArrayInfo.getEsmInfoFor(componentRef);
@@ -88,7 +88,7 @@ namespace com.zenmetix.apps.scom
         this.insert("Version label", this.m_Bold, 3, false);
         // For failure type 120 the factory defaults version is shown, or "not applicable" when
         // that data is not supported. All other types show the software version.
-        if (theActualFailureType == 120)
+        if (failureType == 120)
         {
           if (esmInfos[index].getFactoryDefaultsData().getIsSupported())
             this.insert(esmInfos[index].getFactoryDefaultsVersionString(), this.m_Normal, 0, true);
@@ -111,7 +111,6 @@ namespace com.zenmetix.apps.scom
 
     private void buildCacheDisabledInfo()
     {
-      bool flag = true;
       VolumeInfo[] volumeInfos = this.m_StorageArrayInfo.getVolumeInfos();
       // All entries are checked for null before any output, so a missing volume writes only the
       // error text and never a half-built "Affected arrays" line.
@@ -129,7 +128,7 @@ namespace com.zenmetix.apps.scom
       {
         // A volume is listed only when write cache is enabled but not active, that is, when
         // caching was requested and is not in effect.
-        if (volumeInfos[index].getCache().getWriteCacheEnable() == flag && !volumeInfos[index].getCache().getWriteCacheActive())
+        if (volumeInfos[index].getCache().getWriteCacheEnable() && !volumeInfos[index].getCache().getWriteCacheActive())
           str = str + volumeInfos[index].getDisplayLabel() + ",";
       }
       // Every label is written with a trailing comma, so the last one is cut off: "V1,V2," becomes
@@ -155,12 +154,12 @@ namespace com.zenmetix.apps.scom
         // The slot name is kept in m_OneArgument[0] and used again for the "requiring service"
         // line below.
         this.m_OneArgument[0] = this.m_StorageArrayInfo.getControllerInfoFor(controllerInfoFor.getControllerRef()).getControllerSlotName();
-        string pattern = MessageFormat.format("Controller label: {0} ", this.m_OneArgument);
+        string controllerLabel = MessageFormat.format("Controller label: {0} ", this.m_OneArgument);
         string controllerStatusString = this.getControllerStatusString(controllerInfoFor);
         this.insert("Status: {0}", this.m_Bold, 1, false);
         this.insert(controllerStatusString, this.m_Normal, 0, true);
         this.insert("Location - ", this.m_Bold, 1, false);
-        this.insert(pattern, this.m_Normal, 0, true);
+        this.insert(controllerLabel, this.m_Normal, 0, true);
         this.insert("Component requiring service ", this.m_Bold, 0, false);
         this.insert(MessageFormat.format("Controller label: {0} ", new object[] { this.m_OneArgument[0] }), this.m_Normal, 0, true);
         this.insert("Ready to remove: ", this.m_Bold, 1, false);
@@ -174,43 +173,42 @@ namespace com.zenmetix.apps.scom
 
     private void buildCacheDataLossInfo(devmgr.versioned.symbol.ControllerVolumeList volList)
     {
-      string str1 = "";
+      string labels = "";
       // The comparator sets the listing order, and TreeSet keeps only one entry for refs it ranks
       // as equal, so a volume is never listed twice.
       TreeSet treeSet = new TreeSet(new DetailedInfo.VolumeComparator(this));
       devmgr.versioned.symbol.VolumeRef[] volumeRef = volList.getVolumeRef();
       foreach (devmgr.versioned.symbol.VolumeRef volumeRef1 in volumeRef)
         treeSet.add(this.m_StorageArrayInfo.getVolumeInfoFor(volumeRef1));
-      // num is 1 only until the first label is appended; every later label gets a ", " prefix, so
+      // first is 1 only until the first label is appended; every later label gets a ", " prefix, so
       // "A", "B", "C" gives "A, B, C" with no leading separator.
-      int num = 1;
+      int first = 1;
       Iterator iterator = treeSet.iterator();
       while (iterator.hasNext())
       {
         devmgr.versioned.symbol.Volume volume = (devmgr.versioned.symbol.Volume) iterator.next();
-        VolumeInfo volumeInfo2 = new VolumeInfo(volume);
-        string userAssignedLabel = volumeInfo2.getUserAssignedLabel();
+        VolumeInfo volumeInfo = new VolumeInfo(volume);
+        string userAssignedLabel = volumeInfo.getUserAssignedLabel();
         // A blank user label is shown as a fixed placeholder, so the list never holds an empty
         // slot such as "A, , C".
         if (java.lang.String.instancehelper_length(userAssignedLabel) == 0)
           userAssignedLabel = "Unnamed logical drive";
-        if (num == 0)
+        if (first == 0)
         {
           this.m_OneArgument[0] = userAssignedLabel;
-          string str2 = ", " + userAssignedLabel;
-          str1 = str1 + str2;
+          labels = labels + ", " + userAssignedLabel;
         }
         else
         {
-          str1 = str1 + userAssignedLabel;
-          num = 0;
+          labels = labels + userAssignedLabel;
+          first = 0;
         }
       }
       // With no volumes the line reads "None" rather than being left blank after the bold heading.
-      if (java.lang.String.instancehelper_length(str1) == 0)
-        str1 = "None";
+      if (java.lang.String.instancehelper_length(labels) == 0)
+        labels = "None";
       this.insert("Affected logical drives - ", this.m_Bold, 2, false);
-      this.insert(str1, this.m_Normal, 0, true);
+      this.insert(labels, this.m_Normal, 0, true);
       this.insert("Status for logical drives - ", this.m_Bold, 2, false);
       this.insert("Offline", this.m_Normal, 0, true);
     }
@@ -266,12 +264,11 @@ namespace com.zenmetix.apps.scom
       this.insert(Integer.toString(failureType), this.m_Normal, 0, true);
     }
 
-    internal virtual void insert(string s, string tag, int indent, bool newLine, bool bold)
+    internal virtual void insert(string text, string style, int indent, bool newLine, bool bold)
     {
-      // Only the text, indent and line-break flag reach the string builder; tag and bold have no
+      // Only the text, indent and line-break flag reach the string builder; style and bold have no
       // effect here.
-      int num = newLine ? 1 : 0;
-      this.buildDetailedInfoString(s, indent, num != 0);
+      this.buildDetailedInfoString(text, indent, newLine);
     }
 
     private string getControllerStatusString(devmgr.versioned.symbol.Controller controller)
@@ -323,9 +320,9 @@ namespace com.zenmetix.apps.scom
         FanInfo fanInfoFor = this.m_StorageArrayInfo.getFanInfoFor(componentRef);
         // The tray lookup result is used without a null check, so a fan must belong to a tray the
         // array info knows about.
-        int num = this.m_StorageArrayInfo.getTrayInfoFor(fanInfoFor.getPhysicalLocation().getTrayRef()).getType().getValue();
+        int trayType = this.m_StorageArrayInfo.getTrayInfoFor(fanInfoFor.getPhysicalLocation().getTrayRef()).getType().getValue();
         args1[0] = fanInfoFor.getPositionName();
-        if (num == 16)
+        if (trayType == 16)
           this.insert(MessageFormat.format("fan: {0} ", args1), this.m_Normal, 1, true);
         else
           this.insert(MessageFormat.format("fan: {0} ", args1), this.m_Normal, 1, true);

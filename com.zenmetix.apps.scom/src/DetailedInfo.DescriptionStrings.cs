@@ -19,7 +19,7 @@ namespace com.zenmetix.apps.scom {
         		insert("Exiting from buildDriveLocationString because the driveInfo was not found.", m_Normal, 0, true);
         		return null;
 			}
-			System.String drawerString = "Not Available";
+			System.String trayIdString = "Not Available";
 			System.String positionString = "Not Available";
 			
 			// A drive without a physical location has no tray to look up; it goes on to the null
@@ -30,8 +30,8 @@ namespace com.zenmetix.apps.scom {
 				tray.getLocationInfo().getLocationPosition();
 				// Boxing the tray id through Integer gives the plain decimal form, for example a
 				// tray id of 85 becomes "85".
-				Integer drawerId = Integer.valueOf(tray.getTrayId());
-				drawerString = drawerId.ToString();
+				Integer trayId = Integer.valueOf(tray.getTrayId());
+				trayIdString = trayId.ToString();
 			}
 			
 			// A non-null physical location means the position name is returned at once, so the
@@ -54,10 +54,10 @@ namespace com.zenmetix.apps.scom {
 					slotString = System.Convert.ToString(driveInfo.getDrawerLocation());
 				}
 				// MessageFormat replaces only placeholders present in the pattern; extra arguments
-				// are ignored, so only argument 0, the drawer string, appears in the text.
-				return java.text.MessageFormat.format("Enclosure: {0}", new System.Object[] { drawerString, slotString, positionString });
+				// are ignored, so only argument 0, the tray id string, appears in the text.
+				return java.text.MessageFormat.format("Enclosure: {0}", new System.Object[] { trayIdString, slotString, positionString });
 			}
-			return java.text.MessageFormat.format("empty", new System.Object[] { drawerString, positionString });
+			return java.text.MessageFormat.format("empty", new System.Object[] { trayIdString, positionString });
 		}
 		
 		/// <summary> Creates a comma delimited string of volume names in a volume group.</summary>
@@ -128,7 +128,6 @@ namespace com.zenmetix.apps.scom {
 		/// </param>
 		private void  insertVolumeGroupTrayInfo(DTO.VolumeGroupRef vgRef)
 		{
-			bool todesk = true;			
 			java.util.Vector driveListV = new java.util.Vector();
 			java.util.Vector trayListV = new java.util.Vector();
 			java.util.Vector driveInfoV = new java.util.Vector();
@@ -159,12 +158,10 @@ namespace com.zenmetix.apps.scom {
 				
 				if (info.getStatus() != null)
 				{
-					// Only drives whose PFA flag equals true are listed; todesk is always true, so
-					// this compares getPfa() with true.
-					if (info.getPfa() == todesk)
+					// Only drives whose PFA flag is set are listed.
+					if (info.getPfa())
 					{
 						tray = m_StorageArrayInfo.getTrayInfoFor(info.getPhysicalLocation().getTrayRef());
-						int thisSpine = info.getPhysicalLocation().getSlot();
 						// indexOf compares with equals, so drives in the same tray share one entry
 						// and the three vectors stay index-aligned: entry i of driveListV and
 						// driveInfoV belong to tray i.
@@ -344,9 +341,9 @@ namespace com.zenmetix.apps.scom {
 		private System.String buildTrayString(DTO.Tray ti)
 		{
 			System.String displayID;
-			int idString = ti.getTrayId();
+			int trayId = ti.getTrayId();
 			
-			displayID = Integer.toString(idString);
+			displayID = Integer.toString(trayId);
 			
 			m_OneArgument[0] = displayID;
 			
@@ -375,7 +372,7 @@ namespace com.zenmetix.apps.scom {
 					{
 						return "Controller drive enclosure label - ";
 					}
-					if (idString == - 1)
+					if (trayId == - 1)
 					{
 						return "Drive enclosure - ";
 					}
@@ -384,7 +381,7 @@ namespace com.zenmetix.apps.scom {
 				
 				case DTO.TrayType.EXPANSION_xH_A_int: 
 				case DTO.TrayType.EXPANSION_400_D8_xH_A_int: 
-					if (idString == - 1)
+					if (trayId == - 1)
 					{
 						return "Drive enclosure - ";
 					}
@@ -417,7 +414,7 @@ namespace com.zenmetix.apps.scom {
 					}
 					else if (ti.getNumDriveSlots() > 0)
 					{
-						if (idString == - 1)
+						if (trayId == - 1)
 						{
 							return "Drive enclosure - ";
 						}
@@ -447,7 +444,6 @@ namespace com.zenmetix.apps.scom {
 		/// </returns>
 		private System.String buildMiswireChannelIdString(DTO.Controller controller)
 		{
-			bool todesk = true;			
 			System.String retVal = "";
 			DTO.IOInterfaceTypeData[] intInfoList = controller.getDriveInterfaces();		
 			
@@ -463,7 +459,7 @@ namespace com.zenmetix.apps.scom {
 				if (intInfoList[i].getInterfaceType().getValue() == DTO.IOInterfaceType.FIBRE_int)
 				{
 					DTO.FibreInterface fibre = intInfoList[i].getFibre();
-					if (fibre.getChanMiswire() == todesk)
+					if (fibre.getChanMiswire())
 					{
 						int channelId = fibre.getChannel();
 						if (retVal.Length == 0)
@@ -556,14 +552,14 @@ namespace com.zenmetix.apps.scom {
 			
 			if (safe_saInfo.getInterconnectCRUInfoFor(comRef) != null)
 			{
-				InterconnectCRUInfo sfpInter = safe_saInfo.getInterconnectCRUInfoFor(comRef);
-				retStr = sfpInter.getName();
+				InterconnectCRUInfo interconnectInfo = safe_saInfo.getInterconnectCRUInfoFor(comRef);
+				retStr = interconnectInfo.getName();
 			}
 			
 			if (safe_saInfo.getThermalSensorInfoFor(comRef) != null)
 			{
-				ThermalSensorInfo tSen = safe_saInfo.getThermalSensorInfoFor(comRef);
-				retStr = tSen.getName();
+				ThermalSensorInfo sensorInfo = safe_saInfo.getThermalSensorInfoFor(comRef);
+				retStr = sensorInfo.getName();
 			}
 			
 			return retStr;
@@ -674,14 +670,14 @@ namespace com.zenmetix.apps.scom {
 			if (fan != null)
 				subcompSlotNum = fan.getPhysicalLocation().getSlot();
 			
-			PowerSupplyInfo pws = m_StorageArrayInfo.getPowerSupplyInfoFor(subcomponent);
+			PowerSupplyInfo powerSupplyInfo = m_StorageArrayInfo.getPowerSupplyInfoFor(subcomponent);
 			// When a ref matches more than one kind, the later lookup's slot wins.
-			if (pws != null)
-				subcompSlotNum = pws.getPhysicalLocation().getSlot();
+			if (powerSupplyInfo != null)
+				subcompSlotNum = powerSupplyInfo.getPhysicalLocation().getSlot();
 			
-			ThermalSensorInfo temS = m_StorageArrayInfo.getThermalSensorInfoFor(subcomponent);
-			if (temS != null)
-				subcompSlotNum = temS.getPhysicalLocation().getSlot();
+			ThermalSensorInfo sensorInfo = m_StorageArrayInfo.getThermalSensorInfoFor(subcomponent);
+			if (sensorInfo != null)
+				subcompSlotNum = sensorInfo.getPhysicalLocation().getSlot();
 			
 			for (int i = 0; i < supportCRUArray.Length; i++)
 			{
@@ -698,12 +694,12 @@ namespace com.zenmetix.apps.scom {
 		/// </returns>
 		private System.String getSupportCRUComponentLocation(DTO.ComponentRef supCRU)
 		{
-			SupportCRUInfo x = (SupportCRUInfo) m_StorageArrayInfo.getComponentInfoFor(supCRU, ikvm.runtime.Util.getClassFromTypeHandle(typeof(SupportCRUInfo).TypeHandle));
-			if (null == x)
+			SupportCRUInfo supportCRUInfo = (SupportCRUInfo) m_StorageArrayInfo.getComponentInfoFor(supCRU, ikvm.runtime.Util.getClassFromTypeHandle(typeof(SupportCRUInfo).TypeHandle));
+			if (null == supportCRUInfo)
 				return "Location unknown";
 			
-			int n = x.getPhysicalLocation().getSlot();
-			switch (n)
+			int slot = supportCRUInfo.getPhysicalLocation().getSlot();
+			switch (slot)
 			{
 				
 				case 20: 
@@ -734,10 +730,10 @@ namespace com.zenmetix.apps.scom {
 				return "Fan: ";
 			}
 			
-			BatteryInfo b = m_StorageArrayInfo.getBatteryInfoFor(cRef);
-			if (b != null)
+			BatteryInfo batteryInfo = m_StorageArrayInfo.getBatteryInfoFor(cRef);
+			if (batteryInfo != null)
 			{
-				return b.getBatteryLabel();
+				return batteryInfo.getBatteryLabel();
 			}
 			
 			if (m_StorageArrayInfo.getPowerSupplyInfoFor(cRef) != null)
@@ -775,7 +771,6 @@ namespace com.zenmetix.apps.scom {
 		/// </param>
 		private void  buildDetailedInfoString(System.String detailedInfo, int detailLevel, bool insertBlank)
 		{
-			int doInsert = insertBlank?1:0;
 			// Each detail level adds one "Detail - " prefix; level 2 gives "Detail - Detail - "
 			// before the text.
 			for (int i = 0; i < detailLevel; i++)
@@ -785,7 +780,7 @@ namespace com.zenmetix.apps.scom {
 			
 			m_DetailedInfoString += (detailedInfo);
 			
-			if (doInsert == 1)
+			if (insertBlank)
 			{
 				m_DetailedInfoString += (System.Environment.NewLine);
 			}
@@ -840,18 +835,17 @@ namespace com.zenmetix.apps.scom {
 		/// </param>
 		private void  insertCablingInfo(DTO.ChannelPortPair[] cpp)
 		{
-			DTO.ChannelPortPair[] myPair = cpp;
 			// The array must have at least one element; an empty array throws here.
-			insertConnectedPortInfo(myPair[0]);
+			insertConnectedPortInfo(cpp[0]);
 			
 			/* other elements are not null, so insert a divider 
 			* and continue displaying the cabling
 			*/
-			for (int i = 1; i < myPair.Length; i++)
+			for (int i = 1; i < cpp.Length; i++)
 			{
 				// Pairs after the first are separated by an "AND " line.
 				insert("AND ", m_Bold, 2, true);
-				insertConnectedPortInfo(myPair[i]);
+				insertConnectedPortInfo(cpp[i]);
 			}
 		}
 		
@@ -862,15 +856,13 @@ namespace com.zenmetix.apps.scom {
 		/// </param>
 		private void  insertConnectedPortInfo(DTO.ChannelPortPair pair)
 		{
-			DTO.ChannelPortPair myPair = pair;
-			
 			insert("port ", m_Bold, 2, false);
-			insertPortInfo(myPair.getPort1());
+			insertPortInfo(pair.getPort1());
 			// The "connected to" line ends its own line, so the second port starts fresh at level
 			// 2.
 			insert("connected to: ", m_Bold, 3, true);
 			insert("port ", m_Bold, 2, false);
-			insertPortInfo(myPair.getPort2());
+			insertPortInfo(pair.getPort2());
 		}
 		
 		/// <summary> Adds information about the port to the string buffer such as:<BR>
@@ -882,25 +874,25 @@ namespace com.zenmetix.apps.scom {
 		private void  insertPortInfo(DTO.ChannelPortRef port)
 		{
 			ChannelPortInfo portInfo = m_StorageArrayInfo.getChannelPortInfoFor(port);
-			System.Object[] oneArgument = new System.Object[3];
+			System.Object[] arguments = new System.Object[3];
 			
 			switch (portInfo.getPortParent().getType().getValue())
 			{
 				
 				case DTO.ComponentType.ESM_int: 
 					EsmInfo esmInfo = m_StorageArrayInfo.getEsmInfoFor(portInfo.getPortParent().getEsmRef());
-					oneArgument[0] = Integer.valueOf(esmInfo.getLocationInfo().getTrayInfo().getTrayId());
-					oneArgument[1] = esmInfo.getPositionName();
-					oneArgument[2] = portInfo.getPortName();
-					insert(java.text.MessageFormat.format("ESM Port: {0} - {1} - {2} ", oneArgument), m_Normal, 0, true);
+					arguments[0] = Integer.valueOf(esmInfo.getLocationInfo().getTrayInfo().getTrayId());
+					arguments[1] = esmInfo.getPositionName();
+					arguments[2] = portInfo.getPortName();
+					insert(java.text.MessageFormat.format("ESM Port: {0} - {1} - {2} ", arguments), m_Normal, 0, true);
 					break;
 				
 				
 				case DTO.ComponentType.CONTROLLER_int: 
-					oneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(portInfo.getPortParent().getControllerRef()).getControllerSlotName();
-					oneArgument[1] = Integer.valueOf(portInfo.getChannel());
-					oneArgument[2] = "Port Name";
-					insert(java.text.MessageFormat.format("Controller Slot {0} - Port Channel {1}", oneArgument), m_Normal, 0, true);
+					arguments[0] = m_StorageArrayInfo.getControllerInfoFor(portInfo.getPortParent().getControllerRef()).getControllerSlotName();
+					arguments[1] = Integer.valueOf(portInfo.getChannel());
+					arguments[2] = "Port Name";
+					insert(java.text.MessageFormat.format("Controller Slot {0} - Port Channel {1}", arguments), m_Normal, 0, true);
 					break;
 				
 				

@@ -321,15 +321,13 @@ namespace com.zenmetix.apps.scom {
 			DriveInfo pDrive = m_StorageArrayInfo.getDriveInfoFor(pDriveRef);
 			// Throws if the ref is unknown, since getDriveInfoFor's result is not checked for
 			// null.
-			int rtrAttribute = pDrive.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? 1 : 0;
-			return (rtrAttribute == 0)?"No":"Yes";
+			return pDrive.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? "Yes" : "No";
 		}
 		
 		private System.String getDriveRTRIndicator(DTO.DriveRef pDriveRef)
 		{
 			DriveInfo pDrive = m_StorageArrayInfo.getDriveInfoFor(pDriveRef);
-			int rtrAttribute = pDrive.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? 1 : 0;
-			return (rtrAttribute == 0)?"No":"Yes";
+			return pDrive.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? "Yes" : "No";
 		}
 		
 		/// <summary> Build a tray string.

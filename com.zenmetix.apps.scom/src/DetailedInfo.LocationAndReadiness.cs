@@ -586,8 +586,7 @@ namespace com.zenmetix.apps.scom
 			{
 				return "Already removed.";
 			}
-			// The round trip through 1 and 0 gives the same result as testing the bool directly.
-			return (controllerInfoFor.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? 1 : 0) != 0 ? "Yes" : "No";
+			return controllerInfoFor.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? "Yes" : "No";
 		}
 		/// <summary>
 		/// Unlike getControllerReadyToRemove, this method has no status check, so a controller with
@@ -600,7 +599,7 @@ namespace com.zenmetix.apps.scom
 			{
 				return "ERROR - Unable to get controller RTU infomation.";
 			}
-			return (controllerInfoFor.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? 1 : 0) != 0 ? "Yes" : "No";
+			return controllerInfoFor.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? "Yes" : "No";
 		}
 	}
 }

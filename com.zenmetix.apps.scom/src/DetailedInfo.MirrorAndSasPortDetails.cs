@@ -166,8 +166,7 @@ namespace com.zenmetix.apps.scom
 			{
 			case SasPortProviderType.rprtCONTROLLER:
                 {
-				    ControllerInfo controllerInfoParentSASProvider = null;
-				    controllerInfoParentSASProvider = storageArrayInfo.getControllerInfoFor(parentSasProvider.getController());
+				    ControllerInfo controllerInfoParentSASProvider = storageArrayInfo.getControllerInfoFor(parentSasProvider.getController());
 
 				    messageArgument[0] = controllerInfoParentSASProvider.getControllerSlotName();
 

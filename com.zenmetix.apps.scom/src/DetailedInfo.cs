@@ -449,14 +449,11 @@ namespace com.zenmetix.apps.scom
 
 			// Get RTRI Status (Yes/No)
 			insert("Ready to remove: ", m_Bold, INDENT_ONE, NO_NEWLINE);
-			// The flag is turned into 0 or 1, and 0 prints "No".
-			int isReady = batteryInfo.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? 1 : 0;
-			insert(isReady == 0 ? "No" : "Yes", m_Normal, NO_INDENT, ADD_NEWLINE, true);
+			insert(!batteryInfo.getRtrAttributes().getRtrAttributeData().getReadyToRemove() ? "No" : "Yes", m_Normal, NO_INDENT, ADD_NEWLINE, true);
 
 			// get Rtri Light Status (On/Off)
-			int isRtrLightOn = batteryInfo.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? 1 : 0;
 			insert("RTR indicator on: ", m_Bold, INDENT_ONE, NO_NEWLINE);
-			insert(isRtrLightOn == 0 ? "No" : "Yes", m_Normal, NO_INDENT, ADD_NEWLINE);
+			insert(!batteryInfo.getRtrAttributes().getRtrAttributeData().getHasReadyToRemoveIndicator() ? "No" : "Yes", m_Normal, NO_INDENT, ADD_NEWLINE);
 
 		}
 

@@ -79,16 +79,16 @@ namespace com.zenmetix.apps.scom
 				this.buildControllerInfo(failureEntry.getRemovedCtrl(), rtrSupported: true);
 				break;
 			case 13:
-				// The middle argument is 0 for the degraded, failed and hot-spare cases and 1 for
+				// The middle argument is FAILED_DRIVE for the degraded, failed and hot-spare cases and MISSING_DRIVE for
 				// the missing, partial and incomplete cases (200 to 202); the string is the state
 				// word shown in the text.
-				this.buildVolumeGroupFailureInfo(failureEntry.getVolDegraded(), 0, "degraded");
+				this.buildVolumeGroupFailureInfo(failureEntry.getVolDegraded(), FAILED_DRIVE, "degraded");
 				break;
 			case 17:
-				this.buildVolumeGroupFailureInfo(failureEntry.getVolFail(), 0, "failed");
+				this.buildVolumeGroupFailureInfo(failureEntry.getVolFail(), FAILED_DRIVE, "failed");
 				break;
 			case 21:
-				this.buildVolumeGroupFailureInfo(failureEntry.getVolHotSpareInUse(), 0, "hot spare in use");
+				this.buildVolumeGroupFailureInfo(failureEntry.getVolHotSpareInUse(), FAILED_DRIVE, "hot spare in use");
 				break;
 			case 15:
 				this.buildDegradedStoragePoolInfo(failureEntry, failureEntry.getVolFailDuringModify());
@@ -304,13 +304,13 @@ namespace com.zenmetix.apps.scom
 				this.buildComponentInfo(failureEntry.getFailedHostBoard(), i);
 				break;
 			case 202:
-				this.buildVolumeGroupFailureInfo(failureEntry.getMissingVolumeGroupRef(), 1, "missing");
+				this.buildVolumeGroupFailureInfo(failureEntry.getMissingVolumeGroupRef(), MISSING_DRIVE, "missing");
 				break;
 			case 200:
-				this.buildVolumeGroupFailureInfo(failureEntry.getPartialPresentVolumeGroupRef(), 1, "partially complete");
+				this.buildVolumeGroupFailureInfo(failureEntry.getPartialPresentVolumeGroupRef(), MISSING_DRIVE, "partially complete");
 				break;
 			case 201:
-				this.buildVolumeGroupFailureInfo(failureEntry.getIncompleteVolumeGroupRef(), 1, "incomplete");
+				this.buildVolumeGroupFailureInfo(failureEntry.getIncompleteVolumeGroupRef(), MISSING_DRIVE, "incomplete");
 				break;
 			case 203:
 				this.buildDriveInfo(failureEntry.getMissingHotSpareDriveRef(), i);

@@ -442,7 +442,7 @@ namespace com.zenmetix.apps.scom
 			// the tray through the support CRU's physical location.
 			if (failureType == 90 || failureType == 86 || failureType == 87 || failureType == 88 || failureType == 89 || failureType == 97)
 			{
-				string trayStringForRef = getTrayStringForRef(componentRef, 1);
+				string trayStringForRef = getTrayStringForRef(componentRef, XBB_COMPONENT);
 				insert(trayStringForRef, m_Normal, 0, true);
 			}
 			else

@@ -32,7 +32,7 @@ namespace com.zenmetix.apps.scom
           this.insert("Status: ", this.m_Bold, 1, false);
           this.insert("Locked ", this.m_Normal, 0, true);
           this.insert("Location - ", this.m_Bold, 1, false);
-          this.insert(this.getTrayStringForRef(driveRef, 2), this.m_Normal, 0, false);
+          this.insert(this.getTrayStringForRef(driveRef, DRIVE), this.m_Normal, 0, false);
           // The drawer id is added only for drives in this tray type. The else branch writes an
           // empty newline so the location line ends the same way in both cases.
           if (ProfileUtil.isDriveInWembleyTray(driveInfos[index]))
@@ -81,7 +81,7 @@ namespace com.zenmetix.apps.scom
       {
         this.insert("Location - ", this.m_Bold, 2, false);
         // Only slots 1 and 2 get a location string; any other slot value is shown as unknown.
-        if (esmInfos[index].getPhysicalLocation().getSlot() == 1 || esmInfos[index].getPhysicalLocation().getSlot() == 2)
+        if (esmInfos[index].getPhysicalLocation().getSlot() == ESM_LOCATION_LEFT || esmInfos[index].getPhysicalLocation().getSlot() == ESM_LOCATION_RIGHT)
           this.insert(esmInfos[index].getPhysicalLocationString(), this.m_Normal, 0, true);
         else
           this.insert("ESM location unknown ", this.m_Normal, 0, true);

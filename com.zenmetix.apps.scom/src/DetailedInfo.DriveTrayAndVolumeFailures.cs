@@ -32,7 +32,7 @@ namespace com.zenmetix.apps.scom
             insert("Location - ", m_Bold, 1, false);
             // The line is left open (last argument false) so that one of the branches below can
             // finish it.
-            insert(getTrayStringForRef(driveRef, 2), m_Normal, 0, false);
+            insert(getTrayStringForRef(driveRef, DRIVE), m_Normal, 0, false);
 
             // Drives in this tray type add a drawer id to the same line. Otherwise the empty
             // insert just ends the line that the tray string left open.
@@ -222,7 +222,7 @@ namespace com.zenmetix.apps.scom
                 insert("Location - ", m_Bold, 2, false);
                 // Only slots 1 and 2 are given a physical location string. Any other slot is
                 // reported as unknown.
-                if (esmInfos[i].getPhysicalLocation().getSlot() == 1 || esmInfos[i].getPhysicalLocation().getSlot() == 2)
+                if (esmInfos[i].getPhysicalLocation().getSlot() == ESM_LOCATION_LEFT || esmInfos[i].getPhysicalLocation().getSlot() == ESM_LOCATION_RIGHT)
                     insert(esmInfos[i].getPhysicalLocationString(), m_Normal, 0, true);
                 else
                     insert("ESM location unknown ", m_Normal, 0, true);
@@ -497,7 +497,7 @@ namespace com.zenmetix.apps.scom
             insert("Status: ", m_Bold, 1, false);
             insert(getDriveStatusString(driveInfo), m_Normal, 0, true);
             insert("Location - ", m_Bold, 1, false);
-            insert(getTrayStringForRef(driveRef, 2), m_Normal, 0, false);
+            insert(getTrayStringForRef(driveRef, DRIVE), m_Normal, 0, false);
 
             if (ProfileUtil.isDriveInWembleyTray(driveInfo))
             {
@@ -554,10 +554,10 @@ namespace com.zenmetix.apps.scom
                     if (ProfileUtil.isDriveInWembleyTray(driveInfo))
                         switch (esmInfos[i].getPhysicalLocation().getSlot())
                         {
-                            case 0:
+                            case LOCATION_TOP:
                                 objects[1] = "ESM_TOP";
                                 break;
-                            case 1:
+                            case LOCATION_BOTTOM:
                                 objects[1] = "ESM_BOTTOM";
                                 break;
                             default:
@@ -567,10 +567,10 @@ namespace com.zenmetix.apps.scom
                     else
                         switch (esmInfos[i].getPhysicalLocation().getSlot())
                         {
-                            case 0:
+                            case LOCATION_LEFT:
                                 objects[1] = "ESM_LEFT";
                                 break;
-                            case 1:
+                            case LOCATION_RIGHT:
                                 objects[1] = "ESM_RIGHT";
                                 break;
                             default:

@@ -357,8 +357,8 @@ namespace com.zenmetix.apps.scom
 			TrayInfo trayInfo;
 			switch (componentType)
 			{
-			case 0:
-			case 1:
+			case COMPONENT:
+			case XBB_COMPONENT:
 			{
 				ComponentRef componentRef = (ComponentRef)symbolRef;
 				FanInfo fanInfo;
@@ -431,7 +431,7 @@ namespace com.zenmetix.apps.scom
 				}
 				break;
 			}
-			case 2:
+			case DRIVE:
 			{
 				DriveInfo driveInfo = m_StorageArrayInfo.getDriveInfoFor((DriveRef)symbolRef);
 				if (driveInfo == null)
@@ -459,7 +459,7 @@ namespace com.zenmetix.apps.scom
 		private string getAttachedEsm(EsmInfo esmInfo)
 		{
 			string result = "Attached to unknown";
-			if (esmInfo.getPhysicalLocation().getSlot() == 1 || esmInfo.getPhysicalLocation().getSlot() == 2)
+			if (esmInfo.getPhysicalLocation().getSlot() == ESM_LOCATION_LEFT || esmInfo.getPhysicalLocation().getSlot() == ESM_LOCATION_RIGHT)
 			{
 				m_OneArgument[0] = esmInfo.getPhysicalLocationString();
 				result = java.text.MessageFormat.format("at ESM {0}", m_OneArgument);

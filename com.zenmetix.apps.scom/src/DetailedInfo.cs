@@ -201,7 +201,7 @@ namespace com.zenmetix.apps.scom
 				case 7:
 				// Tray types add the enclosure label instead of removal status.
 				case 8:
-					insert(MessageFormat.format("Enclosure Label - {0}", getTrayStringForRef(componentRef, NO_INDENT)), m_Normal, NO_INDENT, ADD_NEWLINE);
+					insert(MessageFormat.format("Enclosure Label - {0}", getTrayStringForRef(componentRef, COMPONENT)), m_Normal, NO_INDENT, ADD_NEWLINE);
 					break;
 
 				default :

@@ -93,7 +93,7 @@ namespace com.zenmetix.apps.scom
 			m_IsOnlyStandardVols = false;
 			// The flat volume list is built before the null check, so it is built even when the
 			// group lookup fails.
-			string str = buildVolumeListString(volGroupRef);
+			string volumeList = buildVolumeListString(volGroupRef);
 			VolumeGroupInfo volumeGroupInfo = m_StorageArrayInfo.getVolumeGroupInfoFor(volGroupRef);
 
 			if (volumeGroupInfo == null)
@@ -104,13 +104,13 @@ namespace com.zenmetix.apps.scom
 			}
 
 			// The RAID level is written as the raw numeric value of the level enum.
-			string str2 = java.lang.Integer.toString(volumeGroupInfo.getRaidLevel().getValue());
-			string str3 = buildVolumeGroupStatusString(volGroupRef);
+			string raidLevel = java.lang.Integer.toString(volumeGroupInfo.getRaidLevel().getValue());
+			string volumeGroupStatus = buildVolumeGroupStatusString(volGroupRef);
 
 			insert("Array - ", m_Bold, 0, false);
 			insert(getVolumeGroupLabelString(volGroupRef), m_Normal, 0, true);
 			insert("RAID level: ", m_Bold, 1, false);
-			insert(str2, m_Normal, 0, true);
+			insert(raidLevel, m_Normal, 0, true);
 
 			insertVolumeGroupTrayInfo(volGroupRef);
 
@@ -148,17 +148,17 @@ namespace com.zenmetix.apps.scom
 				else
 				{
 					insert("Volumes ", m_Bold, 1, false);
-					insert(str, m_Normal, 0, true);
+					insert(volumeList, m_Normal, 0, true);
 				}
 			}
 			else
 			{
 				insert("Volumes ", m_Bold, 1, false);
-				insert(str, m_Normal, 0, true);
+				insert(volumeList, m_Normal, 0, true);
 			}
 
 			insert("Status: ", m_Bold, 2, false);
-			insert(str3, m_Normal, 0, true);
+			insert(volumeGroupStatus, m_Normal, 0, true);
 		}
         private void buildLostDriveRedundancyInfo(DriveLostRedundancyFailure drf, int failureId)
         {
@@ -280,9 +280,9 @@ namespace com.zenmetix.apps.scom
             }
             else
             {
-                string str = buildMiswireChannelIdString(controllerInfo);
+                string channelIds = buildMiswireChannelIdString(controllerInfo);
                 insert("Drive channel - ", m_Bold, 1, false);
-                insert(str, m_Normal, 0, true);
+                insert(channelIds, m_Normal, 0, true);
             }
         }
         private void buildRepositoryFullInfo(FullRepository repoFull)
@@ -343,7 +343,7 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		private void buildSnapshotFailedInfo(SnapshotFailure snfl)
 		{
-			string str = null;
+			string baseArrayLabel = null;
 			SnapshotVolumeInfo snapshotVolumeInfo = m_StorageArrayInfo.getSnapshotVolumeInfoFor(snfl.getSnapshotVolume());
 			VolumeInterface volInfo = null;
 			if (snapshotVolumeInfo != null)
@@ -358,9 +358,9 @@ namespace com.zenmetix.apps.scom
 				// role 7 skips the array label.
 				if (!volInfo.hasVolumeRole(7))
 				{
-					str = getVolumeGroupLabelString(((VolumeInfo)volInfo).getVolumeGroupRef());
+					baseArrayLabel = getVolumeGroupLabelString(((VolumeInfo)volInfo).getVolumeGroupRef());
 					insert("Array - ", m_Bold, 0, false);
-					insert(str, m_Normal, 0, true);
+					insert(baseArrayLabel, m_Normal, 0, true);
 				}
 
 				insert("Flashcopy - ", m_Bold, 1, false);
@@ -373,27 +373,27 @@ namespace com.zenmetix.apps.scom
 				insert("buildFlashcopyFailedInfo was unable to find base logical disk information.", m_Normal, 0, false);
 			}
 
-			VolumeInterface volInfo2 = (VolumeInterface)m_StorageArrayInfo.getVolumeInfoFor(snfl.getRepositoryVolume());
+			VolumeInterface repositoryInfo = (VolumeInterface)m_StorageArrayInfo.getVolumeInfoFor(snfl.getRepositoryVolume());
 
-			if (volInfo2 != null && volInfo2.getVolumeType() == 0)
+			if (repositoryInfo != null && repositoryInfo.getVolumeType() == 0)
 			{
-				if (!volInfo2.hasVolumeRole(7))
+				if (!repositoryInfo.hasVolumeRole(7))
 				{
-					string text = getVolumeGroupLabelString(((VolumeInfo)volInfo2).getVolumeGroupRef());
+					string repositoryArrayLabel = getVolumeGroupLabelString(((VolumeInfo)repositoryInfo).getVolumeGroupRef());
 
 					// The repository's array line is written only when its label differs from the
 					// base volume's array label, so a shared array is not listed twice. When the
-					// base volume had role 7, str is still null, and Equals against null is false,
+					// base volume had role 7, baseArrayLabel is still null, and Equals against null is false,
 					// so the line is written.
-					if (!text.Equals(str))
+					if (!repositoryArrayLabel.Equals(baseArrayLabel))
 					{
 						insert("Array - ", m_Bold, 0, false);
-						insert(text, m_Normal, 0, true);
+						insert(repositoryArrayLabel, m_Normal, 0, true);
 					}
 				}
 
 				insert("Repository label - ", m_Bold, 1, false);
-				insert(volInfo2.getDisplayLabel(), m_Normal, 0, true);
+				insert(repositoryInfo.getDisplayLabel(), m_Normal, 0, true);
 			}
 		}
         private void buildMirrorFeatureInfo(PremiumFeature premFeature)
@@ -453,27 +453,27 @@ namespace com.zenmetix.apps.scom
         }
         private void buildRemoteNoLUNInfo(RemoteVolNoLUN remNoLun)
         {
-            RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoLun.getRemoteVolume());
+            RemoteVolumeInfo remoteVolInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoLun.getRemoteVolume());
 
-            buildRemoteVolErrorInfo(metaInfo);
+            buildRemoteVolErrorInfo(remoteVolInfo);
         }
-        private void buildRemoteNoArrayInfo(RemoteVolNoArray remNoLun)
+        private void buildRemoteNoArrayInfo(RemoteVolNoArray remNoArray)
         {
-            RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoLun.getRemoteVolume());
+            RemoteVolumeInfo remoteVolInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoArray.getRemoteVolume());
 
-            buildRemoteVolErrorInfo(metaInfo);
+            buildRemoteVolErrorInfo(remoteVolInfo);
         }
         private void buildRemoteNoFabricInfo(RemoteVolNoFabric remNoFab)
         {
-            RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoFab.getRemoteVolume());
+            RemoteVolumeInfo remoteVolInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remNoFab.getRemoteVolume());
 
-            buildRemoteVolErrorInfo(metaInfo);
+            buildRemoteVolErrorInfo(remoteVolInfo);
         }
         private void buildRemoteVolWWNChangeFailedInfo(RemoteVolWWNChangeFailed remVolWWN)
         {
-            RemoteVolumeInfo metaInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remVolWWN.getRemoteVolume());
+            RemoteVolumeInfo remoteVolInfo = m_StorageArrayInfo.getRemoteVolumeInfoFor(remVolWWN.getRemoteVolume());
 
-            buildRemoteVolErrorInfo(metaInfo);
+            buildRemoteVolErrorInfo(remoteVolInfo);
         }
         /// <summary>
         /// Writes the bypassed drive block, including every bypass source the drive reports.
@@ -491,9 +491,9 @@ namespace com.zenmetix.apps.scom
 
             insert("Component Reporting Error - ", m_Bold, 0, false);
 
-            string str = driveInfo.getPositionName();
+            string positionName = driveInfo.getPositionName();
 
-            insert(MessageFormat.format("Drive at: {0} ", new object[] { str }), m_Normal, 0, true);
+            insert(MessageFormat.format("Drive at: {0} ", new object[] { positionName }), m_Normal, 0, true);
             insert("Status: ", m_Bold, 1, false);
             insert(getDriveStatusString(driveInfo), m_Normal, 0, true);
             insert("Location - ", m_Bold, 1, false);
@@ -510,7 +510,7 @@ namespace com.zenmetix.apps.scom
             }
 
             insert("Component requiring service ", m_Bold, 0, false);
-            insert(MessageFormat.format("Drive at: {0} ", new object[] { str }), m_Normal, 0, true);
+            insert(MessageFormat.format("Drive at: {0} ", new object[] { positionName }), m_Normal, 0, true);
 
             // Bypass sources are reported in a fixed order: controllers, then drives, then ESMs. A
             // null array for any source skips that group.

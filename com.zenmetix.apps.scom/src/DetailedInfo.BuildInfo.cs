@@ -23,8 +23,8 @@ namespace com.zenmetix.apps.scom
 			
 			// The numeric failure type drives the switch below and is also passed to the shared
 			// builders, so one builder can vary its text per id.
-			int i = failureEntry.getRecFailureType().getValue();
-			m_FailureId = i;
+			int failureType = failureEntry.getRecFailureType().getValue();
+			m_FailureId = failureType;
 			// The array name is written before the switch, so every failure id, including the
 			// empty cases, produces at least this heading.
 			this.insertArrayName();
@@ -33,36 +33,36 @@ namespace com.zenmetix.apps.scom
 			// buildPowerSupplyInfo; 5, 6, 67, 91 and others go to buildBatteryInfo). Ids with no
 			// case fall to buildUnknownInfo, while ids with an empty case (106, 227 to 231, 331,
 			// 388) add nothing beyond the array name.
-			switch (i)
+			switch (failureType)
 			{
 			default:
-				this.buildUnknownInfo(i);
+				this.buildUnknownInfo(failureType);
 				break;
 			case 1:
-				this.buildComponentInfo(failureEntry.getFanFail(), i);
+				this.buildComponentInfo(failureEntry.getFanFail(), failureType);
 				break;
 			case 84:
-				this.buildComponentInfo(failureEntry.getFanRemoved(), i);
+				this.buildComponentInfo(failureEntry.getFanRemoved(), failureType);
 				break;
 			case 2:
 			case 85:
 				this.buildPowerSupplyInfo(failureEntry);
 				break;
 			case 4:
-				this.buildComponentInfo(failureEntry.getEsmFail(), i);
+				this.buildComponentInfo(failureEntry.getEsmFail(), failureType);
 				break;
 			case 5:
 			case 6:
 				this.buildBatteryInfo(failureEntry);
 				break;
 			case 7:
-				this.buildComponentInfo(failureEntry.getNominalTempWarn(), i);
+				this.buildComponentInfo(failureEntry.getNominalTempWarn(), failureType);
 				break;
 			case 8:
-				this.buildComponentInfo(failureEntry.getMaxTempWarn(), i);
+				this.buildComponentInfo(failureEntry.getMaxTempWarn(), failureType);
 				break;
 			case 9:
-				this.buildComponentInfo(failureEntry.getUpsOnBattery(), i);
+				this.buildComponentInfo(failureEntry.getUpsOnBattery(), failureType);
 				break;
 			case 10:
 				this.buildOnNonPreferredPathVolumeInfo(failureEntry.getNonPreferredPath());
@@ -97,22 +97,22 @@ namespace com.zenmetix.apps.scom
 				this.buildDegradedStoragePoolInfo(failureEntry, failureEntry.getVolFailInterruptedWrite());
 				break;
 			case 23:
-				this.buildDriveInfo(failureEntry.getDriveFail(), i);
+				this.buildDriveInfo(failureEntry.getDriveFail(), failureType);
 				break;
 			case 24:
-				this.buildVolumeGroupInfoForPFA(failureEntry.getDriveFailImpendingHigh(), i);
+				this.buildVolumeGroupInfoForPFA(failureEntry.getDriveFailImpendingHigh(), failureType);
 				break;
 			case 25:
-				this.buildVolumeGroupInfoForPFA(failureEntry.getDriveFailImpendingMed(), i);
+				this.buildVolumeGroupInfoForPFA(failureEntry.getDriveFailImpendingMed(), failureType);
 				break;
 			case 26:
-				this.buildDriveInfo(failureEntry.getDriveFailImpendingLow(), i);
+				this.buildDriveInfo(failureEntry.getDriveFailImpendingLow(), failureType);
 				break;
 			case 27:
-				this.buildDriveInfo(failureEntry.getDriveUncertified(), i);
+				this.buildDriveInfo(failureEntry.getDriveUncertified(), failureType);
 				break;
 			case 32:
-				this.buildLostDriveRedundancyInfo(failureEntry.getDriveRedundancyFailure(), i);
+				this.buildLostDriveRedundancyInfo(failureEntry.getDriveRedundancyFailure(), failureType);
 				break;
 			case 33:
 				this.buildLostTrayRedundancyInfo(failureEntry.getTrayRedundancyFailure());
@@ -121,13 +121,13 @@ namespace com.zenmetix.apps.scom
 				this.buildLostEsmRedundancyInfo(failureEntry.getEsmRedundancyFailure());
 				break;
 			case 37:
-				this.buildComponentInfo(failureEntry.getTransceiverModuleFailed(), i);
+				this.buildComponentInfo(failureEntry.getTransceiverModuleFailed(), failureType);
 				break;
 			case 35:
 				this.buildTrayInfo(failureEntry.getTrayIDMismatch());
 				break;
 			case 104:
-				this.buildTrayESMInfo(failureEntry.getTrayHardwareMismatch(), i);
+				this.buildTrayESMInfo(failureEntry.getTrayHardwareMismatch(), failureType);
 				break;
 			case 38:
 				this.buildChannelMiswireInfo(failureEntry.getChanMiswire());
@@ -172,22 +172,22 @@ namespace com.zenmetix.apps.scom
 				this.buildRemoteVolWWNChangeFailedInfo(failureEntry.getRemoteVolWWNChangeFailed());
 				break;
 			case 58:
-				this.buildComponentInfo(failureEntry.getFanStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getFanStatUnknown(), failureType);
 				break;
 			case 121:
-				this.buildComponentInfo(failureEntry.getHostBoardStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getHostBoardStatUnknown(), failureType);
 				break;
 			case 59:
-				this.buildComponentInfo(failureEntry.getPowerSupplyStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getPowerSupplyStatUnknown(), failureType);
 				break;
 			case 60:
-				this.buildComponentInfo(failureEntry.getEsmStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getEsmStatUnknown(), failureType);
 				break;
 			case 61:
-				this.buildComponentInfo(failureEntry.getTempSensorStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getTempSensorStatUnknown(), failureType);
 				break;
 			case 62:
-				this.buildComponentInfo(failureEntry.getTransceiverModuleStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getTransceiverModuleStatUnknown(), failureType);
 				break;
 			case 63:
 				this.buildDriveBypassedInfo(failureEntry.getSpeedMismatchDrive());
@@ -199,7 +199,7 @@ namespace com.zenmetix.apps.scom
 				this.buildDriveBypassedInfo(failureEntry.getDriveBypassedSinglePort());
 				break;
 			case 66:
-				this.buildComponentInfo(failureEntry.getEsmRemoved(), i);
+				this.buildComponentInfo(failureEntry.getEsmRemoved(), failureType);
 				break;
 			case 71:
 				this.buildChannelDegradedInfo(failureEntry.getChannelDegradedFailure());
@@ -252,22 +252,22 @@ namespace com.zenmetix.apps.scom
 				this.buildDataLinkRateMismatchInfo(failureEntry.getLinkSpeedDetectionError());
 				break;
 			case 83:
-				this.buildComponentInfo(failureEntry.getEsmUncertified(), i);
+				this.buildComponentInfo(failureEntry.getEsmUncertified(), failureType);
 				break;
 			case 86:
-				this.buildXBBComponentInfo(failureEntry.getTempSensorRemoved(), i);
+				this.buildXBBComponentInfo(failureEntry.getTempSensorRemoved(), failureType);
 				break;
 			case 87:
-				this.buildXBBComponentInfo(failureEntry.getIccCruRemoved(), i);
+				this.buildXBBComponentInfo(failureEntry.getIccCruRemoved(), failureType);
 				break;
 			case 90:
-				this.buildXBBComponentInfo(failureEntry.getSupportCruFail(), i);
+				this.buildXBBComponentInfo(failureEntry.getSupportCruFail(), failureType);
 				break;
 			case 88:
-				this.buildXBBComponentInfo(failureEntry.getSupportCruRemoved(), i);
+				this.buildXBBComponentInfo(failureEntry.getSupportCruRemoved(), failureType);
 				break;
 			case 89:
-				this.buildXBBComponentInfo(failureEntry.getIccCruFail(), i);
+				this.buildXBBComponentInfo(failureEntry.getIccCruFail(), failureType);
 				break;
 			case 91:
 			case 101:
@@ -288,7 +288,7 @@ namespace com.zenmetix.apps.scom
 				this.buildControllerMiswireInfo(failureEntry.getCtlMiswire());
 				break;
 			case 97:
-				this.buildXBBComponentInfo(failureEntry.getSupportCruNoInput(), i);
+				this.buildXBBComponentInfo(failureEntry.getSupportCruNoInput(), failureType);
 				break;
 			case 100:
 				this.buildControllerInfo(failureEntry.getSubmodelMismatch(), rtrSupported: true);
@@ -301,7 +301,7 @@ namespace com.zenmetix.apps.scom
 				break;
 			case 105:
 			case 150:
-				this.buildComponentInfo(failureEntry.getFailedHostBoard(), i);
+				this.buildComponentInfo(failureEntry.getFailedHostBoard(), failureType);
 				break;
 			case 202:
 				this.buildVolumeGroupFailureInfo(failureEntry.getMissingVolumeGroupRef(), MISSING_DRIVE, "missing");
@@ -313,23 +313,23 @@ namespace com.zenmetix.apps.scom
 				this.buildVolumeGroupFailureInfo(failureEntry.getIncompleteVolumeGroupRef(), MISSING_DRIVE, "incomplete");
 				break;
 			case 203:
-				this.buildDriveInfo(failureEntry.getMissingHotSpareDriveRef(), i);
+				this.buildDriveInfo(failureEntry.getMissingHotSpareDriveRef(), failureType);
 				break;
 			case 109:
-				this.buildDeviceLimitsInfo(i, failureEntry.getDriveTrayExpansionFeature());
+				this.buildDeviceLimitsInfo(failureType, failureEntry.getDriveTrayExpansionFeature());
 				break;
 			case 110:
 				// Id 110 reads the same drive tray expansion feature as 109 for its limit.
-				this.buildDeviceLimitsInfo(i, failureEntry.getDriveTrayExpansionFeature());
+				this.buildDeviceLimitsInfo(failureType, failureEntry.getDriveTrayExpansionFeature());
 				break;
 			case 111:
 				this.buildSasMiswireInfo(failureEntry.getMiswiredSasPort());
 				break;
 			case 112:
-				this.buildSasFailedOrDegraded(i, failureEntry.getDegradedSasPort());
+				this.buildSasFailedOrDegraded(failureType, failureEntry.getDegradedSasPort());
 				break;
 			case 107:
-				this.buildDriveInfo(failureEntry.getReplacedDriveWrongType(), i);
+				this.buildDriveInfo(failureEntry.getReplacedDriveWrongType(), failureType);
 				break;
 			case 117:
 				this.buildTrayInfo(failureEntry.getMisconfiguredEnclosure());
@@ -337,34 +337,34 @@ namespace com.zenmetix.apps.scom
 			case 106:
 				break;
 			case 108:
-				this.buildComponentInfo(failureEntry.getIncorrectSupportCru(), i);
+				this.buildComponentInfo(failureEntry.getIncorrectSupportCru(), failureType);
 				break;
 			case 210:
 				this.buildPremiumFeatureOutOfCompliance();
 				break;
 			case 204:
-				this.buildDriveInfo(failureEntry.getIncompatibleUpRevDacstoreDriveRef(), i);
+				this.buildDriveInfo(failureEntry.getIncompatibleUpRevDacstoreDriveRef(), failureType);
 				break;
 			case 205:
-				this.buildDriveInfo(failureEntry.getIncompatibleDownRevDacstoreDriveRef(), i);
+				this.buildDriveInfo(failureEntry.getIncompatibleDownRevDacstoreDriveRef(), failureType);
 				break;
 			case 118:
 				this.buildFeatureNotCompliant();
 				break;
 			case 120:
-				this.buildTrayESMInfo(failureEntry.getEsmFactoryDefaultsMismatch(), i);
+				this.buildTrayESMInfo(failureEntry.getEsmFactoryDefaultsMismatch(), failureType);
 				break;
 			case 206:
-				this.buildComponentInfo(failureEntry.getIccCruStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getIccCruStatUnknown(), failureType);
 				break;
 			case 208:
-				this.buildComponentInfo(failureEntry.getSupportCruStatUnknown(), i);
+				this.buildComponentInfo(failureEntry.getSupportCruStatUnknown(), failureType);
 				break;
 			case 251:
-				this.buildCacheBackup(failureEntry.getFailedCacheBackupDevice(), i);
+				this.buildCacheBackup(failureEntry.getFailedCacheBackupDevice(), failureType);
 				break;
 			case 252:
-				this.buildCacheBackup(failureEntry.getWriteProtectedCacheBackupDevice(), i);
+				this.buildCacheBackup(failureEntry.getWriteProtectedCacheBackupDevice(), failureType);
 				break;
 			case 253:
 				this.buildCacheInfoForInsufficientCapacity(failureEntry.getInsufficientCacheBackupDeviceCapacity());
@@ -388,7 +388,7 @@ namespace com.zenmetix.apps.scom
 			case 331:
 				break;
 			case 379:
-				this.buildDriveInfo(failureEntry.getUnsupportedProtocolConnection(), i);
+				this.buildDriveInfo(failureEntry.getUnsupportedProtocolConnection(), failureType);
 				break;
 			case 333:
 				this.buildSecurityKeyInconsistentInfo();
@@ -397,16 +397,16 @@ namespace com.zenmetix.apps.scom
 				this.buildMixedDriveEnclosureMiswireInfo(failureEntry);
 				break;
 			case 343:
-				this.buildComponentInfo(failureEntry.getFailedDrawerRef(), i);
+				this.buildComponentInfo(failureEntry.getFailedDrawerRef(), failureType);
 				break;
 			case 344:
-				this.buildComponentInfo(failureEntry.getOpenDrawerRef(), i);
+				this.buildComponentInfo(failureEntry.getOpenDrawerRef(), failureType);
 				break;
 			case 342:
-				this.buildDriveInfo(failureEntry.getDriveCapacityInsufficient(), i);
+				this.buildDriveInfo(failureEntry.getDriveCapacityInsufficient(), failureType);
 				break;
 			case 349:
-				this.buildDriveInfo(failureEntry.getDriveRef(), i);
+				this.buildDriveInfo(failureEntry.getDriveRef(), failureType);
 				break;
 			case 387:
 				this.buildMultipleMismatchedKeyIdsDriveInfo();
@@ -436,7 +436,7 @@ namespace com.zenmetix.apps.scom
 				this.buildDriveIncompatiblePIInfo(failureEntry.getDriveIncompatiblePItype());
 				break;
 			case 384:
-				this.buildDriveInfo(failureEntry.getUnsupportedCapacityDrive(), i);
+				this.buildDriveInfo(failureEntry.getUnsupportedCapacityDrive(), failureType);
 				break;
 			case 227:
 			case 229:
@@ -453,10 +453,10 @@ namespace com.zenmetix.apps.scom
 				this.buildControllerInfo(failureEntry.getVpdI2cFailure(), rtrSupported: true);
 				break;
 			case 211:
-				this.buildDriveInfo(failureEntry.getIncompatibleSectorSizeDriveRef(), i);
+				this.buildDriveInfo(failureEntry.getIncompatibleSectorSizeDriveRef(), failureType);
 				break;
 			case 31:
-				this.buildTrayESMCodeMismatchInfo(failureEntry.getTrayCodeMismatch(), i);
+				this.buildTrayESMCodeMismatchInfo(failureEntry.getTrayCodeMismatch(), failureType);
 				break;
 			case 36:
 				this.buildTrayConflictInfo(failureEntry.getTrayIDConflicts());
@@ -600,16 +600,16 @@ namespace com.zenmetix.apps.scom
 		/// </summary>
 		internal sealed class VolumeComparator : Object, Comparator
 		{
-			internal DetailedInfo p;
+			internal DetailedInfo owner;
 			
-			internal VolumeComparator(DetailedInfo obj0)
+			internal VolumeComparator(DetailedInfo owner)
 			{
-				p = obj0;
+				this.owner = owner;
 			}
 			
-			public int compare(Volume obj0, Volume obj1)
+			public int compare(Volume volume1, Volume volume2)
 			{
-				return String.instancehelper_compareToIgnoreCase(p.getUserAssignedLabel(obj0), p.getUserAssignedLabel(obj1));
+				return String.instancehelper_compareToIgnoreCase(owner.getUserAssignedLabel(volume1), owner.getUserAssignedLabel(volume2));
 			}
 			
 			/// <summary>

@@ -96,7 +96,7 @@ namespace com.zenmetix.apps.scom {
 		/// <summary> Build a volume group status string.
 		/// 
 		/// </summary>
-		/// <param name="VolGroupRef">vgRef
+		/// <param name="vgRef">
 		/// </param>
 		/// <returns> A string of volume group status.</returns>
 		private System.String buildVolumeGroupStatusString(DTO.VolumeGroupRef vgRef)
@@ -112,7 +112,7 @@ namespace com.zenmetix.apps.scom {
 		/// and then returns a string that is the volume group's user-assigned label.
 		/// 
 		/// </summary>
-		/// <param name="VolGroupRef">vgRef
+		/// <param name="vgRef">
 		/// </param>
 		/// <returns> The user-assigned label of the given volume group. 
 		/// </returns>
@@ -230,7 +230,7 @@ namespace com.zenmetix.apps.scom {
 
 		/// <summary> Build a standard and snapshot volume types list.
 		/// </summary>
-		/// <param name="VolGroupRef">vgRef
+		/// <param name="vgRef">
 		/// 
 		/// </param>
 		private void  buildVolumeTypeLists(DTO.VolumeGroupRef vgRef)
@@ -273,7 +273,7 @@ namespace com.zenmetix.apps.scom {
 		/// <summary> Build a drive status string.
 		/// 
 		/// </summary>
-		/// <param name="DriveRef">
+		/// <param name="pDrive">
 		/// </param>
 		/// <returns> A string of drive status.</returns>
 		private System.String getDriveStatusString(DTO.Drive pDrive)
@@ -332,7 +332,7 @@ namespace com.zenmetix.apps.scom {
 		
 		/// <summary> Build a tray string.
 		/// </summary>
-		/// <param name="TrayInfo">ti
+		/// <param name="ti">
 		/// </param>
 		/// <returns> A string of tray information.
 		/// </returns>
@@ -567,17 +567,17 @@ namespace com.zenmetix.apps.scom {
 		/// </summary>
 		/// <param name="comRef">- The component to check.
 		/// </param>
-		/// <param name="component">- The component type number in, this is returned by getComponentType().
+		/// <param name="componentType">- The component type number in, this is returned by getComponentType().
 		/// </param>
 		/// <returns> "Yes" or "No", or a String with a descriptive notice if the
 		/// component has already been removed.
 		/// </returns>
-		private System.String getXBBReadyToRemove(DTO.ComponentRef comRef, int component)
+		private System.String getXBBReadyToRemove(DTO.ComponentRef comRef, int componentType)
 		{
 			int rtrAttribute = 0;
 			// Component type codes come from getComponentType(); codes not listed fall through to
 			// "No".
-			switch (component)
+			switch (componentType)
 			{
 				
 				case 86: 
@@ -613,15 +613,15 @@ namespace com.zenmetix.apps.scom {
 		/// </summary>
 		/// <param name="comRef">- The component to check.
 		/// </param>
-		/// <param name="component">- The component type number in, this is returned by getComponentType().
+		/// <param name="componentType">- The component type number in, this is returned by getComponentType().
 		/// </param>
 		/// <returns> "Yes" or "No" stating if there is a Ready To Remove Indicator, 
 		/// or a descriptive notice if the component has already been removed.
 		/// </returns>
-		private System.String getXBBRTRIndicator(DTO.ComponentRef comRef, int component)
+		private System.String getXBBRTRIndicator(DTO.ComponentRef comRef, int componentType)
 		{
 			int rtrAttribute = 0;
-			switch (component)
+			switch (componentType)
 			{
 				
 				case 86: 

@@ -293,8 +293,8 @@ namespace com.zenmetix.apps.scom
 
 			// Fill in Power Supply/Fan related fields
 			insert("Component Reporting Problem", m_Bold, NO_INDENT, NO_NEWLINE);
-			string positionstr = powerSupplyInfo.getPositionName();
-			insert(MessageFormat.format("Power supply location: {0}", positionstr), m_Normal, NO_INDENT, ADD_NEWLINE);
+			string positionName = powerSupplyInfo.getPositionName();
+			insert(MessageFormat.format("Power supply location: {0}", positionName), m_Normal, NO_INDENT, ADD_NEWLINE);
 
 			insert("Status: ", m_Bold, INDENT_ONE, NO_NEWLINE);
 			// Type 376 always reports "invalid" and does not use the supply's own status string.
@@ -605,8 +605,8 @@ namespace com.zenmetix.apps.scom
 			m_OneArgument[0] = m_StorageArrayInfo.getControllerInfoFor(controllerInfo.getControllerRef()).getControllerSlotName();
 			// The slot text is reused later as the component requiring service, so both lines
 			// always name the same controller.
-			string tmpLoc = MessageFormat.format("Controller in slot: {0}", m_OneArgument);
-			insert(tmpLoc, m_Normal, NO_INDENT, ADD_NEWLINE);
+			string controllerSlot = MessageFormat.format("Controller in slot: {0}", m_OneArgument);
+			insert(controllerSlot, m_Normal, NO_INDENT, ADD_NEWLINE);
 
 			string controllerStatusString = getControllerStatusString(controllerInfo);
 
@@ -617,7 +617,7 @@ namespace com.zenmetix.apps.scom
 			location[0] = getControllerTrayAndIDString(controllerRef);
 			if (JALUtil.getTopParentWithLocation(controllerInfo).getName() != null)
 			{
-				location[1] = tmpLoc;
+				location[1] = controllerSlot;
 				insert(MessageFormat.format("Enclosure id {0} ", location), m_Normal, NO_INDENT, ADD_NEWLINE);
 			}
 			else
@@ -638,7 +638,7 @@ namespace com.zenmetix.apps.scom
 			insert(controllerSerialNumber, m_Normal, NO_INDENT, ADD_NEWLINE);
 
 			insert("Component requiring service ", m_Bold, NO_INDENT, NO_NEWLINE);
-			insert(tmpLoc, m_Normal, NO_INDENT, ADD_NEWLINE);
+			insert(controllerSlot, m_Normal, NO_INDENT, ADD_NEWLINE);
 
 			if (rtrSupported)
 			{

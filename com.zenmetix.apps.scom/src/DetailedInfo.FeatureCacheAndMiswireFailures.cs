@@ -45,7 +45,7 @@ private void  buildControllerMiswireInfo(devmgr.versioned.symbol.ControllerMiswi
 				int drCh2 = 0;
 				string portName1 = "";
 				string portName2 = "";
-				ChannelPortParent cppRef = null;
+				ChannelPortParent portParent = null;
 				ChannelPortRef[] portRef = miswireError.getPortRefs();
 				if (portRef.Length == 2)
 				{
@@ -70,15 +70,15 @@ private void  buildControllerMiswireInfo(devmgr.versioned.symbol.ControllerMiswi
 					portName1 = ((ChannelPortInfo)matchedPorts.@get(0)).getPortName();
 					portName2 = ((ChannelPortInfo)matchedPorts.@get(1)).getPortName();
 					// The controller is taken from the first port's parent only.
-					cppRef = ((ChannelPortInfo)matchedPorts.@get(0)).getPortParent();
+					portParent = ((ChannelPortInfo)matchedPorts.@get(0)).getPortParent();
 				}
-				if (cppRef == null || cppRef.getControllerRef() == null || m_StorageArrayInfo.getControllerInfoFor(cppRef.getControllerRef()) == null)
+				if (portParent == null || portParent.getControllerRef() == null || m_StorageArrayInfo.getControllerInfoFor(portParent.getControllerRef()) == null)
 				{
 					insert("Exiting from buildControllerMiswireInfo because the controllerInfo was not found.", m_Normal, 0, false);
 				}
 				else
 				{
-					ControllerInfo contInfo = m_StorageArrayInfo.getControllerInfoFor(cppRef.getControllerRef());
+					ControllerInfo contInfo = m_StorageArrayInfo.getControllerInfoFor(portParent.getControllerRef());
 					insert("Controller in slot - ", m_Bold, 0, false);
 					insert(contInfo.getControllerSlotName(), m_Normal, 0, true);
 					insert("Miswire Between:", m_Bold, 1, true);

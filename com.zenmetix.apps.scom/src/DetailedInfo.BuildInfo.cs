@@ -79,9 +79,9 @@ namespace com.zenmetix.apps.scom
 				this.buildControllerInfo(failureEntry.getRemovedCtrl(), rtrSupported: true);
 				break;
 			case 13:
-				// The middle argument is FAILED_DRIVE for the degraded, failed and hot-spare cases and MISSING_DRIVE for
-				// the missing, partial and incomplete cases (200 to 202); the string is the state
-				// word shown in the text.
+				// The middle argument is FAILED_DRIVE for the degraded, failed and hot-spare cases
+				// and MISSING_DRIVE for the missing, partial and incomplete cases (200 to 202); the
+				// string is the state word shown in the text.
 				this.buildVolumeGroupFailureInfo(failureEntry.getVolDegraded(), FAILED_DRIVE, "degraded");
 				break;
 			case 17:
